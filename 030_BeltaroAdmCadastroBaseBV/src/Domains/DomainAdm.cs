@@ -11,15 +11,18 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	{
 		/// <summary>
 		/// Cache filled on the first GetValues call and then shared by every caller. The check and
-		/// fill are not synchronized, so two threads on a first call can each build a dictionary;
-		/// one of them may also read one that is still being filled.
+		/// fill run under one lock, so no caller sees a dictionary that is still being filled.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
+
+		private static readonly object domainValuesLock = new object();
 
 		public static Dictionary<string, string> GetValues()
 		{
 			// The dictionary is built only once, so a pair added or changed later shows up here
 			// only after the process restarts.
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
@@ -27,6 +30,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 				// this class must be distinct.
 				domainValues.Add(Somar.Value, Somar.DisplayName);
 				domainValues.Add(Subtrair.Value, Subtrair.DisplayName);
+			}
 			}
 			// The same instance goes to every caller, and a caller that adds or removes entries
 			// changes the list for everyone else.
@@ -72,9 +76,11 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_COLUNA
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled lazily without a lock, as in LX_SINAL.
+		/// Cache shared by every caller and filled lazily under a lock, as in LX_SINAL.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
+
+		private static readonly object domainValuesLock = new object();
 
 		/// <summary>
 		/// Pairs are added in alphabetical order of member name, not in code order. Dictionary
@@ -82,6 +88,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
@@ -92,6 +100,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 				domainValues.Add(Multa.Value, Multa.DisplayName);
 				domainValues.Add(ValorInformativo.Value, ValorInformativo.DisplayName);
 				domainValues.Add(ValorOriginal.Value, ValorOriginal.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -175,17 +184,22 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_CREDITO_DEBITO_CONTABIL
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add(Credito.Value, Credito.DisplayName);
 				domainValues.Add(Debito.Value, Debito.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -228,12 +242,16 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_NATUREZA_CONTA_REF
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
@@ -241,6 +259,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 				domainValues.Add(Passivo.Value, Passivo.DisplayName);
 				domainValues.Add(Patrimonio.Value, Patrimonio.DisplayName);
 				domainValues.Add(Resultado.Value, Resultado.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -299,21 +318,26 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_CTB_INSTITUICAO_RESPONSAVEL
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
+
+		private static readonly object domainValuesLock = new object();
 
 		/// <summary>
 		/// The codes are "10", "20" and "30", not 1 to 3. They are added in the order 20, 10, 30.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add(BancoCentral.Value, BancoCentral.DisplayName);
 				domainValues.Add(ReceitaFederal.Value, ReceitaFederal.DisplayName);
 				domainValues.Add(Susep.Value, Susep.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -364,18 +388,23 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_TIPO_ATENDIMENTO_INTEGRACAO
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add(Devolucao.Value, Devolucao.DisplayName);
 				domainValues.Add(Todos.Value, Todos.DisplayName);
 				domainValues.Add(Venda.Value, Venda.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -419,17 +448,22 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_CLASSIFICACAO_REGRA_IMPOSTO
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add(Federado.Value, Federado.DisplayName);
 				domainValues.Add(Especifica.Value, Especifica.DisplayName);
+			}
 			}
 			return domainValues;
 		}
@@ -468,9 +502,11 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 	public class LX_SITUACAO_REGRA
 	{
 		/// <summary>
-		/// Cache shared by every caller and filled once without a lock.
+		/// Cache shared by every caller and filled once under a lock.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
+
+		private static readonly object domainValuesLock = new object();
 
 		/// <summary>
 		/// NaoAutorizada uses code "99" rather than following on from 1 to 3. It is added first,
@@ -478,6 +514,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null ) 
 			{
 				domainValues = new Dictionary<string, string>();
@@ -485,6 +523,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
 				domainValues.Add(Aprovada.Value, Aprovada.DisplayName);
 				domainValues.Add(Rejeitada.Value, Rejeitada.DisplayName);
 				domainValues.Add(Desativada.Value, Desativada.DisplayName);
+			}
 			}
 			return domainValues;
 		}
