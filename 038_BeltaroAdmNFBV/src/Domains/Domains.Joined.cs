@@ -191,6 +191,8 @@ namespace Beltaro.Adm.NF.BV.Domains
         /// </summary>
         private static Dictionary<String, String> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         /// <summary>
         /// Obtém a tabela de domínio contendo os valores
         /// </summary>
@@ -198,6 +200,7 @@ namespace Beltaro.Adm.NF.BV.Domains
         public static Dictionary<String, String> GetValues() {
             // Built on the first call and cached. Every later call returns the same dictionary
             // instance, so changes a caller makes to it are seen by all other callers.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<String, String>();
                 // Dictionary.Add throws on a duplicate key, so each Value in this domain must stay
@@ -218,6 +221,7 @@ namespace Beltaro.Adm.NF.BV.Domains
                 domainValues.Add(_RetornoSimbolico.Value, _RetornoSimbolico.DisplayName);
                 domainValues.Add(_SimplesFaturamento.Value, _SimplesFaturamento.DisplayName);
                 domainValues.Add(_Transferencia.Value, _Transferencia.DisplayName);
+            }
             }
             return domainValues;
         }

@@ -10,12 +10,16 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Keys are the signed strings "1"
       /// and "-1", unlike the "1"/"2" lists.
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             domainValues = new Dictionary<string, string>();
@@ -23,6 +27,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             // "-1" is kept as a string. Parsing it as an integer gives the factor -1.
             domainValues.Add("-1", "Saída");
 
+         }
          }
 
          return domainValues;

@@ -6,17 +6,21 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
-            // Built once on first call and then shared; two threads calling at the same moment can
-            // both build it, and callers get the same instance, so adding to it changes every
-            // later caller's view.
+            // Built once on first call, under a lock, and then shared; callers get the same
+            // instance, so adding to it changes every later caller's view.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Caixa");
                 domainValues.Add("2", "Gerente");
                 domainValues.Add("1", "Vendedor");
+            }
             }
 
             return domainValues;

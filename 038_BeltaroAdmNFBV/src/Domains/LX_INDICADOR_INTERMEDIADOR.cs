@@ -10,12 +10,16 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Every caller sees the same
       /// instance.
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             domainValues = new Dictionary<string, string>();
@@ -24,6 +28,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("1", "Operação em site ou plataforma de terceiros (intermediadores/marketplace)");
             domainValues.Add("0", "Operação sem intermediador (em site ou plataforma própria)");
 
+         }
          }
 
          return domainValues;

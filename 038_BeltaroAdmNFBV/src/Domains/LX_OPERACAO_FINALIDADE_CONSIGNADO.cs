@@ -10,14 +10,19 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 // Two codes for returning consigned goods: one physical and one symbolic.
                 domainValues.Add("2400520", "Retorno de mercadoria recebida em consig.Mercantil");
                 domainValues.Add("2450520", "Retorno simb.merc. recebida em consignação Mercantil");
+            }
             }
 
             return domainValues;

@@ -10,11 +10,15 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Keys run from "1" to "4".
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             // Entries are added in display-text order, so "4" comes first and "1" comes last.
@@ -24,6 +28,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("2", "Fora do Estado");
             domainValues.Add("1", "No Estado");
 
+         }
          }
 
          return domainValues;

@@ -9,8 +9,12 @@ namespace Beltaro.Adm.NF.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +26,7 @@ namespace Beltaro.Adm.NF.BV.Domains
                 domainValues.Add("5", "Já Faturado e em trânsito");
                 domainValues.Add("6", "Encerrado");
                 domainValues.Add("7", "Não Aprovado Internamente");
+            }
             }
             return domainValues;
         }

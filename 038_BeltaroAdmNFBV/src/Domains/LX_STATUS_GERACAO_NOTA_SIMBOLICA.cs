@@ -10,12 +10,16 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Keys "1" and "2" are the
       /// pending statuses and "3" is generated.
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             // Entries are added in display-text order, so "3" comes first. Do not read the key
@@ -25,6 +29,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("1", "Pendente Devolução Simbólica");
             domainValues.Add("2", "Pendente Transferência Simbólica");
 
+         }
          }
 
          return domainValues;

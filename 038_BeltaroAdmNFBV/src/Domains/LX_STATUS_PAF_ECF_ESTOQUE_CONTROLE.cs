@@ -6,15 +6,20 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
             // Lazily filled static cache; GetValues hands out the cached instance itself, so
             // callers should not add or remove entries.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Aprovado");
                 domainValues.Add("1", "Gerado");
+            }
             }
 
             return domainValues;

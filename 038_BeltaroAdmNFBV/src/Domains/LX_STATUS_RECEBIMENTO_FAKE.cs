@@ -10,9 +10,13 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
             // Cached on first use and returned by reference to every caller.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -23,6 +27,7 @@ namespace Beltaro.Adm.NF.BV.Domains {
                 domainValues.Add("6", "Recusada");
                 domainValues.Add("8", "Somente Pendentes");
                 domainValues.Add("9", "Todas");
+            }
             }
 
             return domainValues;

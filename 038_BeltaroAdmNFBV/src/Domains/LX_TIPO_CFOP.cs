@@ -10,18 +10,23 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. It uses the same keys and texts
       /// as LX_TIPO_NF, but it is a separate instance.
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             domainValues = new Dictionary<string, string>();
             domainValues.Add("1", "Entrada");
             domainValues.Add("2", "Saída");
 
+         }
          }
 
          return domainValues;

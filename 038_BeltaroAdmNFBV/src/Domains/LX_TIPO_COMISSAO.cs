@@ -6,15 +6,20 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
             // Filled lazily and cached for the process lifetime; the returned dictionary is the
             // shared cache, not a copy.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Oficial");
                 domainValues.Add("2", "Simulação");
+            }
             }
 
             return domainValues;

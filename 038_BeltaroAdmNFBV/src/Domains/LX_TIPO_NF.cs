@@ -10,17 +10,22 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call, with keys "1" and "2".
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             domainValues = new Dictionary<string, string>();
             domainValues.Add("1", "Entrada");
             domainValues.Add("2", "Saída");
 
+         }
          }
 
          return domainValues;

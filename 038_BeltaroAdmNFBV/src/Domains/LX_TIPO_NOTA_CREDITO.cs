@@ -10,11 +10,15 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Keys are unpadded "1" to "5".
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             // Entries are added in display-text order. Dictionary.Add throws on a duplicate key.
@@ -27,6 +31,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("3", "Retorno por recusa na entrega ou por não localização do destinatário na tentativa de entrega");
             domainValues.Add("5", "Transferência de Crédito na Sucessão");
 
+         }
          }
 
          return domainValues;

@@ -10,12 +10,16 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Keys are two-character
       /// zero-padded strings from "01" to "08".
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             // Entries are added in display-text order, not key order. Dictionary.Add throws on a
@@ -33,6 +37,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("01", "Transferência de créditos para Cooperativas");
             domainValues.Add("05", "Transferência de crédito de sucessão");
 
+         }
          }
 
          return domainValues;

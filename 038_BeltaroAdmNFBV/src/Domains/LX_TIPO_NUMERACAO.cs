@@ -10,17 +10,22 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. It holds only key "1", so any
       /// other numbering code finds no entry.
       /// </summary>
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             domainValues = new Dictionary<string, string>();
             domainValues.Add("1", "Não Reinicia a Numeração");
 
+         }
          }
 
          return domainValues;

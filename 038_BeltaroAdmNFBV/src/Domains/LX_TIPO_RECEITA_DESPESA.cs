@@ -10,6 +10,8 @@ namespace Beltaro.Adm.NF.BV.Domains
       // Atributo estático para preenchimento do dicionário de domínios
       private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
 
+      private static readonly object domainValuesLock = new object();
+
       /// <summary>
       /// Returns the shared cached dictionary, built on first call. Every caller gets the same
       /// instance, so any change a caller makes to it is seen by all later callers.
@@ -17,6 +19,8 @@ namespace Beltaro.Adm.NF.BV.Domains
       public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
       {
          // The null check is the only guard. The table is built once and never rebuilt afterwards.
+         lock (domainValuesLock)
+         {
          if (domainValues == null)
          {
             // Entries are added in display-text order, not key order. Dictionary.Add throws on a
@@ -30,6 +34,7 @@ namespace Beltaro.Adm.NF.BV.Domains
             domainValues.Add("4", "Saída para Demonstração");
             domainValues.Add("5", "Saída para Doação");
 
+         }
          }
 
          return domainValues;

@@ -10,9 +10,13 @@ namespace Beltaro.Adm.NF.BV.Domains {
 
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues()
         {
             // Built once and shared; the same instance goes to every caller.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -27,6 +31,7 @@ namespace Beltaro.Adm.NF.BV.Domains {
                 // key 8 carries it too, so exact string comparisons must keep it.
                 domainValues.Add("8", "Item Fiscal não relacionado ");
                 domainValues.Add("9", "Duplicidade da Finalidade da Operação");
+            }
             }
 
             return domainValues;
