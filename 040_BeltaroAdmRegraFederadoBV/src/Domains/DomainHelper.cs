@@ -235,13 +235,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
     {
         /*Dictionary that stores the Domain values*/
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Builds the table once and then returns the same shared instance, so callers that modify
-        /// it change it for everyone. The lazy build has no lock, so two first calls at the same
-        /// time may each build a table.
+        /// Builds the table once, under a lock, and then returns the same shared instance, so
+        /// callers that modify it change it for everyone.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+           lock (domainValuesLock)
+           {
            if (domainValues == null)
            {
                domainValues = new Dictionary<string, string>();
@@ -255,6 +257,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 					domainValues.Add("6", "A Serem Empregados pela Instituição Financeira");			
 					domainValues.Add("2", "Impedimento ao Pagamento");			
             }
+           }
             return domainValues;
         }
         
@@ -314,11 +317,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
     {
         /*Dictionary that stores the Domain values*/
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Same lazy, shared and unlocked caching as LX_CLASSIFICACAO_ALINEA.
+        /// Same lazy, shared and locked caching as LX_CLASSIFICACAO_ALINEA.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+           lock (domainValuesLock)
+           {
            if (domainValues == null)
            {
                domainValues = new Dictionary<string, string>();
@@ -326,6 +332,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 					domainValues.Add("2", "Somente Segunda Devolução");			
 					domainValues.Add("3", "Todos");			
             }
+           }
             return domainValues;
         }
         
@@ -365,11 +372,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
     {
         /*Dictionary that stores the Domain values*/
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Same lazy, shared and unlocked caching as the other domains.
+        /// Same lazy, shared and locked caching as the other domains.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+           lock (domainValuesLock)
+           {
            if (domainValues == null)
            {
                domainValues = new Dictionary<string, string>();
@@ -378,6 +388,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 					domainValues.Add("3", "Mercadoria");			
 					domainValues.Add("1", "Terceiro");			
             }
+           }
             return domainValues;
         }
         
@@ -419,17 +430,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
     {
         /*Dictionary that stores the Domain values*/
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Same lazy, shared and unlocked caching as the other domains.
+        /// Same lazy, shared and locked caching as the other domains.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+           lock (domainValuesLock)
+           {
            if (domainValues == null)
            {
                domainValues = new Dictionary<string, string>();
 					domainValues.Add("1", "Classificação Fiscal");			
 					domainValues.Add("2", "Serviço");			
             }
+           }
             return domainValues;
         }
         
@@ -461,16 +476,20 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
     {
         /*Dictionary that stores the Domain values*/
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Same lazy, shared and unlocked caching as the other domains.
+        /// Same lazy, shared and locked caching as the other domains.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+           lock (domainValuesLock)
+           {
            if (domainValues == null)
            {
                domainValues = new Dictionary<string, string>();
 					domainValues.Add("1", "Não Reinicia a Numeração");			
             }
+           }
             return domainValues;
         }
         

@@ -13,11 +13,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns the cached table, created on the first call.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -26,6 +30,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				domainValues.Add("3", "Ambos");
 				domainValues.Add("1", "Entrada");
 				domainValues.Add("2", "Saída");
+			}
 			}
 			return domainValues;
 		}

@@ -16,8 +16,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -25,6 +29,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				// strings.
 				domainValues.Add("1", "Entrada");
 				domainValues.Add("-1", "Saída");
+			}
 			}
 			return domainValues;
 		}

@@ -16,11 +16,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns code to descriptive label. Every caller gets the same instance.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -35,6 +39,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				domainValues.Add("3", "Destaca valor do Imposto (ICMS sobre valor da Nota)");
 				domainValues.Add("5", "Embutir e destacar o valor do Imposto (ICMS quando tabela de preço é líquida de ICMS embutido)");
 				domainValues.Add("7", "Não Desconta ICMS Desoneração do Valor Total da Nota Fiscal (ICMS-DES)");
+			}
 			}
 			return domainValues;
 		}

@@ -16,8 +16,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				// The codes skip 8 and 9, so 10 follows 7 in value but is listed between 5 and 6.
@@ -32,6 +36,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				domainValues.Add("10", "Preço Tabelado ou Máximo");
 				domainValues.Add("6", "Valor Operação");
 				domainValues.Add("7", "Valor por Quantidade");
+			}
 			}
 			return domainValues;
 		}

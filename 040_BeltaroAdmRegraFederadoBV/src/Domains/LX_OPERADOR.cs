@@ -13,11 +13,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns the shared table, built once.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -26,6 +30,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				domainValues.Add("/", "Divisão");
 				domainValues.Add("*", "Multiplicação");
 				domainValues.Add("-", "Subtração");
+			}
 			}
 			return domainValues;
 		}

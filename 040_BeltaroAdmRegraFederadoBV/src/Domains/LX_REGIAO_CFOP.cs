@@ -16,8 +16,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -27,6 +31,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 				domainValues.Add("3", "Exterior");
 				domainValues.Add("2", "Interestadual");
 				domainValues.Add("1", "Estadual");
+			}
 			}
 			return domainValues;
 		}

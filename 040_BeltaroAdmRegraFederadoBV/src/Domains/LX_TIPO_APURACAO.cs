@@ -13,16 +13,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns the cached code-to-label table. It is built once.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Apuração Normal");
 				domainValues.Add("2", "Apuração por UF");
+			}
 			}
 			return domainValues;
 		}

@@ -14,16 +14,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.Domains
 		
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns the shared, lazily built table.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Entrada");
 				domainValues.Add("2", "Saída");
+			}
 			}
 			return domainValues;
 		}
