@@ -18,11 +18,13 @@ namespace Beltaro.Administrativo.BM.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // The list is built on the first call and kept in a static field; two threads making
-            // that first call together can each start filling a separate dictionary, and the field
-            // ends up holding whichever assignment lands last.
+            // The list is built on the first call, under a lock, and kept in a static field.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -46,6 +48,7 @@ namespace Beltaro.Administrativo.BM.Domains
                 
                 domainValues.Add("13", "NF-Saída com NF-Saída não Cadastrada");
                 
+            }
             }
             // The same instance is returned on every call after the first, so a caller that adds,
             // removes or changes an entry changes the list every later caller sees.
