@@ -12,9 +12,13 @@ namespace Beltaro.Operacional.Compra.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy, unlocked cache that is shared by all callers.
+            // Lazy cache, built under a lock and shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -23,6 +27,7 @@ namespace Beltaro.Operacional.Compra.BV.Domains
                 domainValues.Add("2", "Em Aprovação Interna");
                 domainValues.Add("1", "Em Elaboração");
                 domainValues.Add("5", "Reprovada");
+            }
             }
             return domainValues;
         }
