@@ -8,8 +8,12 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -17,6 +21,7 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
                 domainValues.Add("2", "Em Desenvolvimento");
                 domainValues.Add("1", "Inativo");
                 domainValues.Add("4", "Liberado");
+            }
             }
             return domainValues;
         }

@@ -10,15 +10,18 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_FUNCAO_VENDEDOR {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // The dictionary is built on the first call and that same instance is returned on
             // every later call, so a caller who edits it changes the list for everyone. The null
-            // check has no lock, so two threads can each build one at the same time.
+            // check and the build run under one lock, so it is built once.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Caixa");
                 domainValues.Add("2", "Gerente");
                 domainValues.Add("1", "Vendedor");
+            }
             }
             return domainValues;
         }

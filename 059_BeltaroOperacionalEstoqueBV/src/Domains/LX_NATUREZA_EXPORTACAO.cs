@@ -9,12 +9,15 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_NATUREZA_EXPORTACAO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // This is a lazy, shared cache with no lock. Every caller gets the same instance.
+            // This is a lazy, shared cache built under a lock. Every caller gets the same instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("0", "Exportação Direta");
                 domainValues.Add("1", "Exportação Indireta");
+            }
             }
             return domainValues;
         }

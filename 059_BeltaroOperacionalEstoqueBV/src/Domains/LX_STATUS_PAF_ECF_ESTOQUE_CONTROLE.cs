@@ -8,12 +8,15 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // The dictionary is built lazily, shared by all callers and not locked.
+            // The dictionary is built lazily under a lock and shared by all callers.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Aprovado");
                 domainValues.Add("1", "Gerado");
+            }
             }
             return domainValues;
         }

@@ -11,18 +11,23 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns one shared dictionary built on the first call. A caller that adds or removes
         /// entries changes it for every later caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Aprovada");
                 domainValues.Add("3", "Desativada");
                 domainValues.Add("2", "Rejeitada");
+            }
             }
             return domainValues;
         }

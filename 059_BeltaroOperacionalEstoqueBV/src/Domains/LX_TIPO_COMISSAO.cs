@@ -9,13 +9,16 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_TIPO_COMISSAO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // The same cached instance is returned on every call. Dictionary.Add throws on a
             // repeated key, so each code can appear only once.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Oficial");
                 domainValues.Add("2", "Simulação");
+            }
             }
             return domainValues;
         }

@@ -9,9 +9,11 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_TIPO_NF_RELACAO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // The entries are added in alphabetical order of label, not in code order. Dictionary
             // enumeration order is not guaranteed, so callers must not rely on it.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 // The dictionary is built once and then shared by all callers. Any change a caller
                 // makes to it is seen by every later caller.
@@ -31,6 +33,7 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
                 domainValues.Add("31", "Retorno Simbólico");
                 domainValues.Add("80", "Simples Faturamento");
                 domainValues.Add("50", "Transferência");
+            }
             }
             return domainValues;
         }

@@ -9,13 +9,16 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LX_VERSAO_XML {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // This is a lazy, shared cache with no lock. Every caller gets the same instance.
+            // This is a lazy, shared cache built under a lock. Every caller gets the same instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2.00", "Xml Versão 2.00");
                 domainValues.Add("3.10", "Xml Versão 3.10");
                 domainValues.Add("4.00", "Xml Versão 4.00");
+            }
             }
             return domainValues;
         }

@@ -10,8 +10,10 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class LxImpostoCritica {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // This is a lazy, shared cache with no lock. Every caller gets the same instance.
+            // This is a lazy, shared cache built under a lock. Every caller gets the same instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("5", "Não encontrada regra de Imposto para o Agrupador  ");
@@ -25,6 +27,7 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
                 // The name for this code in GetNames is ImpostoParaRegraEspecifica, which does not
                 // match the wording of this label.
                 domainValues.Add("8", "Não encontrada regra de Imposto para o item ");
+            }
             }
             return domainValues;
         }

@@ -7,17 +7,22 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Shared dictionary built on the first call. It maps the stored code to the text shown to
         /// users.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "NF Cadastrada");
                 domainValues.Add("2", "NF Não Cadastrada");
+            }
             }
             return domainValues;
         }

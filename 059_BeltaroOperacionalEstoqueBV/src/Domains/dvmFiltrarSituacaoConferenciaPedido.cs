@@ -9,8 +9,10 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
     /// </summary>
     public class dvmFiltrarSituacaoConferenciaPedido {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // This is a lazy, shared cache with no lock. Every caller gets the same instance.
+            // This is a lazy, shared cache built under a lock. Every caller gets the same instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("4", "Exibir pedido a conferir");
@@ -19,6 +21,7 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
                 domainValues.Add("3", "Exibir conferências em andamento - Todos os itens ");
                 domainValues.Add("1", "Exibir conferências finalizadas");
                 domainValues.Add("5", "Exibir pedidos - Todos os status (Inclusive a Conferir)");
+            }
             }
             return domainValues;
         }
