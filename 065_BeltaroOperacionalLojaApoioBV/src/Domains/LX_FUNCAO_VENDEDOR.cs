@@ -12,6 +12,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[3];DisplayName[Caixa]")]
 		public static DomainKeyPair Caixa { get { return _Caixa; } }
 
@@ -28,6 +30,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		public static Dictionary<String, String> GetValues()
 		{
 			// The map is built on the first call only; later calls skip straight to the return.
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
@@ -36,6 +40,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 				// Dictionary.Add throws on a repeated key, so a duplicated code fails on the first
 				// call rather than being overwritten.
 				domainValues.Add("1", "Vendedor");	
+			}
 			}
 			return domainValues;
 		}

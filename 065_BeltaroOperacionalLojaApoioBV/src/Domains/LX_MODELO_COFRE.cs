@@ -11,6 +11,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[1];DisplayName[Perto]")]
 		public static DomainKeyPair PERTO { get { return _PERTO; } }
 
@@ -19,10 +21,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Perto");	
+			}
 			}
 			return domainValues;
 		}

@@ -11,6 +11,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[2];DisplayName[Aprovado]")]
 		public static DomainKeyPair Aprovado { get { return _Aprovado; } }
 
@@ -22,11 +24,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("2", "Aprovado");
 				domainValues.Add("1", "Gerado");	
+			}
 			}
 			return domainValues;
 		}

@@ -11,6 +11,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[1];DisplayName[Oficial]")]
 		public static DomainKeyPair Oficial { get { return _Oficial; } }
 
@@ -26,11 +28,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Oficial");
 				domainValues.Add("2", "Simulação");	
+			}
 			}
 			return domainValues;
 		}

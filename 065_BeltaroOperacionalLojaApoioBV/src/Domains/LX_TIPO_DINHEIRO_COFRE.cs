@@ -11,6 +11,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[2];DisplayName[Cédula]")]
 		public static DomainKeyPair CEDULA { get { return _CEDULA; } }
 
@@ -22,11 +24,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("2", "Cédula");
 				domainValues.Add("1", "Moeda");	
+			}
 			}
 			return domainValues;
 		}

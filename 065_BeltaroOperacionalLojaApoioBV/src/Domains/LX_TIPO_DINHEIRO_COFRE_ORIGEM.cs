@@ -11,6 +11,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[1];DisplayName[Cashbox]")]
 		public static DomainKeyPair CASHBOX { get { return _CASHBOX; } }
 
@@ -25,12 +27,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Cashbox");
 				domainValues.Add("3", "Padrão");
 				domainValues.Add("2", "Recicláveis");	
+			}
 			}
 			return domainValues;
 		}

@@ -12,6 +12,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		[FunctionalPoint("Value[1];DisplayName[Pontuação]")]
 		public static DomainKeyPair Pontuacao { get { return _Pontuacao; } }
 
@@ -20,11 +22,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Pontuação");
 				domainValues.Add("2", "Resgate");
+			}
 			}
 			return domainValues;
 		}

@@ -12,6 +12,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// Identifiers starting with a lowercase "a" stand for labels that begin with "À"; the
 		/// accent cannot be kept in these names.
@@ -73,6 +75,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				// Entries are added in label order, not code order. All 15 codes must be unique,
@@ -93,6 +97,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 				domainValues.Add("31", "Retorno Simbólico");
 				domainValues.Add("80", "Simples Faturamento");
 				domainValues.Add("50", "Transferência");	
+			}
 			}
 			return domainValues;
 		}

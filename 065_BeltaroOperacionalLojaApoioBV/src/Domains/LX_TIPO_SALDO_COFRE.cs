@@ -12,6 +12,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	{
 		private static Dictionary<String, String> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// Notes and coins share the suffixes, so code 4 pairs with 1, 5 with 2 and 6 with 3.
 		/// </summary>
@@ -39,6 +41,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		/// </summary>
 		public static Dictionary<String, String> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<String, String>();
@@ -50,6 +54,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 				domainValues.Add("1", "Moedas Cashbox");
 				domainValues.Add("3", "Moedas Depósito Manual");
 				domainValues.Add("2", "Moedas Recicláveis");	
+			}
 			}
 			return domainValues;
 		}

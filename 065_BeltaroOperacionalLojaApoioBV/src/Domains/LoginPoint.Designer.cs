@@ -6,14 +6,18 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_REGRA_ACESSO_MODULO_LOJA
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
 		        domainValues.Add("3", "Acesso Bloqueado");
 		        domainValues.Add("2", "Acesso Parcial");
 		        domainValues.Add("1", "Acesso Total");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -62,13 +66,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_STATUS_ENVIO_COAF
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
 		        domainValues.Add("2", "Enviado");
 		        domainValues.Add("1", "Pendente");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -107,8 +115,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_CAIXA_TIPO_CC_LANCAMENTO
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -116,6 +127,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		        domainValues.Add("2", "Conciliado Manual");
 		        domainValues.Add("0", "Não Conciliado");
 		        domainValues.Add("3", "Não Participa Conciliação");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -174,8 +186,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_TIPO_OPERACAO_CAIXA
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -195,6 +210,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		        domainValues.Add("4", "Venda Cancelada");
 		        domainValues.Add("3", "Venda Finalizada");
 		        domainValues.Add("10", "Venda Iniciada");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -370,8 +386,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_STATUS_SALDO_LOTE
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -384,6 +403,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		        domainValues.Add("1", "Processando Lote");
 		        domainValues.Add("3", "Retorno Lote Recebido");
 		        domainValues.Add("4", "Retorno Processado");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -459,14 +479,18 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_STATUS_SALDO_ITEM_APROVACAO
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
 		        domainValues.Add("1", "Aprovado");
 		        domainValues.Add("0", "Não Processado");
 		        domainValues.Add("2", "Reprovado");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -500,8 +524,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class LX_STATUS_PROCESSAMENTO
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -513,6 +540,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		        domainValues.Add("6", "Processado Parcial");
 		        domainValues.Add("7", "Processamento Manual");
 		        domainValues.Add("4", "Remarcação Gerada e Não Processada");
+		    }
 		    }
 		    return domainValues;
 		}
@@ -584,8 +612,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 	public class TipoTransacao
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+		    lock (domainValuesLock)
+		    {
 		    if (domainValues == null)
 		    {
 		        domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -594,6 +625,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
 		        domainValues.Add("3", "Loja");
 		        domainValues.Add("5", "Mobile");
 		        domainValues.Add("1", "Todos");
+		    }
 		    }
 		    return domainValues;
 		}
