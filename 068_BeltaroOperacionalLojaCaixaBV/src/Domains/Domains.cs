@@ -13,6 +13,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
@@ -21,8 +23,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         {
             // The dictionary is built once on first call and the same instance is returned
             // afterwards, so a caller that adds or removes entries changes it for every later
-            // caller. Initialization is not locked, so two first calls at once may each build a
-            // copy.
+            // caller. Initialization runs under a lock, so only one copy is built.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -30,6 +33,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
                 // enumeration order callers see, listed by label rather than by code.
                 domainValues.Add("2", "Filial");
                 domainValues.Add("1", "Grupo Econômico");
+            }
             }
 
             return domainValues;
@@ -96,20 +100,25 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
         /// <returns>Chaves e valores da classe.</returns>
         public static Dictionary<string, string> GetValues()
         {
-            // Same lazy, shared, unlocked cache as the other domain classes; codes go from 1 to 3,
+            // Same lazy, shared, locked cache as the other domain classes; codes go from 1 to 3,
             // and "1" (Em Processamento) is listed last because order follows the label.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Autorizado");
                 domainValues.Add("3", "Cancelado");
                 domainValues.Add("1", "Em Processamento");
+            }
             }
 
             return domainValues;
@@ -192,6 +201,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
@@ -200,6 +211,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         {
             // Five status codes, 1 to 5, listed alphabetically by label, so enumeration order is
             // neither code order nor workflow order.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -208,6 +221,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
                 domainValues.Add("4", "Finalizado");
                 domainValues.Add("5", "Inativo");
                 domainValues.Add("2", "Liberado");
+            }
             }
 
             return domainValues;
@@ -326,6 +340,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
@@ -334,11 +350,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         {
             // Only codes "1" and "2" are known here; a code outside this set is not found in the
             // dictionary, and the indexer throws KeyNotFoundException for it.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Vencimento Fixo");
                 domainValues.Add("2", "Vencimento Variável");
+            }
             }
 
             return domainValues;
@@ -401,6 +420,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
@@ -409,6 +430,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         {
             // Codes are not contiguous: 1 to 5 plus "99" for the error state, so code checks must
             // not assume a 1..N range.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -418,6 +441,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
                 domainValues.Add("2", "Divergência na Importação");
                 domainValues.Add("3", "Importação Finalizada");
                 domainValues.Add("1", "Pendente de Validação");
+            }
             }
 
             return domainValues;
@@ -557,12 +581,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Retorna a lista de chaves e valores da classe.
         /// </summary>
         /// <returns>Chaves e valores da classe.</returns>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -570,6 +598,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
                 // mistake Quebra for a missing value.
                 domainValues.Add("0", "Quebra");
                 domainValues.Add("1", "Sobra");
+            }
             }
 
             return domainValues;
