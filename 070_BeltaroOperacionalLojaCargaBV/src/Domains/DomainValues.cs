@@ -20,11 +20,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // The list is built on the first call and kept in a static field; two threads making
-            // that first call together can each start filling a separate dictionary, and the field
-            // ends up holding whichever assignment lands last.
+            // The list is built on the first call, under a lock, and kept in a static field.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -48,6 +50,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("13", "NF-Saída com NF-Saída não Cadastrada");
                 
+            }
             }
             // The same instance is returned on every call after the first, so a caller that adds,
             // removes or changes an entry changes the list every later caller sees.
@@ -198,8 +201,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -210,6 +217,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("3", "Complementar de Quantidade");
                 
+            }
             }
             return domainValues; 
         }
@@ -280,8 +288,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -292,6 +304,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("3", "Importação por Encomenda");
                 
+            }
             }
             return domainValues; 
         }
@@ -361,8 +374,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -371,6 +388,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("1", "Declaração Simplificada");
                 
+            }
             }
             return domainValues; 
         }
@@ -428,8 +446,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -463,6 +485,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("7", "Rodoviária");
                 
+            }
             }
             return domainValues; 
         }
@@ -648,8 +671,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -664,6 +691,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("S", "String");
                 
+            }
             }
             return domainValues; 
         }
@@ -763,8 +791,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -775,6 +807,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("3", "Última Entrada");
                 
+            }
             }
             return domainValues; 
         }
@@ -844,8 +877,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -854,6 +891,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("1", "Normal");
                 
+            }
             }
             return domainValues; 
         }
@@ -911,8 +949,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -925,6 +967,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("4", "Padrão");
                 
+            }
             }
             return domainValues; 
         }
@@ -1008,8 +1051,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -1018,6 +1065,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("100", "Pagamento à Vista");
                 
+            }
             }
             return domainValues; 
         }
@@ -1075,8 +1123,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -1085,6 +1137,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("2", "Saída");
                 
+            }
             }
             return domainValues; 
         }
@@ -1141,8 +1194,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -1151,6 +1208,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 
                 domainValues.Add("2", "Fisco");
                 
+            }
             }
             return domainValues; 
         }

@@ -11,10 +11,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
             // Keys are ordinal and case-sensitive, since the Dictionary uses the default string
             // comparer. Any text that reads stored expressions must match these spellings exactly,
             // for example "PorcMva", not "PorcMVA".
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 // Entries are added in alphabetical order by key, so enumeration lists the fields
@@ -36,6 +39,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
                 domainValues.Add("ValorSeguro", "Valor Seguro");
                 domainValues.Add("ValorTotal", "Valor Total");
                 domainValues.Add("ValorUnitario", "Valor Unitário");
+            }
             }
             return domainValues;
         }

@@ -7,11 +7,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_CLASSIFICACAO_ALINEA
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built on first call and then shared; callers must not alter it. Codes run 1 to 6 but are
 		/// added out of order, which has no effect on lookup by key.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("4","Apresentação Indevida");
@@ -20,6 +22,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 				domainValues.Add("5","Emissão Indevida");
 				domainValues.Add("6","A Serem Empregados pela Instituição Financeira");
 				domainValues.Add("2","Impedimento ao Pagamento");
+			}
 			}
 			return domainValues;
 		}

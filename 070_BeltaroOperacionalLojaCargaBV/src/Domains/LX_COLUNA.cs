@@ -11,10 +11,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_COLUNA
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Built once, on the first call. Every later call returns this same dictionary, so an
             // entry a caller adds or removes is seen by all later callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -25,6 +28,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("4", "Multa");
                 domainValues.Add("5", "Valor Informativo");
                 domainValues.Add("1", "Valor Original");
+            }
             }
             return domainValues;
         }

@@ -10,14 +10,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_CREDITO_DEBITO_CONTABIL
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Filled only on the first call, then shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("C", "Crédito");
                 domainValues.Add("D", "Débito");
+            }
             }
             return domainValues;
         }

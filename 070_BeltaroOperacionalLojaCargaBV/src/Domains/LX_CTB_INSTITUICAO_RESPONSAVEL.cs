@@ -10,8 +10,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_CTB_INSTITUICAO_RESPONSAVEL
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -21,6 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("20", "Banco Central do Brasil (Cosif) ");
                 domainValues.Add("10", "Receita Federal do Brasil");
                 domainValues.Add("30", "Superintendência de Seguros Privados (Susep) ");
+            }
             }
             return domainValues;
         }

@@ -13,14 +13,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once on first use and shared; callers must not change the returned map.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 // "2" is added before "1" because the entries follow display-text order.
                 domainValues.Add("2", "Executado no Exterior");
                 domainValues.Add("1", "Executado no País");
+            }
             }
             return domainValues;
         }

@@ -12,13 +12,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once on first use and then shared; callers must not change the returned map.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Declaração de Importação");
                 domainValues.Add("2", "Declaração Simplificada");
+            }
             }
             return domainValues;
         }

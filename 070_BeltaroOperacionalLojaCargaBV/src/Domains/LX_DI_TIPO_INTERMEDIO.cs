@@ -12,8 +12,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once and shared by every caller of GetValues.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -24,6 +27,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 // field and the attribute below. Any comparison against it must include that
                 // character.
                 domainValues.Add("3", "Importação por Encomenda;");
+            }
             }
             return domainValues;
         }

@@ -12,8 +12,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once on first use and shared; a change made by one caller shows up for all.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -36,6 +39,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("13", "Por Reboque");
                 domainValues.Add("5", "Postal");
                 domainValues.Add("7", "Rodoviária");
+            }
             }
             return domainValues;
         }

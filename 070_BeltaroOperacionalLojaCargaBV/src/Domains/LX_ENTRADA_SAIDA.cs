@@ -11,13 +11,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock; callers must not change the returned dictionary.
+            // Shared lazy cache built under a lock; callers must not change the returned dictionary.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Ambos");
                 domainValues.Add("1", "Entrada");
                 domainValues.Add("2", "Saída");
+            }
             }
             return domainValues;
         }

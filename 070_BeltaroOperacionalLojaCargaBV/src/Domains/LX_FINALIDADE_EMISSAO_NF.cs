@@ -12,14 +12,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock; callers must not change the returned dictionary.
+            // Shared lazy cache built under a lock; callers must not change the returned dictionary.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Ajuste");
                 domainValues.Add("2", "Complementar");
                 domainValues.Add("4", "Devolução");
                 domainValues.Add("1", "Normal / Retorno");
+            }
             }
             return domainValues;
         }

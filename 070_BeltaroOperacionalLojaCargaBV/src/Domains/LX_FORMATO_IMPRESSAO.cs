@@ -12,8 +12,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once on first use and shared; callers must not change the returned map.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -26,6 +29,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("3", "DANFE Simplificado");
                 // "0" is a real entry and is stored like any other code.
                 domainValues.Add("0", "Sem DANFE");
+            }
             }
             return domainValues;
         }

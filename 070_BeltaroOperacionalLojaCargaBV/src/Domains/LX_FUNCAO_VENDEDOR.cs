@@ -7,17 +7,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_FUNCAO_VENDEDOR
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Builds the code-to-label map once and returns the same instance on every call, so a
-		/// caller that edits it changes what every later caller sees. The null check is
-		/// unsynchronized, so two first calls at once can each build a map.
+		/// caller that edits it changes what every later caller sees. The null check and the
+		/// build run under a lock, so only one map is built.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("3","Caixa");
 				domainValues.Add("2","Gerente");
 				domainValues.Add("1","Vendedor");
+			}
 			}
 			return domainValues;
 		}

@@ -11,8 +11,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock; callers must not change the returned dictionary.
+            // Shared lazy cache built under a lock; callers must not change the returned dictionary.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Imunidade");
@@ -20,6 +23,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
                 domainValues.Add("9", "Outros");
                 domainValues.Add("4", "Redução");
                 domainValues.Add("2", "Suspensão");
+            }
             }
             return domainValues;
         }

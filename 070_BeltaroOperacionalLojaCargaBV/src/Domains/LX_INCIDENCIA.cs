@@ -7,11 +7,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_INCIDENCIA
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built once and shared. Labels for "4" end with a trailing space, and lookups comparing
 		/// labels must keep it.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Agregar ao valor total da Nota (IPI sobre o valor do item)");
@@ -21,6 +23,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 				domainValues.Add("3","Destaca valor do Imposto (ICMS sobre valor da Nota)");
 				domainValues.Add("5","Embutir e destacar o valor do Imposto (ICMS quando tabela de preço é líquida de ICMS embutido)");
 				domainValues.Add("7","Não Desconta ICMS Desoneração do Valor Total da Nota Fiscal (ICMS-DES)");
+			}
 			}
 			return domainValues;
 		}

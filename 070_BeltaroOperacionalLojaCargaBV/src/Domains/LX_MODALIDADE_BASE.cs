@@ -11,10 +11,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
             // Insertion order here, followed alphabetically by label, is the order in which a
             // Dictionary enumerates while nothing is removed, so a list bound to it shows the
             // labels sorted.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Lista Negativa (valor)");
@@ -27,6 +30,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
                 domainValues.Add("10", "Preço Tabelado ou Máximo");
                 domainValues.Add("6", "Valor Operação");
                 domainValues.Add("7", "Valor por Quantidade");
+            }
             }
             return domainValues;
         }

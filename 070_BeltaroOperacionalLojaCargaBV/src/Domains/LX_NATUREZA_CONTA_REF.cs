@@ -11,10 +11,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_NATUREZA_CONTA_REF
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Filled only on the first call. The same dictionary is returned afterwards, so
             // changes made by a caller persist.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("2", "Conta de Passivo");
                 domainValues.Add("3", "Conta de Patrimônio Líquido");
                 domainValues.Add("4", "Conta de Resultado");
+            }
             }
             return domainValues;
         }

@@ -11,13 +11,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_NATUREZA_EXPORTACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("0", "Exportação Direta");
                 domainValues.Add("1", "Exportação Indireta");
+            }
             }
             return domainValues;
         }

@@ -12,12 +12,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// </summary>
         /// <returns>Dicionário {chave: texto}.</returns>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Lazily builds one shared map on first use, with no lock, so concurrent first calls may
-        /// each build a map. Codes run out of numeric order, so lookups should go by key.
+        /// Lazily builds one shared map on first use, under a lock. Codes run out of numeric
+        /// order, so lookups should go by key.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -30,6 +33,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 // match.
                 domainValues.Add("2", "Nota Integrada ");
                 domainValues.Add("3", "Importado via XML_MID");
+            }
             }
             return domainValues;
         }

@@ -11,16 +11,19 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Lazy cache with no lock, so two threads on the first call can each build a
-            // dictionary; the last one assigned wins. Callers share the returned instance, so
-            // adding to it changes what every later caller sees.
+            // Lazy cache built under a lock, so only one dictionary is built. Callers share the
+            // returned instance, so adding to it changes what every later caller sees.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("4", "Comunidade Países");
                 domainValues.Add("3", "Exterior");
                 domainValues.Add("2", "Interestadual");
                 domainValues.Add("1", "Estadual");
+            }
             }
             return domainValues;
         }

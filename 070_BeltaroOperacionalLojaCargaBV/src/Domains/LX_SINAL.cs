@@ -11,13 +11,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock, so two threads on the first call may each build a
-            // dictionary.
+            // Shared lazy cache built under a lock, so only one dictionary is built.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("+", "Somar");
                 domainValues.Add("-", "Subtrair");
+            }
             }
             return domainValues;
         }

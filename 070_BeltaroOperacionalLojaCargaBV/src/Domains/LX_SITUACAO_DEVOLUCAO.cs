@@ -7,16 +7,19 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_SITUACAO_DEVOLUCAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// The shared map is built once; the codes match the GetNames entries and the named members
 		/// below.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Somente Primeira Devolução");
 				domainValues.Add("2","Somente Segunda Devolução");
 				domainValues.Add("3","Todos");
+			}
 			}
 			return domainValues;
 		}

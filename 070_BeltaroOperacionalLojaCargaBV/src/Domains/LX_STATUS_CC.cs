@@ -7,12 +7,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_STATUS_CC
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Codes are added in display-text order, not numeric order; a Dictionary doesn't promise
         /// to enumerate in insertion order, so callers shouldn't rely on it.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Add throws on a duplicate key, so every code may appear only once here and in
@@ -24,6 +27,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("5", "Problema no Envio");
                 domainValues.Add("4", "Rejeitada");
                 domainValues.Add("6", "Substituída");
+            }
             }
             return domainValues;
         }

@@ -7,18 +7,22 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_STATUS_INUTILIZACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once and then shared; later edits to the returned map persist for every caller.
         /// Codes 1 to 3 map to in-progress, approved and rejected.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Em Processamento");
                 domainValues.Add("2", "Inutilização Aprovada");
                 domainValues.Add("3", "Inutilização Reprovada");
+            }
             }
             return domainValues;
         }

@@ -7,15 +7,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
-		/// Lazily built and shared; the null check is unsynchronized, so concurrent first calls may
-		/// each build a map.
+		/// Lazily built under a lock and shared.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("2","Aprovado");
 				domainValues.Add("1","Gerado");
+			}
 			}
 			return domainValues;
 		}

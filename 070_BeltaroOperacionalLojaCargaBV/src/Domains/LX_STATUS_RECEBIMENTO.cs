@@ -13,13 +13,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// Built once on first use and shared by every caller.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Returns the shared map, so callers must not change it.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // The fill runs without a lock. Concurrent first calls may build separate maps, but
-            // they hold the same content.
+            // The fill runs under a lock, so the map is built once.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -35,6 +37,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("8", "Pendente de Vínculo de SKU");
                 domainValues.Add("7", "Problema na Integridade do XML");
                 domainValues.Add("6", "NF Recusada");
+            }
             }
             return domainValues;
         }

@@ -12,18 +12,22 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// </summary>
         /// <returns>Dicionário {chave: texto}.</returns>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
-        /// Caches one shared map with no lock. Codes are listed in text order rather than numeric
-        /// order, and nothing should depend on enumeration order.
+        /// Caches one shared map, built under a lock. Codes are listed in text order rather than
+        /// numeric order, and nothing should depend on enumeration order.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Aprovada");
                 domainValues.Add("3", "Desativada");
                 domainValues.Add("2", "Rejeitada");
+            }
             }
             return domainValues;
         }

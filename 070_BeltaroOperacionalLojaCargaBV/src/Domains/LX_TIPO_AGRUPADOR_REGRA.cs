@@ -7,16 +7,19 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_AGRUPADOR_REGRA
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built once and shared across callers; entries are added in label order, not code order.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("2","Filial");
 				domainValues.Add("4","Item Fiscal");
 				domainValues.Add("3","Mercadoria");
 				domainValues.Add("1","Terceiro");
+			}
 			}
 			return domainValues;
 		}

@@ -7,14 +7,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_APURACAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
-		/// Built on first call and shared across callers, with no lock on the null check.
+		/// Built on first call and shared across callers; the null check runs under a lock.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Apuração Normal");
 				domainValues.Add("2","Apuração por UF");
+			}
 			}
 			return domainValues;
 		}

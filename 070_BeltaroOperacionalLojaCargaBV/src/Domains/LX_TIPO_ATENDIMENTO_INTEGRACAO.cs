@@ -7,16 +7,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_TIPO_ATENDIMENTO_INTEGRACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Built once and then shared. GetNames instead returns a fresh dictionary on each
             // call.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Devolução");
                 domainValues.Add("3", "Todos");
                 domainValues.Add("1", "Venda");
+            }
             }
             return domainValues;
         }

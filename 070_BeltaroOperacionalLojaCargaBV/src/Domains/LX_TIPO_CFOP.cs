@@ -10,12 +10,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock; see the same rule on LX_REGIAO_CFOP.
+            // Shared lazy cache built under a lock; see the same rule on LX_REGIAO_CFOP.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Entrada");
                 domainValues.Add("2", "Saída");
+            }
             }
             return domainValues;
         }

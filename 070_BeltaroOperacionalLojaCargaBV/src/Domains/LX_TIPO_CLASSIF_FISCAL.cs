@@ -7,14 +7,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_CLASSIF_FISCAL
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built on first call and shared; changing it affects every later caller in the process.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Classificação Fiscal");
 				domainValues.Add("2","Serviço");
+			}
 			}
 			return domainValues;
 		}

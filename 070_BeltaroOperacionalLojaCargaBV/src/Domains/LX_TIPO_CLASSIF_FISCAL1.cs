@@ -14,18 +14,22 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// </summary>
         /// <returns>Dicionário {chave: texto}.</returns>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// GetValues builds the code-to-text map once and then always returns that same shared
         /// instance, so a caller that edits it changes it for every later caller. The null check
-        /// isn't locked, so two threads on the first call can each build a map.
+        /// runs under a lock, so only one map is built.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Classificação Fiscal");
                 domainValues.Add("2", "Serviço");
+            }
             }
             return domainValues;
         }

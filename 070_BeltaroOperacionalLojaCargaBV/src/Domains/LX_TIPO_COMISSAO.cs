@@ -7,15 +7,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_COMISSAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// The cached map is built on first call and shared afterwards; edits by one caller are
 		/// seen by all.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Oficial");
 				domainValues.Add("2","Simulação");
+			}
 			}
 			return domainValues;
 		}

@@ -14,14 +14,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
         /// caller receives the same instance.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Returns the shared code-to-display-text map, so a caller that adds to it or removes from
         /// it changes what every later caller sees.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy fill without a lock: two threads arriving together can each build a map, and
-            // the last assignment wins. Both hold the same entries.
+            // Lazy fill under a lock, so only one map is built.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -52,6 +54,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("06", "R. EXPRESSAS");
                 domainValues.Add("17", "RWB");
                 domainValues.Add("19", "TIF/DTA");
+            }
             }
             return domainValues;
         }

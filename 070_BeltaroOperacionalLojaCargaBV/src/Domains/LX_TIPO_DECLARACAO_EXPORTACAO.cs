@@ -11,15 +11,19 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_TIPO_DECLARACAO_EXPORTACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Filled only on the first call, after which later calls share this dictionary, while
             // GetNames builds a new one each time.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("0", "Declaração de Exportação");
                 domainValues.Add("1", "Declaração Simplificada");
+            }
             }
             return domainValues;
         }

@@ -7,17 +7,21 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_TIPO_ITEM_FISCAL
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Lazily creates one shared map on first use; Add would throw if a code were listed twice.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Não Produtivo");
                 domainValues.Add("2", "Produtivo");
                 domainValues.Add("3", "Serviço");
+            }
             }
             return domainValues;
         }

@@ -7,13 +7,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_NF_RELACAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Codes are grouped in tens with related kinds sharing a band, e.g. 50 Transferência and
 		/// 51 Devolução de Transferência, 30 and 31 for the two Retorno kinds. The map is built
-		/// once and shared by all callers, so editing it affects every later lookup; concurrent
-		/// first calls may each build one.
+		/// once, under a lock, and shared by all callers, so editing it affects every later lookup.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("60","À Ordem");
@@ -31,6 +32,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 				domainValues.Add("31","Retorno Simbólico");
 				domainValues.Add("80","Simples Faturamento");
 				domainValues.Add("50","Transferência");
+			}
 			}
 			return domainValues;
 		}

@@ -7,13 +7,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
 	public class LX_TIPO_NUMERACAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// The list has one entry, so any lookup of a code other than "1" finds nothing.
 		/// </summary>
 		public static Dictionary<string,string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string,string>();
 				domainValues.Add("1","Não Reinicia a Numeração");
+			}
 			}
 			return domainValues;
 		}

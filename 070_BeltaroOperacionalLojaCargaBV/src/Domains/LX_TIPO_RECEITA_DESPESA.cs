@@ -11,9 +11,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
         
         private static Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy cache with no lock, so two threads on the first call may each build a
-            // dictionary; callers must not change the result.
+            // Shared lazy cache built under a lock, so only one dictionary is built; callers must
+            // not change the result.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new Dictionary<string, string>();
                 // BSO and CMV keep the acronym as both label and identifier, so they read the same
@@ -26,6 +29,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains {
                 domainValues.Add("3", "Saída para Brinde");
                 domainValues.Add("4", "Saída para Demonstração");
                 domainValues.Add("5", "Saída para Doação");
+            }
             }
             return domainValues;
         }

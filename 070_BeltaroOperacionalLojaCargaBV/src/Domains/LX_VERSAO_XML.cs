@@ -11,14 +11,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LX_VERSAO_XML
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2.00", "Xml Versão 2.00");
                 domainValues.Add("3.10", "Xml Versão 3.10");
                 domainValues.Add("4.00", "Xml Versão 4.00");
+            }
             }
             return domainValues;
         }

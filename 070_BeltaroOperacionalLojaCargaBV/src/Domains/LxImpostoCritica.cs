@@ -11,10 +11,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class LxImpostoCritica
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Filled on the first call. The same dictionary is then returned to every caller, so
             // changes a caller makes remain.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -29,6 +32,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("1", "Não encontrada regra de Imposto para a Operação  ");
                 domainValues.Add("4", "Não encontrada regra de Imposto para a Origem  ");
                 domainValues.Add("8", "Não encontrada regra de Imposto para o item ");
+            }
             }
             return domainValues;
         }

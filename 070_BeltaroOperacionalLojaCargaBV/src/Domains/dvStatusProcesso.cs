@@ -11,8 +11,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
     public class dvStatusProcesso
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Filled only on the first call. The shared dictionary is returned to every caller
@@ -21,6 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Domains
                 domainValues.Add("11", "Processo realizado com sucesso");
                 domainValues.Add("9", "Processo realizado com erro");
                 domainValues.Add("10", "Em Processamento");
+            }
             }
             return domainValues;
         }
