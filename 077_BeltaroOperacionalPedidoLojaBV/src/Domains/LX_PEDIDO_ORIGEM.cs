@@ -17,13 +17,17 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_PEDIDO_ORIGEM.domainValuesLock)
+            {
             if (LX_PEDIDO_ORIGEM.domainValues == null)
             {
                 LX_PEDIDO_ORIGEM.domainValues = new Dictionary<string, string>();
 
-                // Same lazy, unlocked caching as in LX_TIPO_ITEM. The returned table is shared by
+                // Same lazy caching, under a lock, as in LX_TIPO_ITEM. The returned table is shared by
                 // all callers.
                 LX_PEDIDO_ORIGEM.domainValues.Add("1", "Caixa");
 
@@ -42,6 +46,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
                 LX_PEDIDO_ORIGEM.domainValues.Add("5", "Showrooming");
 
                 LX_PEDIDO_ORIGEM.domainValues.Add("6", "Smart Sales");
+            }
             }
 
             return LX_PEDIDO_ORIGEM.domainValues;

@@ -17,9 +17,13 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
 
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Same lazy, unlocked caching as the other domains. The cached table is shared.
+            // Same lazy caching, under a lock, as the other domains. The cached table is shared.
+            lock (LX_STATUS_PEDIDO.domainValuesLock)
+            {
             if (LX_STATUS_PEDIDO.domainValues == null)
             {
                 LX_STATUS_PEDIDO.domainValues = new Dictionary<string, string>();
@@ -45,6 +49,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
                 LX_STATUS_PEDIDO.domainValues.Add("2", "Pronto");
 
                 LX_STATUS_PEDIDO.domainValues.Add("7", "Separado");
+            }
             }
 
             return LX_STATUS_PEDIDO.domainValues;

@@ -19,6 +19,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns code to display label. The table is built on the first call and cached. Later
         /// calls return the same Dictionary instance, so a caller that adds or removes entries
@@ -26,8 +28,10 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // This check has no lock. Two threads arriving together can each build a table, and
-            // whichever assignment lands last is the one kept.
+            // The check and the build run under one lock, so no caller sees the table before it
+            // is filled.
+            lock (LX_TIPO_ITEM.domainValuesLock)
+            {
             if (LX_TIPO_ITEM.domainValues == null)
             {
                 // The field is assigned before the entries are added. A duplicate code makes Add
@@ -63,6 +67,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Domains
                 LX_TIPO_ITEM.domainValues.Add("4", "Vale Presente");
 
                 LX_TIPO_ITEM.domainValues.Add("14", "Vale Produto");
+            }
             }
 
             // Keys are strings. A lookup with "01", " 1" or a boxed integer finds nothing. The
