@@ -8,11 +8,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Domains
 	public class LX_NOME_RELATORIO
 	{
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
-			// Lazy init without locking, so two first calls at once can each build the dictionary.
+			// Lazy init under a lock, so the dictionary is built once.
 			// The cached instance is shared and handed out as is, so a caller's changes are seen
 			// by every later caller.
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -20,6 +23,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Domains
 				domainValues.Add("1", "Consulta de Preço");
 				domainValues.Add("2", "Total Vendas por tipo de pagamento");
 				domainValues.Add("3", "Total Vendas por tipo de pagamento Versão Boleto");
+			}
 			}
 			return domainValues;
 		}
