@@ -14,18 +14,22 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// Builds the code-to-display-name table on the first call and caches it in a static field.
 		/// Every later caller gets that same instance, so adding to or removing from the returned
 		/// dictionary changes it for all later callers.
 		/// </summary>
 		public static Dictionary<string, string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("3", "Caixa");
 				domainValues.Add("2", "Gerente");
 				domainValues.Add("1", "Vendedor");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -87,17 +91,21 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 	{
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// Same lazy shared cache as the other lists. The display name "Simulação" keeps its accent
 		/// here, while the property name Simulação also carries it, unlike the unaccented names
 		/// used in other lists.
 		/// </summary>
 		public static Dictionary<string, string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Oficial");
 				domainValues.Add("2", "Simulação");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -141,12 +149,16 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 	{
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues() {
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("2", "Aprovado");
 				domainValues.Add("1", "Gerado");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -186,6 +198,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 	{
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// The codes are two-digit strings in no numeric order. Lookups must use the exact string,
 		/// so "10" matches but "010" or " 10" does not.
@@ -194,6 +208,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 			// Dictionary.Add throws ArgumentException on a duplicate key. Repeating a code here
 			// would make the first call fail, and since domainValues would then keep the partly
 			// filled table, later calls would return it without the remaining codes.
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("60", "À Ordem");
@@ -212,6 +227,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 				domainValues.Add("80", "Simples Faturamento");
 				domainValues.Add("50", "Transferência");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -385,6 +401,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 
 		/// <summary>
 		/// Recupera os valores da propriedade TipoAjuste dentro de um dicionário.
@@ -405,12 +423,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		public static Dictionary<string, string> GetValues() {
 			// The first call fills the table and later calls reuse it, so the three Add calls run
 			// at most once.
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Produtos com Entradas");
 				domainValues.Add("2", "Produtos com Saídas");
 				domainValues.Add("3", "Produtos sem Ajuste");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -488,6 +508,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 
 		/// <summary>
 		/// Recupera os valores da propriedade ProdutoAjustado dentro de um dicionário.
@@ -507,11 +529,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		public static Dictionary<string, string> GetValues() {
 			// Any code other than "1" or "2" is absent from this table, so an indexer lookup with
 			// it throws KeyNotFoundException. TryGetValue returns false instead.
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Sim");
 				domainValues.Add("2", "Não");
 			
+			}
 			}
 			return domainValues;
 		}
@@ -574,6 +598,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues = null;
 
+		private static readonly object domainValuesLock = new object();
+
 
 		/// <summary>
 		/// Recupera os valores da propriedade TIPO_CONTAGEM dentro de um dicionário.
@@ -594,12 +620,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 		public static Dictionary<string, string> GetValues() {
 			// Filled once on the first call and then shared. See LX_FUNCAO_VENDEDOR.GetValues for
 			// the same caching rule.
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				domainValues.Add("1", "Única");
 				domainValues.Add("2", "Comparada");
 				domainValues.Add("3", "Comparada com Estoque");
 			
+			}
 			}
 			return domainValues;
 		}

@@ -15,6 +15,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _PERTO = new Beltaro.Tools.DomainKeyPair() { Value = "1", DisplayName = "Perto" };
 
         #region Domain methods
@@ -24,11 +26,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // The null check is not locked, so concurrent first calls may initialize it twice.
+            // The null check runs under a lock, so the dictionary is initialized once.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("1", "Perto");
+            }
             }
             return domainValues;
         }

@@ -9,8 +9,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
     public class LX_STATUS_ARTIGO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock(domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -18,6 +21,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
                 domainValues.Add("2", "Em Desenvolvimento");
                 domainValues.Add("1", "Inativo");
                 domainValues.Add("4", "Liberado");
+            }
             }
 
             return domainValues;

@@ -8,18 +8,22 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 public class LX_STATUS_COLETA
 {
 	static Dictionary<string, string> domainValues;
+	private static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is created on first use and then shared, so edits by one caller are seen by every
 	/// later caller.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("4","Coleta Eleita");
 			domainValues.Add("2","Coleta Finalizada");
 			domainValues.Add("1","Coleta em Andamento");
+		}
 		}
 		return domainValues;
 	}

@@ -9,12 +9,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
 public class LX_STATUS_COLETA_ITEM
 {
 	static Dictionary<string, string> domainValues;
+	private static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The cached map is shared by all callers. Calling Add twice with the same code would throw,
 	/// which is why the fill happens only while the field is null.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -22,6 +25,7 @@ public class LX_STATUS_COLETA_ITEM
 			domainValues.Add("2","Coleta Finalizada");
 			domainValues.Add("9","Coleta Processada");
 			domainValues.Add("3","Coleta Rejeitada");
+		}
 		}
 		return domainValues;
 	}

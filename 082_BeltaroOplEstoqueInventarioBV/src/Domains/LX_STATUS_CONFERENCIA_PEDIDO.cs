@@ -16,6 +16,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _AguardandoConfronto = new Beltaro.Tools.DomainKeyPair() { Value = "2", DisplayName = "Aguardando Confronto" };
         
         private static Beltaro.Tools.DomainKeyPair _EmConfronto = new Beltaro.Tools.DomainKeyPair() { Value = "3", DisplayName = "Conferência em Análise" };
@@ -32,8 +34,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // The null check is not locked, so two threads arriving first could each build a
-            // dictionary. The last one assigned is the one kept.
+            // The null check runs under a lock, so only one dictionary is built.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -41,6 +44,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
                 domainValues.Add("3", "Conferência em Análise");
                 domainValues.Add("1", "Em Contagem");
                 domainValues.Add("4", "Conferência Finalizada");
+            }
             }
             return domainValues;
         }

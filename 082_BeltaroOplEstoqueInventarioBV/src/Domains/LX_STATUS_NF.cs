@@ -15,6 +15,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _Autorizado = new Beltaro.Tools.DomainKeyPair() { Value = "100", DisplayName = "Autorizado" };
         
         private static Beltaro.Tools.DomainKeyPair _Inutilizado = new Beltaro.Tools.DomainKeyPair() { Value = "102", DisplayName = "Inutilizado" };
@@ -26,13 +28,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // The null check runs without a lock. A race on first use can build the dictionary
-            // twice, and only the last one built is kept.
+            // The null check runs under a lock, so the dictionary is built once.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("100", "Autorizado");
                 domainValues.Add("102", "Inutilizado");
+            }
             }
             return domainValues;
         }

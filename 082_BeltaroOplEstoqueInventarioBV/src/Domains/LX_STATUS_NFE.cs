@@ -10,10 +10,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
     /// </summary>
     public class LX_STATUS_NFE {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // Shared lazy table with seventeen entries. Each key must appear exactly once, since a
             // repeat throws on the first call and leaves the static field already assigned to a
             // partly filled dictionary.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("14", "Aguardando Informações");
@@ -38,6 +40,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
                 domainValues.Add("15", "Recebimento de NF-e de Entrada");
                 domainValues.Add("3", "Solicitando XML");
                 domainValues.Add("1", "Solicitar XML");
+            }
             }
             
             return domainValues;

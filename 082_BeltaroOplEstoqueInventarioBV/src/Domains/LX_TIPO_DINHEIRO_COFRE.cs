@@ -15,6 +15,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _CEDULA = new Beltaro.Tools.DomainKeyPair() { Value = "2", DisplayName = "Cédula" };
         
         private static Beltaro.Tools.DomainKeyPair _MOEDA = new Beltaro.Tools.DomainKeyPair() { Value = "1", DisplayName = "Moeda" };
@@ -26,12 +28,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // The initialization is not synchronized, so a race can build the dictionary twice.
+            // The initialization runs under a lock, so the dictionary is built once.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("2", "Cédula");
                 domainValues.Add("1", "Moeda");
+            }
             }
             return domainValues;
         }

@@ -15,6 +15,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _CASHBOX = new Beltaro.Tools.DomainKeyPair() { Value = "1", DisplayName = "Cashbox" };
         
         private static Beltaro.Tools.DomainKeyPair _PADRAO = new Beltaro.Tools.DomainKeyPair() { Value = "3", DisplayName = "Padrão" };
@@ -27,14 +29,16 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // No lock is taken here, so the first calls can race and build the dictionary more
-            // than once.
+            // A lock is taken here, so the dictionary is built once.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("1", "Cashbox");
                 domainValues.Add("3", "Padrão");
                 domainValues.Add("2", "Recicláveis");
+            }
             }
             return domainValues;
         }

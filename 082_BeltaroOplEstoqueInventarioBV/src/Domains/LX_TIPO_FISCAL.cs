@@ -12,14 +12,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Codes are three-digit strings from 100 to 105, apart from "99" for "Não se Aplica". A
         /// numeric sort and a string sort of these keys give different orders.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // The lazy fill is unsynchronized. Racing first calls produce equal tables, and the
-            // last assignment is kept.
+            // The lazy fill runs under a lock, so one table is built.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // The Add order here is alphabetical by label, not by code, and enumeration
@@ -32,6 +35,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
                 domainValues.Add("102", "NFe");
                 domainValues.Add("103", "Pré Venda");
                 domainValues.Add("105", "SAT");
+            }
             }
             return domainValues;
         }

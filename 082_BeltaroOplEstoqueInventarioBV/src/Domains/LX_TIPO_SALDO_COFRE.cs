@@ -16,6 +16,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
         
+        private static readonly object domainValuesLock = new object();
+        
         private static Beltaro.Tools.DomainKeyPair _CEDULAS_CASHBOX = new Beltaro.Tools.DomainKeyPair() { Value = "4", DisplayName = "Cédulas Cashbox" };
         
         private static Beltaro.Tools.DomainKeyPair _CEDULAS_DEP_MANUAL = new Beltaro.Tools.DomainKeyPair() { Value = "6", DisplayName = "Cédulas Depósito Manual" };
@@ -36,8 +38,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
-            // The initialization is not locked. Concurrent first calls may each allocate a
-            // dictionary, and only the last one assigned is kept.
+            // The initialization runs under a lock, so only one dictionary is allocated.
+            lock (domainValuesLock)
+            {
             if ((domainValues == null))
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -47,6 +50,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Domains
                 domainValues.Add("1", "Moedas Cashbox");
                 domainValues.Add("3", "Moedas Depósito Manual");
                 domainValues.Add("2", "Moedas Recicláveis");
+            }
             }
             return domainValues;
         }
