@@ -10,9 +10,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy, unlocked cache that is shared by all callers.
+            // Lazy cache, built under a lock and shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -21,6 +25,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
                 domainValues.Add("2", "Em Aprovação Interna");
                 domainValues.Add("1", "Em Elaboração");
                 domainValues.Add("5", "Reprovada");
+            }
             }
             return domainValues;
         }

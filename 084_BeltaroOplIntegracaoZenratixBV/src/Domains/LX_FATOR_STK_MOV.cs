@@ -12,15 +12,20 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy, unlocked cache that is shared by all callers.
+            // Lazy cache, built under a lock and shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Entrada");
                 // The key is the string "-1". A lookup with "−1" or "- 1" misses it.
                 domainValues.Add("-1", "Saída");
+            }
             }
             return domainValues;
         }

@@ -11,10 +11,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // This is the lazy, unlocked, shared cache. Callers must not change the returned
-            // dictionary.
+            // This is the lazy, shared cache, built under a lock. Callers must not change the
+            // returned dictionary.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +26,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
                 domainValues.Add("1", "Atendimento em Andamento");
                 domainValues.Add("2", "Atendimento Suspenso");
                 domainValues.Add("0", "Indefinido");
+            }
             }
             return domainValues;
         }

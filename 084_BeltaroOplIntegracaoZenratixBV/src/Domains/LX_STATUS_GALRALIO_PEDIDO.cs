@@ -11,10 +11,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // This is the lazy, unlocked cache described for the other lists. Adding a duplicate
-            // key throws and leaves the field partly filled.
+            // This is the lazy cache, built under a lock, described for the other lists. Adding a
+            // duplicate key throws and leaves the field partly filled.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +32,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
                 domainValues.Add("5", "Já Faturado e em trânsito");
                 domainValues.Add("6", "Encerrado");
                 domainValues.Add("7", "Não Aprovado Internamente");
+            }
             }
             return domainValues;
         }

@@ -8,10 +8,12 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {
 	/// </summary>
 	public class LX_TENANT_TYPE {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		public static Dictionary<string, string> GetValues() {
 			// The table is filled on the first call and then cached in a static field. Every later
 			// caller gets the same dictionary, so adding or removing an entry there changes what
 			// all callers see.
+			lock(domainValuesLock) {
 			if(domainValues == null) {
 				domainValues = new Dictionary<string, string>();
 				// Dictionary.Add throws ArgumentException when a key repeats. Any new code must
@@ -21,6 +23,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {
 				domainValues.Add("3", "OWN STORES");
 				domainValues.Add("4", "FRANCHISE STORES");
 				domainValues.Add("5", "ALL STORES");
+			}
 			}
 			return domainValues;
 		}

@@ -10,15 +10,20 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy, unlocked cache that is shared by all callers.
+            // Lazy cache, built under a lock and shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "À Vista");
                 domainValues.Add("2", "Parcela Fixa");
                 domainValues.Add("3", "Parcela Variável");
+            }
             }
             return domainValues;
         }

@@ -11,10 +11,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     public class LX_TIPO_OFERTA
     {
         /// <summary>
-        /// Filled lazily on first call to GetValues and then shared. No lock is taken, so two
-        /// threads that both see null may each build a dictionary, and the last assignment wins.
+        /// Filled lazily, under a lock, on first call to GetValues and then shared.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Returns the same cached, mutable dictionary on every call. A caller that adds or removes
@@ -25,6 +26,8 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
             // Dictionary.Add throws ArgumentException on a duplicate key. A code repeated here
             // would make this first call fail, and because domainValues is assigned before the
             // adds, the field would be left holding a partly filled dictionary.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Keys are stored codes as strings, so "07" or " 7" will not match "7". Entries
@@ -47,6 +50,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
                 domainValues.Add("16", "Sem Benefício");
                 domainValues.Add("6", "Vale Produto Outra Venda");
                 domainValues.Add("5", "Vale Produto Venda Atual");
+            }
             }
             return domainValues;
         }

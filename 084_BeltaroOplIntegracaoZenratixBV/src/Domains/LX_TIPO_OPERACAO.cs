@@ -11,9 +11,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy, unlocked cache that is shared by all callers.
+            // Lazy cache, built under a lock and shared by all callers.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +32,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains
                 domainValues.Add("4", "Saída do Estoque");
                 domainValues.Add("2", "Saida de Nota Fiscal");
                 domainValues.Add("6", "Loja Venda");
+            }
             }
             return domainValues;
         }
