@@ -15,9 +15,13 @@ namespace Beltaro.CadastroBase.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
 			// Adding a code that is already present throws ArgumentException.
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -27,6 +31,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("4", "Redução");
 					domainValues.Add("2", "Suspensão");
 				}
+			}
 
 			return domainValues;
 		}

@@ -15,15 +15,18 @@ namespace Beltaro.CadastroBase.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
-		/// Maps each code to its full display text. The check-then-create is not locked, so two
-		/// first calls on different threads may each build a dictionary; the contents are the same
-		/// either way.
+		/// Maps each code to its full display text. The check-then-create runs under a lock, so
+		/// the table is built once.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
 			// Adding a code that is already present throws ArgumentException, so each key may
 			// appear only once in this block.
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -37,6 +40,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("5", "Embutir e destacar o valor do Imposto (ICMS quando tabela de preço é líquida de ICMS embutido)");
 					domainValues.Add("7", "Não Desconta ICMS Desoneração do Valor Total da Nota Fiscal (ICMS-DES)");
 				}
+			}
 
 			return domainValues;
 		}

@@ -15,11 +15,15 @@ namespace Beltaro.CadastroBase.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
 		/// Adding a code that is already present throws ArgumentException on the first call.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -32,6 +36,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("2", "Nota Integrada ");
 					domainValues.Add("3", "Importado via XML_MID");
 				}
+			}
 
 			return domainValues;
 		}

@@ -11,11 +11,14 @@ namespace Beltaro.CadastroBase.BV.Domains
 	public class LX_STATUS_CANAL_VENDA_LOJA
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Cached after the first call and returned as the same shared instance.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock(domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -23,6 +26,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 				domainValues.Add("0","Em Desenvolvimento");
 				domainValues.Add("1","Liberado");
 
+			}
 			}
 			return domainValues;
 		}

@@ -16,12 +16,15 @@ namespace Beltaro.CadastroBase.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		/// <summary>
-		/// Not locked; two concurrent first calls may each build the dictionary, and both produce
-		/// equal contents.
+		/// Built under a lock, so concurrent first calls share one dictionary.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -32,6 +35,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("4", "Rejeitada");
 					domainValues.Add("6", "Substituída");
 				}
+			}
 
 			return domainValues;
 		}

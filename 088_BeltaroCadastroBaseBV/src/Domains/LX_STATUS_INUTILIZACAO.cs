@@ -10,12 +10,16 @@ namespace Beltaro.CadastroBase.BV.Domains
   			public class LX_STATUS_INUTILIZACAO 
 	{
 		/// <summary>
-		/// Built lazily and shared; not guarded against concurrent first calls.
+		/// Built lazily, under a lock, and shared.
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -23,6 +27,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("2", "Inutilização Aprovada");
 					domainValues.Add("3", "Inutilização Reprovada");
 				}
+			}
 
 			return domainValues;
 		}

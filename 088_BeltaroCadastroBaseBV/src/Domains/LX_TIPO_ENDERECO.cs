@@ -14,13 +14,17 @@ namespace Beltaro.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Code 3's label "Retirada/Coleta" differs from its member name "Coleta". Match on the
         /// code, never on the label text.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Unlocked lazy fill. Concurrent first callers may each build the same four entries.
+            // Lazy fill under a lock, so the four entries are built once.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +32,7 @@ namespace Beltaro.CadastroBase.BV.Domains
                 domainValues.Add("2", "Comercial");
                 domainValues.Add("4", "Entrega");
                 domainValues.Add("1", "Residencial");
+            }
             }
             return domainValues;
         }

@@ -14,8 +14,12 @@ namespace Beltaro.CadastroBase.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 
+		private static readonly object domainValuesLock = new object();
+
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -23,6 +27,7 @@ namespace Beltaro.CadastroBase.BV.Domains
 					domainValues.Add("2", "Produtivo");
 					domainValues.Add("3", "Serviço");
 				}
+			}
 
 			return domainValues;
 		}
