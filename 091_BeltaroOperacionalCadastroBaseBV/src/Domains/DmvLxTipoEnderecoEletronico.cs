@@ -10,12 +10,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Shared map listed from code "99" down to "1"; a mutated entry or a repeated key affects
         /// all later callers.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -26,6 +30,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
                 domainValues.Add("3", "E-mail Geral");
                 domainValues.Add("2", "E-mail Pessoal");
                 domainValues.Add("1", "E-mail Profissional");
+            }
             }
 
             return domainValues;

@@ -11,12 +11,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns the shared instance; codes 1 to 3 are mobile, 10 to 12 fixed lines, 99 is the
         /// catch-all.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -31,6 +35,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
                 domainValues.Add("40", "Rádio");
                 domainValues.Add("50", "VOIP - Skype");
                 domainValues.Add("99", "Outros");
+            }
             }
 
             return domainValues;

@@ -11,18 +11,23 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns the cached code-to-label map; callers receive the shared instance, so adding or
         /// removing entries changes it for everyone.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Caixa");
                 domainValues.Add("2", "Gerente");
                 domainValues.Add("1", "Vendedor");
+            }
             }
 
             return domainValues;

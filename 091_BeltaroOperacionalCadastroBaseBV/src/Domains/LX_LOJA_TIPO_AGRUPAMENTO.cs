@@ -12,17 +12,21 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
     public class LX_LOJA_TIPO_AGRUPAMENTO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built on first call and then shared, so callers should not add to or remove from the
         /// returned dictionary.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Agrupamento Comercial");
 			domainValues.Add("1", "Agrupamento Sortimento");
+            }
             }
             return domainValues;
         }

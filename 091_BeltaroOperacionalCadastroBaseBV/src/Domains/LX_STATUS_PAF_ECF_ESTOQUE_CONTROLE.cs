@@ -11,17 +11,22 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Callers get the same dictionary each time, so mutating it alters the list for all later
         /// lookups.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Aprovado");
                 domainValues.Add("1", "Gerado");
+            }
             }
 
             return domainValues;

@@ -12,12 +12,15 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
     public class LX_STATUS_PROCESSO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once on first call and shared; callers that change the result change it for
         /// everyone.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -25,6 +28,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
 			domainValues.Add("3", "Erro");
 			domainValues.Add("1", "Não Processado");
 			domainValues.Add("2", "Processado");
+            }
             }
             return domainValues;
         }

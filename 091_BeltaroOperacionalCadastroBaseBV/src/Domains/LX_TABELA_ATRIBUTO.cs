@@ -10,11 +10,14 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
 public class LX_TABELA_ATRIBUTO
 {
 	static Dictionary<string, string> domainValues;
+	private static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is built once and shared by every caller, so mutating it affects all of them.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -22,6 +25,7 @@ public class LX_TABELA_ATRIBUTO
 			domainValues.Add("2","Cliente");
 			domainValues.Add("4","LOJA");
 			domainValues.Add("3","Variante Sku");
+		}
 		}
 		return domainValues;
 	}

@@ -11,17 +11,22 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns the shared cached map keyed by stored code; a duplicate key added here would
         /// throw on first call.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Oficial");
                 domainValues.Add("2", "Simulação");
+            }
             }
 
             return domainValues;

@@ -11,12 +11,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
         /// </summary>
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         /// <summary>
         /// Returns the shared dictionary, ordered by label rather than by code; a repeated code
         /// would make Add throw and leave the cache partly filled.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -35,6 +39,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
                 domainValues.Add("31", "Retorno Simbólico");
                 domainValues.Add("80", "Simples Faturamento");
                 domainValues.Add("50", "Transferência");
+            }
             }
 
             return domainValues;

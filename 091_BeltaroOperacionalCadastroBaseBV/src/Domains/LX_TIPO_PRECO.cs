@@ -10,12 +10,15 @@ namespace Beltaro.Operacional.CadastroBase.BV.Domains
 public class LX_TIPO_PRECO
 {
 	static Dictionary<string, string> domainValues;
+	private static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is built once and the same instance is returned to all later callers, so edits to it
 	/// persist.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -24,6 +27,7 @@ public class LX_TIPO_PRECO
 			domainValues.Add("1","Custo Reposição");
 			domainValues.Add("4","Preço de Venda Atacado");
 			domainValues.Add("3","Preço de Venda Varejo");
+		}
 		}
 		return domainValues;
 	}
