@@ -13,8 +13,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Domains
     {
         private static Dictionary<string, string> domainValues;
 
+        private static readonly object domainValuesLock = new object();
+
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +26,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Domains
                 domainValues.Add("1", "Atendimento em Andamento");
                 domainValues.Add("2", "Atendimento Suspenso");
                 domainValues.Add("0", "Indefinido");
+            }
             }
             return domainValues;
         }
