@@ -20,6 +20,8 @@ namespace Beltaro.Opl.Artigo.BV.Domains
 		/// </summary>
 		private static Dictionary<string, string> domainValues;
 		
+		private static readonly object domainValuesLock = new object();
+		
 		/// <summary>
 		/// Returns code to display label. The same dictionary instance goes to every caller, so a
 		/// change made by one caller is seen by all later callers.
@@ -28,6 +30,8 @@ namespace Beltaro.Opl.Artigo.BV.Domains
 		{
 			// Only the first call builds the table. Later calls return the cached instance
 			// unchanged.
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new Dictionary<string, string>();
@@ -40,6 +44,7 @@ namespace Beltaro.Opl.Artigo.BV.Domains
 				domainValues.Add("50", "Financeiro Débito");
 				domainValues.Add("4", "Saída do Estoque");
 				domainValues.Add("2", "Saida de Nota Fiscal");
+			}
 			}
 			return domainValues;
 		}
