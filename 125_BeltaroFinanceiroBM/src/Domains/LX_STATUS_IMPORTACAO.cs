@@ -7,8 +7,11 @@ namespace Beltaro.Financeiro.BM.Domains
     public class LX_STATUS_IMPORTACAO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock(domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -20,6 +23,7 @@ namespace Beltaro.Financeiro.BM.Domains
                 domainValues.Add("2", "Divergência na Importação");
                 domainValues.Add("3", "Importação Finalizada");
                 domainValues.Add("1", "Pendente de Validação");
+            }
             }
 
             return domainValues;
