@@ -27,7 +27,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
         public short IdUfMun { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdMunicipio", AutoGenerateField = true, Description = "", Order = 2)]
         [Key()]

@@ -27,7 +27,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
         public string DescUf { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdUf", AutoGenerateField = true, Description = "", Order = 2)]
         [Key()]
