@@ -8,7 +8,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 {
     /// <summary>
     /// Lookup row for a checking or cash account (FIN_CONTA). It is serializable for both
-    /// DataContract and XML attribute formats, so every persisted member must stay a simple type.
+    /// DataContract and XML formats (nullable members as XML elements, since an XML attribute
+    /// cannot hold a Nullable), so every persisted member must stay a simple type.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -22,7 +23,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
         /// </summary>
         private System.Nullable<short> _LxContaTipo;
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name = "Lx Conta Tipo", Description = "", Order = 0, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]

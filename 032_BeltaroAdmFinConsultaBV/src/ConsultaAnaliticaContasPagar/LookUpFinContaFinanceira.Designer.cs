@@ -24,7 +24,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar
         /// Descrição LxContaTipo
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Lx Conta Tipo", Description="", Order=0, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
