@@ -137,7 +137,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
     {
         private long? _NfNumero;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Nota Fiscal", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_NOTA_FISCAL_SAIDA.NF_NUMERO]")]
@@ -153,7 +153,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         private DateTime? _DataEmissao;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Data de Emissão", Description = "", Order = 2, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_NOTA_FISCAL_SAIDA.DATA_EMISSAO]")]
@@ -161,7 +161,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         private short? _LxStatusNfe;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Status da NF-e", Description = "", Order = 3, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_NOTA_FISCAL_SAIDA.LX_STATUS_NFE]")]
@@ -242,7 +242,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         private long? _IdNotaFiscalEntrada;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Nota Fiscal Entrada", Description = "", Order = 13, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox]")]
@@ -290,7 +290,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         private bool? _IndicaCertificadoA3;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Indica Certificado A3", Description = "", Order = 19, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_NOTA_FISCAL_SAIDA.INDICA_CERTIFICADO_A3]")]

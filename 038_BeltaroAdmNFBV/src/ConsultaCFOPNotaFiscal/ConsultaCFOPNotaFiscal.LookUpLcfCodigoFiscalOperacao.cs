@@ -102,7 +102,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
         /// fields, though it is still serialized.
         /// </summary>
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [DataMember()]
         [Editable(true)]
         [Display(Name = "Id Cfop", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]

@@ -43,7 +43,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
         private short? _LxFormulaImposto;
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Lx Formula Imposto", Description = "", AutoGenerateField = true, GroupName = "", ResourceType = null, Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.LX_FORMULA_IMPOSTO]")]
@@ -56,7 +56,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
         private int? _Pontuacao;
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Pontuacao", Description = "", AutoGenerateField = true, GroupName = "", ResourceType = null, Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.PONTUACAO]")]
@@ -173,7 +173,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
         private DateTime? _VigenciaAte;
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Vigencia Ate", Description = "", AutoGenerateField = true, GroupName = "", ResourceType = null, Order = 12)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.VIGENCIA_ATE]")]
@@ -186,7 +186,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
         private DateTime? _VigenciaDe;
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Vigencia De", Description = "", AutoGenerateField = true, GroupName = "", ResourceType = null, Order = 13)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.VIGENCIA_DE]")]

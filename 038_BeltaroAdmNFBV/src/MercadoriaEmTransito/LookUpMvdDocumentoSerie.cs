@@ -56,7 +56,7 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Doc Serie", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[MVD_DOCUMENTO_SERIE.ID_DOC_SERIE]")]

@@ -8,7 +8,7 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 {
 	/// <summary>
 	/// Lookup row for business partners over TBC_PFJ. Every value is written as an XML attribute
-	/// and as a data-contract member.
+	/// (a nullable one as an XML element) and as a data-contract member.
 	/// </summary>
 	[Serializable]
 	[DataContract(IsReference = false)]
@@ -65,7 +65,7 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Pfj", Description = "", Order = 2, AutoGenerateField = true, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]")]

@@ -241,7 +241,7 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
         [System.Runtime.Serialization.DataMember()]
         [System.ComponentModel.DataAnnotations.KeyAttribute()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Loja", Description="", Order=1, AutoGenerateField=true, GroupName="", ResourceType=null)]
         public System.Nullable<int> IdLoja

@@ -90,7 +90,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// Hidden from generated columns like the id. It filters on EX_ID_BELTARO_ORIGEM, not on a
         /// column named after the property.
         /// </summary>
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "ExIdSkuOrigem", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ITEM_FISCAL.EX_ID_BELTARO_ORIGEM]")]
         public Nullable<int> ExIdSkuOrigem

@@ -81,7 +81,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
         /// Null stands for no value.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ITEM_FISCAL.EX_ID_ARTIGO]")]
         [DisplayAttribute(Name="Ex Id Artigo", Description="", Order=2, AutoGenerateField=true, GroupName="")]
         [Editable(true)]

@@ -76,7 +76,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
         /// <summary>
         /// Id Pfj1
         /// </summary>
-        [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]"), Key, DataMember, XmlAttribute, Editable(true), Display(Name = "Id Pfj1", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
+        [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]"), Key, DataMember, XmlElement, Editable(true), Display(Name = "Id Pfj1", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
         public int? IdPfjEmissor
         {
             get { return _IdPfjEmissor; }

@@ -261,7 +261,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
          /// Desc: 'ID do tipo de conta'
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name="Lx Conta Tipo",Description="",Order=3,AutoGenerateField =false,GroupName="",ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
@@ -376,7 +376,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
 		[Key]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name="Id Filial Pfj",Description="",Order=1,AutoGenerateField =false,GroupName="",ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]
@@ -535,7 +535,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
 		[Key]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name="Id Modelo Fiscal",Description="",Order=2,AutoGenerateField =false,GroupName="",ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_MODELO_FISCAL.ID_MODELO_FISCAL]")]
@@ -801,7 +801,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
 		[Key]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name="ID Imposto Regra",Description="",Order=0,AutoGenerateField =true,GroupName="",ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA]")]
@@ -853,7 +853,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
          /// Desc: 'ID do Imposto Cst'
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name="Id Imposto Cst",Description="",Order=2,AutoGenerateField =true,GroupName="",ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO_REGRA.LCF_IMPOSTO_CST.ID_IMPOSTO_CST]")]

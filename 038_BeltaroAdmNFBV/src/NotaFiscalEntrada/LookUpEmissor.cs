@@ -192,7 +192,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[DataMember()]
 		[Key()]		  
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_UNIDADE_FEDERACAO.ID_UF]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Uf", Description = "", Order = 6, AutoGenerateField = true)]         
 		public Nullable<short> IdUfEmissor
@@ -217,7 +217,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[Key()]		  
 		#region Member IdRegimeTributarioEmissor
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Regime Tributario", Description = "", Order = 7, AutoGenerateField = true)]         
 		public Nullable<short> IdRegimeTributarioEmissor
@@ -240,7 +240,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[Key()]		  
 		#region Member IdMunicipioEmissor
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_MUNICIPIO.ID_MUNICIPIO]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Municipio", Description = "", Order = 8, AutoGenerateField = true)]         
 		public Nullable<int> IdMunicipioEmissor
@@ -263,7 +263,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[Key()]		  
 		#region Member IdAgrupadorRegraEmissor
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Agrupador Regra", Description = "", Order = 9, AutoGenerateField = true)]         
 		public Nullable<int> IdAgrupadorRegraEmissor
@@ -287,7 +287,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[Key()]		  
 		#region Member IdIndicadorFiscalPfjEmissor
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Indicador Fiscal Pfj", Description = "", Order = 10, AutoGenerateField = true)]         
 		public Nullable<short> IdIndicadorFiscalPfjEmissor
@@ -310,7 +310,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 		[Key()]		  
 		#region Member IdPaisEmissor
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_PAIS.ID_PAIS]")]
-		[XmlAttribute()]		  
+		[XmlElement()]		  
 		[Editable(true)]     
 		[Display(Name = "Id Pais", Description = "", Order = 11, AutoGenerateField = true)]         
 		public Nullable<short> IdPaisEmissor

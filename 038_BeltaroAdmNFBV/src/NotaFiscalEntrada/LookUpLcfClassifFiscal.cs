@@ -41,7 +41,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// The only key is placed last and hidden. The grid shows code then description, while a
         /// selection still carries the id.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 2, AutoGenerateField = false,GroupName = "")]
+        [DataMember, Key, XmlElement, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 2, AutoGenerateField = false,GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "LCF_CLASSIF_FISCAL.ID_CLASSIF_FISCAL")]
         public Nullable<short> IdClassifFiscal 
         { 

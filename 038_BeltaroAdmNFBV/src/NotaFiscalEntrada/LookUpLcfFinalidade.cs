@@ -23,7 +23,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// column. LookUpPrdItemFiscal holds it as a non-nullable short IdFinalidade, so a null
         /// here has no counterpart there.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display(Name = "Código da Finalidade do Item", Description = "", Order = 0, AutoGenerateField = true,GroupName = "")]
+        [DataMember, Key, XmlElement, Editable(true), Display(Name = "Código da Finalidade do Item", Description = "", Order = 0, AutoGenerateField = true,GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "LCF_FINALIDADE.ID_FINALIDADE")]
         public Nullable<short> IdFinalidadeItem 
         {

@@ -66,7 +66,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// </summary>
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA]")]
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Key()]
 		[Editable(true),
 		Display(Name = "Origem Mercadoria", Description = "", Order = 2, AutoGenerateField = false,  GroupName = "", ResourceType = null)]

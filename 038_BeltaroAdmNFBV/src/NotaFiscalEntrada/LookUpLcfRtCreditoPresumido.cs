@@ -30,7 +30,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CREDITO_PRESUMIDO.COD_CREDITO_PRESUMIDO]")]
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true),
 		Display(Name = "Cod Credito Presumido", Description = "", Order = 0, AutoGenerateField = true,  GroupName = "", ResourceType = null)]
 		public Int32? CodCreditoPresumido { get { return _CodCreditoPresumido; } set { if (_CodCreditoPresumido != value) { _CodCreditoPresumido = value; } } }

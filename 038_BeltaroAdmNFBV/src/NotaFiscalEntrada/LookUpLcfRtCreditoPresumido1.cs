@@ -41,7 +41,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// Obtém ou define o valor de CodCreditoPresumido
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Cod Credito Presumido", Description = "", Order = 0, AutoGenerateField = true)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CREDITO_PRESUMIDO.COD_CREDITO_PRESUMIDO]")]

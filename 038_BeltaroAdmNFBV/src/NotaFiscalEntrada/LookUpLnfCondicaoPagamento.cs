@@ -82,7 +82,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// derive LxCondPagtoStatus from them; each value is stored as given.
 		/// </summary>
 		[DataMember]
-	    [XmlAttribute]
+	    [XmlElement]
         [Editable(true)]
 		[Display(Name = "Data Ativar", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = ObjectClass.TextBox, FilterDataKey = "LNF_CONDICAO_PAGAMENTO.DATA_ATIVAR")]
@@ -100,7 +100,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		private DateTime? _DataAtivar;
 				
 		[DataMember]
-	    [XmlAttribute]
+	    [XmlElement]
         [Editable(true)]
 		[Display(Name = "Data Desativar", Description = "", Order = 4, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = ObjectClass.TextBox, FilterDataKey = "LNF_CONDICAO_PAGAMENTO.DATA_DESATIVAR")]

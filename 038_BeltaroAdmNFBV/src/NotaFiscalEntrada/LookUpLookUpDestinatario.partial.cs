@@ -210,7 +210,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Uf", Description = "", Order = 6, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_UNIDADE_FEDERACAO.ID_UF]")]
@@ -243,7 +243,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Regime Tributario", Description = "", Order = 7, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
@@ -272,7 +272,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Municipio", Description = "", Order = 8, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_MUNICIPIO.ID_MUNICIPIO]")]
@@ -304,7 +304,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Pais", Description = "", Order = 9, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_PAIS.ID_PAIS]")]
@@ -335,7 +335,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Agrupador Regra", Description = "", Order = 10, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
@@ -364,7 +364,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit: true)]
         [Display(Name = "Id Indicador Fiscal Pfj", Description = "", Order = 11, AutoGenerateField = true)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]

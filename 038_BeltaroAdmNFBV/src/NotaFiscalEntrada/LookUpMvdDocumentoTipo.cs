@@ -129,7 +129,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// </summary>
 		[DataMember]
         [Key]
-	    [XmlAttribute]
+	    [XmlElement]
         [Editable(true)]
 		[Display(Name = "Id Modelo Fiscal", Description = "", Order = 5, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = ObjectClass.TextBox, FilterDataKey = "MVD_DOCUMENTO_TIPO.LCF_MODELO_FISCAL.ID_MODELO_FISCAL")]

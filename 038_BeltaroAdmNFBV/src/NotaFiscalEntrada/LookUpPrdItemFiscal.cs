@@ -199,7 +199,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// Part of the composite key, so a different classification id yields a different row
         /// identity even for the same item.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 14, AutoGenerateField = false,GroupName = "")]
+        [DataMember, Key, XmlElement, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 14, AutoGenerateField = false,GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "PRD_ITEM_FISCAL.LCF_CLASSIF_FISCAL.ID_CLASSIF_FISCAL")]
         public Nullable<short> IdClassifFiscal 
         { 
@@ -207,7 +207,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 set { if (_IdClassifFiscal != value) { _IdClassifFiscal = value; } }
         }
 
-        [DataMember, Key, XmlAttribute, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 15, AutoGenerateField = false,GroupName = "")]
+        [DataMember, Key, XmlElement, Editable(true), Display(Name = "Id Classif Fiscal", Description = "", Order = 15, AutoGenerateField = false,GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "PRD_ITEM_FISCAL.LCF_CLASSIF_FISCAL_SERVICO.ID_CLASSIF_FISCAL")]
         public Nullable<short> IdClassifFiscalServico 
         {
@@ -255,7 +255,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// A CEST link may be absent, so this key member can be null. A null combines into identity
         /// like any other value.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display(Name = "Id Cest", Description = "", Order = 20, AutoGenerateField = false,GroupName = "")]
+        [DataMember, Key, XmlElement, Editable(true), Display(Name = "Id Cest", Description = "", Order = 20, AutoGenerateField = false,GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "PRD_ITEM_FISCAL.LCF_COD_ESPECIFICADOR_ST.ID_CEST")]
         public Nullable<int> IdCest 
         {

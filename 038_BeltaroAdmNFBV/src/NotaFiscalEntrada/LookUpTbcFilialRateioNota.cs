@@ -62,7 +62,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Filial Pfj", Description = "", Order = 1, AutoGenerateField = false)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]

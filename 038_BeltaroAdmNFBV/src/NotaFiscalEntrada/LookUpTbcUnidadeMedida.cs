@@ -33,7 +33,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// </summary>
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_UNIDADE_MEDIDA.ID_UNIDADE_MEDIDA]")]
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Key()]
 		[Editable(true),
 		Display(Name = "Id Unidade Medida", Description = "", Order = 0, AutoGenerateField = false,  GroupName = "", ResourceType = null)]

@@ -227,7 +227,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// Function Point - FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
         [Editable(true)]	
 		[Display(Name="Lx Conta Tipo", Description="", GroupName="", AutoGenerateField = false, Order=3)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]

@@ -139,7 +139,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// Nullable keys: a recipient without a state, regime, municipality, country, rule group or
 		/// fiscal indicator still forms a row, with null in that part of its key.
 		/// </summary>
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Uf", Description="", Order = 7, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Uf", Description="", Order = 7, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_UNIDADE_FEDERACAO.ID_UF]")]
 		public short? IdUf
 		{
@@ -152,7 +152,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				}
 			}
 		}
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Regime Tributario", Description="", Order = 8, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Regime Tributario", Description="", Order = 8, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
 		public short? IdRegimeTributario
 		{
@@ -165,7 +165,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				}
 			}
 		}
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Municipio", Description="", Order = 9, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Municipio", Description="", Order = 9, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_MUNICIPIO.ID_MUNICIPIO]")]
 		public int? IdMunicipio
 		{
@@ -178,7 +178,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				}
 			}
 		}
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Pais", Description="", Order = 10, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Pais", Description="", Order = 10, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.GEO_PAIS.ID_PAIS]")]
 		public short? IdPais
 		{
@@ -191,7 +191,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				}
 			}
 		}
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Agrupador Regra", Description="", Order = 11, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Agrupador Regra", Description="", Order = 11, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
 		public int? IdAgrupadorRegra
 		{
@@ -204,7 +204,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				}
 			}
 		}
-		[Key, XmlAttribute(), DataMember(), Editable(true), Display(Name = "Id Indicador Fiscal Pfj", Description="", Order = 12, AutoGenerateField = false, GroupName="", ResourceType=null)]
+		[Key, XmlElement(), DataMember(), Editable(true), Display(Name = "Id Indicador Fiscal Pfj", Description="", Order = 12, AutoGenerateField = false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
 		public short? IdIndicadorFiscalPfj
 		{

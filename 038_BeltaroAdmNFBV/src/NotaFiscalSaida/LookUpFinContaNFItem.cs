@@ -99,7 +99,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// Read through FIN_CONTA_TIPO via FIN_CONTA. Being nullable, it stays null until set.
 		/// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
-		[XmlAttribute]
+		[XmlElement]
 		[EditableAttribute(true)]
 		[DisplayAttribute( Name="Lx Conta Tipo", Order=3, AutoGenerateField=false, Description="", GroupName="", ResourceType=null)]
 		[DataMember]public  System.Nullable<short> LxContaTipo

@@ -101,7 +101,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// FIN_CONTA itself.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[EditableAttribute( true )]
 		[DisplayAttribute( Name = "Lx Conta Tipo", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null )]
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]

@@ -26,7 +26,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[EditableAttribute( true )]
 		[DisplayAttribute( Name = "Id Modelo Fiscal", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null )]
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_MODELO_FISCAL.ID_MODELO_FISCAL]")]

@@ -35,7 +35,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttributeAttribute()]
+		[XmlElementAttribute()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name = "ID", Description = "", Order = 0, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.ID_TRANSPORTADORA]")]

@@ -49,7 +49,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		[Key]
 		
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]
-		[XmlAttribute]
+		[XmlElement]
 		[EditableAttribute(true)]
 		[DisplayAttribute( Name="Id Filial Pfj", Order=1, AutoGenerateField=false, Description="", GroupName="", ResourceType=null)]
 		[DataMember]public  System.Nullable<int> IdFilialPfjMatrizContabil

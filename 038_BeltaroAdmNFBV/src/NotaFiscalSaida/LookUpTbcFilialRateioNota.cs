@@ -49,7 +49,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[EditableAttribute( true )]
 		[DisplayAttribute( Name = "Id Filial Pfj", Description = "", Order = 1, AutoGenerateField = false, GroupName = "", ResourceType = null )]
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]

@@ -58,7 +58,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// Both IdPfjEndereco and IdPfj carry Key, so a record is identified by the pair.
 		/// IdPfjEndereco may be null.
 		/// </summary>
-		[DataMember, System.ComponentModel.DataAnnotations.Key, XmlAttribute]
+		[DataMember, System.ComponentModel.DataAnnotations.Key, XmlElement]
 		[Editable(true), Display(Name="Id Pfj Endereco", Description="", Order = 0, AutoGenerateField = false, GroupName= "", ResourceType = null)]			
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ_ENDERECO.ID_PFJ_ENDERECO]")]
 		public System.Nullable<int> IdPfjEndereco
@@ -166,7 +166,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         /// <summary>
         /// Drives LxTipoLogradouroName. Unlike the address type, this code is nullable.
         /// </summary>
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Editable(true), Display(Name="Tipo de Logradouro", Description="", Order = 5, AutoGenerateField = true, GroupName= "", ResourceType = null)]			
 		[FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[TBC_PFJ_ENDERECO.LX_TIPO_LOGRADOURO]")]
 		public System.Nullable<byte> LxTipoLogradouro

@@ -45,7 +45,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [Display(Name = @"Id Pfj", Description = @"", Order = 0, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]")]

@@ -80,7 +80,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttributeAttribute()]
+		[XmlElementAttribute()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name = "Transportadora", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.ID_TRANSPORTADORA]")]

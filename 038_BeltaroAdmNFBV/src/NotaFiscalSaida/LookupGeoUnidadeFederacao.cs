@@ -28,7 +28,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         /// A nullable Int16 key. Values above 32767 cannot be held, and a null key leaves the row
         /// without identity.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display( 
+        [DataMember, Key, XmlElement, Editable(true), Display( 
 		      Name = "Id Uf Embarque", 
 		      Description = "", 
 		      Order = 0, 

@@ -9,7 +9,7 @@ using Beltaro.Tools;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
     /// <summary>
-    /// One row of the TBC_INTERMEDIADOR_TRANSACAO lookup grid. DataContract, XmlAttribute and
+    /// One row of the TBC_INTERMEDIADOR_TRANSACAO lookup grid. DataContract, XmlAttribute/XmlElement and
     /// Serializable let the same instance travel over WCF, XML and binary serialization, so every
     /// public property must stay of a type all three can handle.
     /// </summary>
@@ -91,7 +91,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             }
         }
 
-        [DataMember, XmlAttribute, Editable(true), Display( 
+        [DataMember, XmlElement, Editable(true), Display( 
 		      Name = "Id Fornecedor", 
 		      Description = "", 
 		      Order = 2, 
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         /// This is the only Key on the class. It is nullable, so a row whose key is null has no
         /// identity for the data layer, and two such rows cannot be told apart.
         /// </summary>
-        [DataMember, Key, XmlAttribute, Editable(true), Display( 
+        [DataMember, Key, XmlElement, Editable(true), Display( 
 		      Name = "Id Intermediador Transacao", 
 		      Description = "", 
 		      Order = 3, 

@@ -27,7 +27,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Nota Fiscal Item Entrada", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_NOTA_FISCAL_ITEM_ENTRADA.ID_NOTA_FISCAL_ITEM_ENTRADA]")]

@@ -98,7 +98,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
 		}
 
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name="Lx Conta Tipo", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
@@ -169,7 +169,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
 
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name="Id Filial Pfj", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]

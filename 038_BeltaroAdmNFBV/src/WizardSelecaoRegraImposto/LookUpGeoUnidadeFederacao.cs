@@ -25,7 +25,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Código da UF Origem", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_UNIDADE_FEDERACAO.ID_UF]")]

@@ -160,7 +160,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private Int16? _IdRegimeTributarioTerceiro;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Regime Tributario", Description="", Order=2, AutoGenerateField = false)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
@@ -239,7 +239,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private Int16? _IdRegimeTributarioFilial;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Regime Tributario", Description="", Order=2, AutoGenerateField = false)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
@@ -315,7 +315,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private int? _IdAgrupadorRegraFilial;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Agrupador Regra", Description="", Order=2, AutoGenerateField = false)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_FILIAL.ID_AGRUPADOR_REGRA]")]
@@ -390,7 +390,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private int? _IdAgrupadorRegraPfj;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Agrupador Regra", Description="", Order=2, AutoGenerateField = false)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
@@ -465,7 +465,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private int? _IdAgrupadorRegraProduto;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Agrupador Regra", Description="", Order=2, AutoGenerateField = false)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PRODUTO.ID_AGRUPADOR_REGRA]")]
@@ -499,7 +499,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private Int16? _IdPaisOrigem;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Código do País Origem", Description="", Order=0, AutoGenerateField = true)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_PAIS.ID_PAIS]")]
@@ -577,7 +577,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		private Int16? _IdPaisDestino;
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Código do País Destino", Description="", Order=0, AutoGenerateField = true)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_PAIS.ID_PAIS]")]
