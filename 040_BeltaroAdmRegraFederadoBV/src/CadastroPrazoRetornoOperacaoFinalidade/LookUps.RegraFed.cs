@@ -13,7 +13,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade
     [FunctionalPoint("ClassDescription[LookUpGeoUnidadeFederacao];DisplayName[LookUpGeoUnidadeFederacao];Height[0];Width[0];EdmEntityName[GEO_UNIDADE_FEDERACAO]")]
     public class LookUpGeoUnidadeFederacao
     {
-        [DataMember(), XmlAttribute(), Key()]
+        [DataMember(), XmlElement(), Key()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_UNIDADE_FEDERACAO.ID_UF]")]
         public short? IdUf { get; set; }
 

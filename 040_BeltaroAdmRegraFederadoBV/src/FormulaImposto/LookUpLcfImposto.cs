@@ -78,7 +78,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
         private Int16? _IdImposto;
         [Key]
         [DataMember]
-        [XmlAttribute]        
+        [XmlElement]        
         [Editable(true)]
         [Display(Name="Id", Description="", Order=2, AutoGenerateField=false, GroupName="")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO.ID_IMPOSTO]")]

@@ -57,7 +57,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Código Indicador Fiscal Terceiro", Description="", Order=0, AutoGenerateField=true, GroupName="")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]

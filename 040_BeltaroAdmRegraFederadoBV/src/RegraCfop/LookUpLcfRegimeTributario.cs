@@ -81,7 +81,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id", Description = "",Order = 2, AutoGenerateField = false,  GroupName = "",  ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]

@@ -27,7 +27,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         private int? _IdFormula;
         [Key]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id", GroupName = "", Order = 0, AutoGenerateField = true, Description = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_FORMULA.ID_FORMULA]")]

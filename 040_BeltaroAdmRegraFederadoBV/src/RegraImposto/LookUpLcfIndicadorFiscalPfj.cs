@@ -27,7 +27,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         /// </summary>
         [Key]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Indicador Fiscal Terceiro", GroupName = "", Order = 0, AutoGenerateField = true, Description = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]

@@ -79,7 +79,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         ///</summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id ", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]

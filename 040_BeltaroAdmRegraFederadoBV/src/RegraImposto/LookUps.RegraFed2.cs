@@ -18,7 +18,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.CEP]")]
         public string Cep { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
         public byte? LxTipoLogradouro { get; set; }
 
@@ -54,11 +54,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.SIGLA_PAIS]")]
         public string SiglaPais { get; set; }
 
-        [DataMember(), XmlAttribute(), Key()]
+        [DataMember(), XmlElement(), Key()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
         public int? IdCep { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
         public int? IdMunicipio { get; set; }
 
@@ -66,19 +66,19 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_PAIS]")]
         public short IdPais { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
         public short? IdUf { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
         public bool? InativoCep { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
         public bool? InativoMunicipio { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]
         public bool? InativoUf { get; set; }
 
@@ -111,7 +111,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
     [FunctionalPoint("ClassDescription[LookUpLcfEnquadramentoLegal];DisplayName[LookUpLcfEnquadramentoLegal];Height[0];Width[0];EdmEntityName[LCF_ENQUADRAMENTO_LEGAL]")]
     public class LookUpLcfEnquadramentoLegal
     {
-        [DataMember(), XmlAttribute(), Key()]
+        [DataMember(), XmlElement(), Key()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.ID_ENQUADRAMENTO_LEGAL]")]
         public int? IdEnquadramentoLegal { get; set; }
 
@@ -123,11 +123,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.DESC_ENQUADRAMENTO_LEGAL]")]
         public string DescEnquadramentoLegal { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.ID_IMPOSTO]")]
         public short? IdImposto { get; set; }
 
-        [DataMember(), XmlAttribute()]
+        [DataMember(), XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.LX_GRUPO_CST]")]
         public byte? LxGrupoCst { get; set; }
 

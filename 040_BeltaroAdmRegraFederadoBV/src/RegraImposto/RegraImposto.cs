@@ -89,7 +89,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
         /// </summary>
         [Key()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id ", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CLASSIF_FISCAL.ID_CLASSIF_FISCAL]")]
@@ -203,7 +203,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
         /// </summary>
         [Key()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id ", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA]")]
@@ -286,7 +286,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
         /// </summary>
         [Key()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
@@ -365,7 +365,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
 
         [Key()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_FILIAL.ID_AGRUPADOR_REGRA]")]
@@ -444,7 +444,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
 
         [Key()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PRODUTO.ID_AGRUPADOR_REGRA]")]

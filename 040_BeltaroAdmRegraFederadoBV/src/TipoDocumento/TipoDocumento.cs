@@ -101,7 +101,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Order=2, Name="Id", Description="", AutoGenerateField=false, GroupName="")]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_MODELO_FISCAL.ID_MODELO_FISCAL]")]
