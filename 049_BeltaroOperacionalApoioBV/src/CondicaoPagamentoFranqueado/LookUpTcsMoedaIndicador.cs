@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
         /// </summary>
         private short? _IdMoedaIndicador;
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_MOEDA_INDICADOR.ID_MOEDA_INDICADOR]")]
-        [DataMember, Key, XmlAttribute]
+        [DataMember, Key, XmlElement]
         [Editable(true), Display(Name = "Id", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         public short? IdMoedaIndicador
         {

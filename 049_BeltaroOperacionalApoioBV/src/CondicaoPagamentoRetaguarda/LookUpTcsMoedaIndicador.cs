@@ -9,7 +9,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
 {
     /// <summary>
     /// Read-only lookup row for currency indicators offered on screen. Members are serialized as
-    /// data contract members and as XML attributes.
+    /// data contract members and as XML attributes, the nullable id as an XML element.
     /// </summary>
     [DataContract(IsReference = false)]
     [Serializable]
@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_MOEDA_INDICADOR.ID_MOEDA_INDICADOR]")]

@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
         /// </summary>
         [DataMember]
         [Key]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name = "Código do Grupo", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON]")]
