@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         public int IdGpecon { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 5)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

@@ -80,7 +80,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true, AllowInitialValue=true)]
         [Display(Name="Id Sku", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]

@@ -27,21 +27,21 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco
         public string DescTabelaPrecoBase { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdGpeconRelacao", AutoGenerateField = true, Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.PRD_TABELA_PRECO_GRUPO.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
         public int? IdGpeconRelacao { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdTabPrecoBase", AutoGenerateField = true, Description = "", Order = 4)]
         [Key()]

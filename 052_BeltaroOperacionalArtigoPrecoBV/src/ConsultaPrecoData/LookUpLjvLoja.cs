@@ -35,14 +35,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData
         public string DescLoja { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdGpecon", AutoGenerateField = true, Description = "", Order = 4)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData
         public string CodigoFilial { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdFilialPfj", AutoGenerateField = true, Description = "", Order = 6)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_FILIAL.ID_FILIAL_PFJ]")]

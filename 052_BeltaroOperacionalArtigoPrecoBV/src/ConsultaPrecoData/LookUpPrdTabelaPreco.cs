@@ -42,7 +42,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData
         public byte LxTipoPreco { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 4)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.ID_BANDEIRA_REDE]")]

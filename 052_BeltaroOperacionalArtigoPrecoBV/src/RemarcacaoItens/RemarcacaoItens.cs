@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         [Display(Name = "Id Sku", Description = "", AutoGenerateField = true, GroupName = "", Order = 2, ResourceType = null)]
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPointAttribute("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]
         public Nullable<Int32> IdSku
         {
@@ -460,7 +460,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         [Display(Name = "Id Sku", Description = "", AutoGenerateField = true, GroupName = "", Order = 2, ResourceType = null)]
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPointAttribute("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]
         public Nullable<Int32> IdSkuMenor
         {
