@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true, AllowInitialValue = true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

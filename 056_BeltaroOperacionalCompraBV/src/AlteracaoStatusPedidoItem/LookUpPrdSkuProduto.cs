@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         /// Quantidade Mín. Compra
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true, AllowInitialValue = true)]
         [Display(Name = "Quantidade Mín. Compra", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]

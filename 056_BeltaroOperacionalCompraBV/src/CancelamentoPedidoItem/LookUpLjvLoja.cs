@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
     // Gets or sets a value for the IdBandeiraRede property.
     [DataMember]
     [Key]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

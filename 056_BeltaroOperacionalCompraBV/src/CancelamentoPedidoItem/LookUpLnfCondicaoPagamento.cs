@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
     // Gets or sets a value for the IdCondicaoPagamento property.
     [DataMember]
     [Key]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Condicao Pagamento", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO]")]

@@ -88,7 +88,7 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
 
     // Gets or sets a value for the QtdeMinCompra property.
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Quantidade Mín. Compra", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]

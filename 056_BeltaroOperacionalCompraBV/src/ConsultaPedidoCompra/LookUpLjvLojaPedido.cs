@@ -16,7 +16,8 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// <summary>
     /// Read-only lookup row for choosing a store on the purchase order search. The screen metadata
     /// marks every field IsEditable false. Values are serialized both as data contract members and
-    /// as XML attributes, so a renamed property changes both wire forms.
+    /// as XML attributes (nullable ones as XML elements), so a renamed property changes both wire
+    /// forms.
     /// </summary>
     [Serializable]
 	[DataContract(IsReference=false)]
@@ -283,7 +284,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// Campo IdBandeiraRede
     /// </summary>
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Bandeira Rede", Description = "", Order = 9, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -361,7 +362,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// Campo IdLjvCanalVenda
     /// </summary>
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Ljv Canal Venda", Description = "", Order = 12, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA]")]
@@ -385,7 +386,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// </summary>
     [DataMember]
     [Key]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Loja", Description = "", Order = 13, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
@@ -409,7 +410,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// Campo IdStkDeposito
     /// </summary>
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Stk Deposito", Description = "", Order = 14, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -432,7 +433,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// Campo IdTabPrecoLoja
     /// </summary>
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Id Tab Preco", Description = "", Order = 15, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.PRD_TABELA_PRECO.ID_TAB_PRECO]")]
@@ -455,7 +456,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     /// Campo Inativo
     /// </summary>
     [DataMember]
-    [XmlAttribute]
+    [XmlElement]
     [Editable(true)]
     [Display(Name = "Inativo", Description = "", Order = 16, AutoGenerateField = false)]
     [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LJV_LOJA.INATIVO]")]

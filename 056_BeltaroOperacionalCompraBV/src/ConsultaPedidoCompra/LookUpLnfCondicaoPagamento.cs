@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
         /// The key is a nullable int, so a record can exist with a null key. The setter's
         /// comparison treats null and null as equal, so assigning null twice writes only once.
         /// </summary>
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Key]
         [Editable(true), Display(Name = "Id Condicao Pagamento", Description = "",Order = 2, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO]")]

@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[Key()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Display(Order=2, AutoGenerateField = false, Name="Id Condicao Pagamento")]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO]")]		

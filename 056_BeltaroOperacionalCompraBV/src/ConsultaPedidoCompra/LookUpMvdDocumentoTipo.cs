@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
         /// This flag is nullable, so null is a third state, distinct from false. Code that filters
         /// for active types has to decide whether null counts as active.
         /// </summary>
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Editable(true), Display(Name = "Inativo", Description = "",Order = 2, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[MVD_DOCUMENTO_TIPO.INATIVO]")]
         public bool? Inativo 

@@ -227,7 +227,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		/// give false.
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Display(Order=8, Name="Quantidade Mín. Compra")]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]		

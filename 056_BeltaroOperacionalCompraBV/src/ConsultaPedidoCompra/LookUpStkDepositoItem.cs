@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[Key()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Display(Order=3, AutoGenerateField = false, Name="Id Loja")]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]		
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		#region EntityAttributes
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[Key()]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Display(Order=4, AutoGenerateField = false, Name="Id Stk Deposito")]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]		

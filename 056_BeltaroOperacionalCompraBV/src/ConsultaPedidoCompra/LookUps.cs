@@ -20,12 +20,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
         [FunctionalPoint("IsEditable[false];FilterDataKey[PRD_TABELA_PRECO.DESC_TABELA_PRECO]")]
         public string DescTabelaPreco { get; set; }
 
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Display(Name = "IdBandeiraRede", Order = 2, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede { get; set; }
 
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Key]
         [Display(Name = "IdTabPreco", Order = 3, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];FilterDataKey[PRD_TABELA_PRECO.ID_TAB_PRECO]")]

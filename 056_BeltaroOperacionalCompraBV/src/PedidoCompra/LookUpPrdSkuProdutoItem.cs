@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 		
 		/// <summary>Quantidade mínima de compra deste artigo na empresa em questâo.</summary>
 		[DataMember]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(
 			Name = "Qtde Min Compra", 
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 		
 		/// <summary>Quantidade múltipla de compra deste artigo na empresa em questão.</summary>
 		[DataMember]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(
 			Name = "Qtde Multiplo Compra", 

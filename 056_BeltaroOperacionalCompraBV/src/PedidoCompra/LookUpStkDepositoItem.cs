@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 		/// <summary>Identificador do relacionamento LJV_LOJA x STK_DEPOSITO</summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(
 			Name = "Id Loja", 

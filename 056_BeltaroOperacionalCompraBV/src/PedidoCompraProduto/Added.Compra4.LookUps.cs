@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
         [FunctionalPoint("IsEditable[false];FilterDataKey[MVD_DOCUMENTO_TIPO.ID_DOCUMENTO_TIPO]")]
         public short IdDocumentoTipo { get; set; }
 
-        [DataMember, XmlAttribute]
+        [DataMember, XmlElement]
         [Display(Name = "Inativo", Order = 3, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];FilterDataKey[MVD_DOCUMENTO_TIPO.INATIVO]")]
         public bool? Inativo { get; set; }

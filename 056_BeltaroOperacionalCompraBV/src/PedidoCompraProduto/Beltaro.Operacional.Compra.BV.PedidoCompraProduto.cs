@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		private int? _IdFilialPfj;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Loja", Description="", Order=0, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdLoja;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Loja", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdFornecedor;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Fornecedor", Description="", Order=2, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdGpecon;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Id Gpecon", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdSku;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Sku Produto", Description="", Order=7, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		private decimal? _QtdeMinCompra;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Qtde Min Compra", Description="", Order=8, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]
@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private decimal? _QtdeMultiploCompra;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Qtde Multiplo Compra", Description="", Order=9, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MULTIPLO_COMPRA]")]
@@ -467,7 +467,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 	{
 		private int? _IdFilialPfj;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Loja", Description="", Order=0, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -486,7 +486,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdLoja;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Loja", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -505,7 +505,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdFornecedor;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Fornecedor", Description="", Order=2, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -524,7 +524,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdGpecon;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Id Gpecon", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
@@ -603,7 +603,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		private int? _IdSku;
 		[DataMember]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name="Sku Produto", Description="", Order=7, AutoGenerateField=false, GroupName="", ResourceType=null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]

@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The id filial PFJ.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Loja", Description = @"", Order = 0, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The id loja.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Loja", Description = @"", Order = 1, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The id fornecedor.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Fornecedor", Description = @"", Order = 2, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The id gpecon.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Id Gpecon", Description = @"", Order = 3, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The id sku.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Sku Produto", Description = @"", Order = 7, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The data ativar.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.DATA_ATIVAR]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Data Ativar", Description = @"", Order = 8, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
@@ -306,7 +306,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The data desativar.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.DATA_DESATIVAR]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Data Desativar", Description = @"", Order = 9, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]

@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		/// </summary>
 		/// <value>The qtde min compra.</value>
 		[DataMember()]
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]
 		[System.ComponentModel.DataAnnotations.Display(Name = @"Qtde Min Compra", Description = @"", Order = 8, AutoGenerateField = false)]
 		[System.ComponentModel.DataAnnotations.Editable(true)]

@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
         /// change, and null against null as no change.
         /// </summary>
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name="Qtde Min Compra",Description="",Order=8,AutoGenerateField = false, GroupName = "")]
         #region Beltaro
@@ -234,7 +234,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
         /// as QtdeMinCompra.
         /// </summary>
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name="Qtde Multiplo Compra",Description="",Order=9,AutoGenerateField = false, GroupName = "")]
         #region Beltaro

@@ -88,7 +88,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
         /// </summary>
         [DataMember]
         [Key]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name="Id Loja",Description="",Order=3,AutoGenerateField = false, GroupName = "")]
         #region Beltaro

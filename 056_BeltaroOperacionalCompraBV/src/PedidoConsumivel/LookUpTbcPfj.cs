@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
         /// </summary>
         private Nullable<int> _IdGpeconFiltro;
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Gpecon Filtro", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_GPECON_FILTRO]")]

@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Loja Agrupamento",Description="",Order=0,AutoGenerateField=true,GroupName="",ResourceType=null)]
 		    [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA_AGRUPAMENTO.ID_LOJA_AGRUPAMENTO]")]

@@ -505,7 +505,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(
             Name="Qtde Min Compra",
@@ -572,7 +572,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(
             Name="Id Loja Agrupamento",
@@ -748,7 +748,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(
             Name="Id Bandeira Rede",
