@@ -181,7 +181,7 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
         /// </summary> 
         [Key]
         [DataMember(IsRequired = false)]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [Editable(true)]
         [Display(Description = "", Name = "Id Stk Deposito", Order = 5, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
         /// </summary> 
         [Key]
         [DataMember(IsRequired = false)]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [Editable(true)]
         [Display(Description = "", Name = "Id Bandeira Rede", Order = 6, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

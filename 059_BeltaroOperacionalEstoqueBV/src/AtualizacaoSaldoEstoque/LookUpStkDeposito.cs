@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
         /// </summary> 
         [Key]
         [DataMember(IsRequired = false)]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [Editable(true)]
         [Display(Description = "", Name = "Id Loja", Order = 3, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
         /// </summary> 
         [Key]
         [DataMember(IsRequired = false)]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [Editable(true)]
         [Display(Description = "", Name = "Id Bandeira Rede", Order = 4, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -176,7 +176,7 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
         /// </summary> 
         [Key]
         [DataMember(IsRequired = false)]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [Editable(true)]
         [Display(Description = "", Name = "Id Gpecon", Order = 5, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]

@@ -47,14 +47,14 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
     public class LookUpLjvLoja
     {
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Bandeira", Description = "", Order = 0)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede { get; set; }
 
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id da Loja", Description = "", Order = 1)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
         public int? IdLoja { get; set; }
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
 
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Número da NF", Description = "", Order = 1)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_NF.NF_NUMERO]")]
         public long? NfNumero { get; set; }

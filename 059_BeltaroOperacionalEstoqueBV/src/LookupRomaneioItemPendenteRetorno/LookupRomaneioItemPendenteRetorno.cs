@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno
 
         private System.Nullable<System.Int64> _NfNumero;
         [DataMember(Name = "NfNumero", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(false)]
         [Display(Name = "Nf Numero", Description = "", Order = 6, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("Precision[24:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[STK_ROMANEIO_ITEM.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_NUMERO];IsMeasure[false]")]
@@ -250,7 +250,7 @@ namespace Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno
 
         private System.Nullable<System.Decimal> _QtdeRomaneioItemRetornado;
         [DataMember(Name = "QtdeRomaneioItemRetornado", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(false)]
         [Display(Name = "Qtde Retornada", Description = "", Order = 11, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("Precision[15:5];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM_RETORNADO];IsMeasure[false]")]
@@ -316,7 +316,7 @@ namespace Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno
 
         private System.Nullable<System.Decimal> _ValorRomaneioItem;
         [DataMember(Name = "ValorRomaneioItem", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(false)]
         [Display(Name = "Valor Romaneio Item", Description = "", Order = 14, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("Precision[15:2];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM];IsMeasure[false]")]
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno
 
         private System.Nullable<System.Decimal> _PrecoUnitario;
         [DataMember(Name = "PrecoUnitario", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(false)]
         [Display(Name = "PrecoUnitario", Description = "", Order = 15, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("Precision[15:5];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[(STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM  is null ? 0 :((STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM - (STK_ROMANEIO_ITEM.VALOR_ACRESCIMO_ITEM  is null ? 0 : STK_ROMANEIO_ITEM.VALOR_ACRESCIMO_ITEM) + (STK_ROMANEIO_ITEM.VALOR_DESCONTO_ITEM  is null ? 0 : STK_ROMANEIO_ITEM.VALOR_DESCONTO_ITEM)) / (STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM = 0 ? 1 : STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM)))];IsMeasure[false]")]

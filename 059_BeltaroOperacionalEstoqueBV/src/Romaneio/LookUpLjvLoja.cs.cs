@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Bandeira Rede",Description = "",Order = 4, AutoGenerateField = false )]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Stk Deposito",Description = "",Order = 14, AutoGenerateField = false )]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]

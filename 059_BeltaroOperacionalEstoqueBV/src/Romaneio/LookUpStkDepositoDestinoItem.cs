@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// IdLoja and IdStkDepositoDestino form the composite key, and null is an accepted IdLoja.
         /// </summary>
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Key()]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]

@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// null store therefore counts as a distinct row.
         /// </summary>
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Key()]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]

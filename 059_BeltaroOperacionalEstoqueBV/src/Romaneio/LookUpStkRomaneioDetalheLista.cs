@@ -100,7 +100,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
 
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Localizacao", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.STK_LOCALIZACAO.ID_STK_LOCALIZACAO]")]
@@ -117,7 +117,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
 
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Lote", Description = "", Order = 4, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.STK_LOTE.ID_STK_LOTE]")]
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// a row. Both are nullable, so a null part is still part of that identity.
         /// </summary>
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Key()]
         [Display(Name = "Id Stk Romaneio Item", Description = "", Order = 5, AutoGenerateField = false, GroupName = "", ResourceType = null)]
@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
 
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Key()]
         [Display(Name = "Id Stk Romaneio Item", Description = "", Order = 6, AutoGenerateField = false, GroupName = "", ResourceType = null)]

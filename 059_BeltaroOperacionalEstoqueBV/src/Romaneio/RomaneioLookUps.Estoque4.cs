@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         public short IdDocumentoTipo { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Inativo", Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[MVD_DOCUMENTO_TIPO.INATIVO]")]
         public bool? Inativo { get; set; }
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         public byte LxStatus { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Unidade de Medida", Description = "", Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PRD_ARTIGO.TBC_UNIDADE_MEDIDA.ID_UNIDADE_MEDIDA]")]
         public short? IdUnidadeMedida { get; set; }
@@ -240,13 +240,13 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         public long IdSkuCodigoBarra { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Origem da Mercadoria", Description = "", Order = 7)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA]")]
         public byte? IdOrigemMercadoria { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Finalidade", Description = "", Order = 8)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_FINALIDADE.ID_FINALIDADE]")]
         public short? IdFinalidade { get; set; }
@@ -276,13 +276,13 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         public bool IndicaNumeroSerie { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Peso Bruto", Description = "", Order = 13)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_BRUTO]")]
         public decimal? PesoBruto { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Peso Líquido", Description = "", Order = 14)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_LIQUIDO]")]
         public decimal? PesoLiquido { get; set; }
@@ -300,7 +300,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         public string DescClassifFiscal { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id da Classificação Fiscal", Description = "", Order = 17)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_CLASSIFICACAO_FISCAL.ID_CLASSIF_FISCAL]")]
         public short? IdClassifFiscal { get; set; }
@@ -357,19 +357,19 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     public class LookUpStkCusto
     {
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Custo Gerencial", Description = "", Order = 0)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_GERENCIAL]")]
         public decimal? CustoGerencial { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Custo Médio", Description = "", Order = 1)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_MEDIO]")]
         public decimal? CustoMedio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Custo da Última Entrada", Description = "", Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_ULTIMA_ENTRADA]")]
         public decimal? CustoUltimaEntrada { get; set; }

@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 4,  AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -503,7 +503,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 14,  AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]

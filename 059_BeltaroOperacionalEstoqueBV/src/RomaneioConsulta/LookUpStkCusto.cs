@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta {
         /// Orders 0 to 3 fix the column sequence: the three costs first, then the id.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_GERENCIAL]")]
         [Display(Name = "Custo Gerencial", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta {
         }
         
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_MEDIO]")]
         [Display(Name = "Custo Medio", Description = "", Order = 1, AutoGenerateField = true, GroupName = "")]
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta {
         }
         
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_ULTIMA_ENTRADA]")]
         [Display(Name = "Custo Ultima Entrada", Description = "", Order = 2, AutoGenerateField = true, GroupName = "")]
@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta {
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.ID_STK_CUSTO]")]
         [Display(Name = "Id Stk Custo", Description = "", Order = 3, AutoGenerateField = true, GroupName = "")]

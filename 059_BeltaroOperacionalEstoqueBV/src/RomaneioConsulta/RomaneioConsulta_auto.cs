@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// Property IdStkLocalizacao
         /// </summary>
         [DataMember]
-	    [XmlAttribute]
+	    [XmlElement]
         [EditableAttribute(true)]
         [Display(Name = @"Id Stk Localizacao", Description = @"", Order = 3, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.STK_LOCALIZACAO.ID_STK_LOCALIZACAO]")]
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// Property IdStkLote
         /// </summary>
         [DataMember]
-	    [XmlAttribute]
+	    [XmlElement]
         [EditableAttribute(true)]
         [Display(Name = @"Id Stk Lote", Description = @"", Order = 4, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.STK_LOTE.ID_STK_LOTE]")]
@@ -183,7 +183,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>
         [DataMember]
 	    [Key]
-	    [XmlAttribute]
+	    [XmlElement]
         [EditableAttribute(true)]
         [Display(Name = @"Id Stk Romaneio Item", Description = @"", Order = 5, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.ID_STK_ROMANEIO_ITEM]")]
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>
         [DataMember]
 	    [Key]
-	    [XmlAttribute]
+	    [XmlElement]
         [EditableAttribute(true)]
         [Display(Name = @"Id Stk Romaneio Item", Description = @"", Order = 6, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_DETALHE.ID_STK_ROMANEIO_ITEM]")]

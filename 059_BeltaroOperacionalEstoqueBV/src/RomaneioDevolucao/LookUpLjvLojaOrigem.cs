@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE")]
@@ -381,7 +381,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 16, AutoGenerateField = false)]
         [FunctionalPoint(IsEditable = false, ObjectClass = "TextBox", FilterDataKey = "LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO")]

@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public long IdStkRomaneioItemOrigem { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Romaneio de Origem", Description = "", Order = 1)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.STK_ROMANEIO.NUMERO_ROMANEIO]")]
         public int? NumeroRomaneioOrigem { get; set; }
@@ -53,7 +53,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string DescSku { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Sku", Description = "", Order = 4)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.ID_SKU]")]
         public int? IdSku { get; set; }
@@ -65,67 +65,67 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string CodClassifFiscal { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Classif Fiscal", Description = "", Order = 6)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.ID_CLASSIF_FISCAL]")]
         public short? IdClassifFiscal { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Finalidade", Description = "", Order = 7)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.ID_FINALIDADE]")]
         public short? IdFinalidade { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Origem Mercadoria", Description = "", Order = 8)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.ID_ORIGEM_MERCADORIA]")]
         public byte? IdOrigemMercadoria { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Peso Bruto", Description = "", Order = 9)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.PESO_BRUTO]")]
         public decimal? PesoBruto { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Peso Liquido", Description = "", Order = 10)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.PESO_LIQUIDO]")]
         public decimal? PesoLiquido { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Unidade Medida", Description = "", Order = 11)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.PRD_SKU_PRODUTO.PRD_ARTIGO.ID_UNIDADE_MEDIDA]")]
         public short? IdUnidadeMedida { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Lx Fator Stk Mov Valor", Description = "", Order = 12)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.STK_ROMANEIO.LCF_OPERACAO_FINALIDADE.LX_FATOR_STK_MOV_VALOR]")]
         public int? LxFatorStkMovValor { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Qtde Romaneio Item", Description = "", Order = 13)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM]")]
         public decimal? QtdeRomaneioItemOrigem { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Qtde Romaneio Item Retornado", Description = "", Order = 14)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM_RETORNADO]")]
         public decimal? QtdeRomaneioItemRetornado { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Stk Romaneio", Description = "", Order = 15)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.ID_STK_ROMANEIO]")]
         public long? IdStkRomaneioOrigem { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Valor Romaneio Item", Description = "", Order = 16)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM]")]
         public decimal? ValorRomaneioItem { get; set; }
@@ -171,7 +171,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string DescLojaDestino { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Stk Deposito Destino", Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_STK_DEPOSITO]")]
         public int? IdStkDepositoDestino { get; set; }
@@ -239,7 +239,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string Destinatario_NomeFantasiaApelido { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Indica Filial", Description = "", Order = 4)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.INDICA_FILIAL]")]
         public bool? IndicaFilial { get; set; }
@@ -299,37 +299,37 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string Destinatario_FoneFixo { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdCep", Description = "", Order = 14)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_CEP]")]
         public int? Destinatario_IdCep { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdIndicadorFiscalPfj", Description = "", Order = 15)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
         public short? Destinatario_IdIndicadorFiscalPfj { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdMunicipio", Description = "", Order = 16)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_MUNICIPIO]")]
         public int? Destinatario_IdMunicipio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdPais", Description = "", Order = 17)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PAIS]")]
         public short? Destinatario_IdPais { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdRegimeTributario", Description = "", Order = 18)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_REGIME_TRIBUTARIO]")]
         public short? Destinatario_IdRegimeTributario { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdUf", Description = "", Order = 19)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_UF]")]
         public short? Destinatario_IdUf { get; set; }
@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string NomeTransportadora { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Inativo", Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.INATIVO]")]
         public bool? Inativo { get; set; }
@@ -462,37 +462,37 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         public string Transportadora_FoneFixo { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdCep", Description = "", Order = 15)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_CEP]")]
         public int? Transportadora_IdCep { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdIndicadorFiscalPfj", Description = "", Order = 16)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
         public short? Transportadora_IdIndicadorFiscalPfj { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdMunicipio", Description = "", Order = 17)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_MUNICIPIO]")]
         public int? Transportadora_IdMunicipio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdPais", Description = "", Order = 18)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_PAIS]")]
         public short? Transportadora_IdPais { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdRegimeTributario", Description = "", Order = 19)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_REGIME_TRIBUTARIO]")]
         public short? Transportadora_IdRegimeTributario { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "IdUf", Description = "", Order = 20)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.TBC_PFJ.ID_UF]")]
         public short? Transportadora_IdUf { get; set; }

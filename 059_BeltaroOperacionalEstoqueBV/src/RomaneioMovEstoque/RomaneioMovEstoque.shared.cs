@@ -469,7 +469,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -535,7 +535,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 5)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]

@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// IdStkDeposito. Adding or removing Key on any of them changes which rows the client
         /// treats as the same entity.
         /// </summary>
-        [DataMember, XmlAttribute, Editable(true), Key]
+        [DataMember, XmlElement, Editable(true), Key]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede
@@ -387,7 +387,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// Nullable key member, where null and 0 are distinct values. The non-nullable Id members
         /// default to 0 instead.
         /// </summary>
-        [DataMember, XmlAttribute, Editable(true), Key]
+        [DataMember, XmlElement, Editable(true), Key]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 16, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
         public int? IdStkDeposito

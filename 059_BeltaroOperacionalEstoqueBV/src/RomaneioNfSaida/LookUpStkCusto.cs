@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// </summary>
         private decimal? _CustoGerencial;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_GERENCIAL]")]
         [Editable(true)]
         [Display(Name = "Custo Gerencial", Description = "", Order = 0, AutoGenerateField = true)]
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         private decimal? _CustoMedio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_MEDIO]")]
         [Editable(true)]
         [Display(Name = "Custo Medio", Description = "", Order = 1, AutoGenerateField = true)]
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         private decimal? _CustoUltimaEntrada;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_ULTIMA_ENTRADA]")]
         [Editable(true)]
         [Display(Name = "Custo Última Entrada", Description = "", Order = 2, AutoGenerateField = true)]
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         private long? _IdStkCusto;
         [Key()]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.ID_STK_CUSTO]")]
         [Editable(true)]
         [Display(Name = "Id Stk Custo", Description = "", Order = 3, AutoGenerateField = false)]

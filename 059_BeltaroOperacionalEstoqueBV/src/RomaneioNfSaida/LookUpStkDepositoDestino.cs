@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// </summary>
         private int? _IdLojaDestino;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]
         [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false)]
@@ -90,7 +90,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         private int? _IdStkDepositoDestino;
         [Key()]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 3, AutoGenerateField = false)]

@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// </summary>
         private int? _IdLoja;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]
         [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false)]

@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// </summary>
         private int? _IdFornecedor;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_INTERMEDIADOR_TRANSACAO.ID_FORNECEDOR]")]
         [Editable(true)]
         [Display(Name = "Id Fornecedor", Description = "", Order = 2, AutoGenerateField = false)]
@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         private int? _IdIntermediadorTransacao;
         [Key()]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_INTERMEDIADOR_TRANSACAO.ID_INTERMEDIADOR_TRANSACAO]")]
         [Editable(true)]
         [Display(Name = "Id Intermediador Transacao", Description = "", Order = 3, AutoGenerateField = false)]

@@ -181,7 +181,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public int LxStatusRomaneio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Nº NF", Description = "", Order = 5)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_NUMERO]")]
         public long? NfNumero { get; set; }
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public byte LxTipoEmissao { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Nota Fiscal Entrada", Description = "", Order = 9)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.EX_ID_NOTA_FISCAL_ENTRADA]")]
         public long? ExIdNotaFiscalEntrada { get; set; }
@@ -254,13 +254,13 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public string Destinatario_Pais { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id País Destinatário", Description = "", Order = 6)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.GEO_CEP.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.GEO_PAIS.ID_PAIS]")]
         public short? Destinatario_IdPais { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Uf Destinatário", Description = "", Order = 7)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.GEO_CEP.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.ID_UF]")]
         public short? Destinatario_IdUf { get; set; }
@@ -278,13 +278,13 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public string Destinatario_Municipio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Município Destinatário", Description = "", Order = 10)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.GEO_CEP.GEO_MUNICIPIO.ID_MUNICIPIO]")]
         public int? Destinatario_IdMunicipio { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Cep Destinatário", Description = "", Order = 11)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.GEO_CEP.ID_CEP]")]
         public int? Destinatario_IdCep { get; set; }
@@ -302,13 +302,13 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public string Destinatario_Logradouro { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Regime Tributário Destinatário", Description = "", Order = 14)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
         public short? Destinatario_IdRegimeTributario { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id Indicador Fiscal Destinatário", Description = "", Order = 15)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[CRM_PFJ.LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
         public short? Destinatario_IdIndicadorFiscalPfj { get; set; }

@@ -251,7 +251,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PRD_ARTIGO.TBC_UNIDADE_MEDIDA.ID_UNIDADE_MEDIDA])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Unidade Medida", Description = "", Order = 9, AutoGenerateField = true)]
         [Key]
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Origem Mercadoria", Description = "", Order = 11, AutoGenerateField = true)]
         [Key]
@@ -314,7 +314,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_FINALIDADE.ID_FINALIDADE])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Finalidade", Description = "", Order = 12, AutoGenerateField = true)]
         [Key]
@@ -377,7 +377,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.LCF_CLASSIFICACAO_FISCAL.ID_CLASSIF_FISCAL])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Classif Fiscal", Description = "", Order = 15, AutoGenerateField = true)]
         [Key]
@@ -398,7 +398,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_BRUTO])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Peso Bruto", Description = "", Order = 16, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_BRUTO]")]
@@ -420,7 +420,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// {FunctionalPoint.PropertyDescription(IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_LIQUIDO])}
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Peso Liquido", Description = "", Order = 17, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_CODIGO_BARRA.PRD_SKU_PRODUTO.PESO_LIQUIDO]")]

@@ -46,7 +46,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// </summary>
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Romaneio Nf Relacionada",
         Description = "",
@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// FilterDataKey path.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Modelo Fiscal",
         Description = "",

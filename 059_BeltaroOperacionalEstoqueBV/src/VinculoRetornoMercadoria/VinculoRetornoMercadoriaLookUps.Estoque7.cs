@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         public string CnpjCpf { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Número da NF", Description = "", Order = 2)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_ITEM.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_NUMERO]")]
         public long? NfNumero { get; set; }
