@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView
 		/// </summary>
 		[DataMember]		
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name="Id Loja", Description="", Order=0, AutoGenerateField=true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
