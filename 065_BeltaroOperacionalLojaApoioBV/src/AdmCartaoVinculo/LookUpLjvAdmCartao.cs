@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
         /// Filter key maps to LJV_ADM_CARTAO.INDICA_CARTEIRA_DIGITAL.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit : true)]
         [Display(Name="Indica Carteira Digital", Description="", Order=4, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LJV_ADM_CARTAO.INDICA_CARTEIRA_DIGITAL]")]

@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
         /// </summary>
         private Nullable<int> _IdGpeconLoja;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit : true)]
         [Display(Name="Id Gpecon", Description="", Order=0, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
@@ -44,7 +44,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
         /// </summary>
         private Nullable<int> _IdLoja;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(allowEdit : true)]
         [Display(Name="Id. Loja", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [Key()]

@@ -79,7 +79,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")] public Nullable<int> IdLoja
@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
         /// Not part of the key, so rows that differ only here count as the same entity.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false, GroupName = "")]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")] public Nullable<int> IdBandeiraRede
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 4, AutoGenerateField = false, GroupName = "")]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")] public Nullable<int> IdGpecon
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
         /// Not part of the key, and hidden from generated views like the other ids.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Filial Pfj", Description = "", Order = 5, AutoGenerateField = false, GroupName = "")]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_FILIAL.ID_FILIAL_PFJ]")] public Nullable<int> IdFilialPfj

@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
         /// rather than TBC_GRUPO_ECONOMICO. Nullable, so an operation with no group carries null.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 3, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpecon", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_OPERACAO_VENDA.GPECON_FILTRO.ID_GPECON")]

@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 		/// </summary>
 		[DataMember()]
 		[KeyAttribute()]
-		[XmlAttributeAttribute()]
+		[XmlElementAttribute()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false)]
 		[FunctionalPointAttribute("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]

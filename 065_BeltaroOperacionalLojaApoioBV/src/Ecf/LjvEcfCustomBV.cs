@@ -216,7 +216,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 		/// follows that relation. AutoGenerateField is false, so the field is not shown.
 		/// </summary>
 		private Nullable<int> _IdBandeiraRede;
-		[global::System.Xml.Serialization.XmlAttribute]
+		[global::System.Xml.Serialization.XmlElement]
 		[global::System.Runtime.Serialization.DataMember]
 		[global::System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[global::System.ComponentModel.DataAnnotations.Display(Name = "Id Bandeira Rede", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]

@@ -217,7 +217,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Description = "", Order = 3, AutoGenerateField = true, Name = "Data de Cadastro")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_CONDICAO_PAGAMENTO.DATA_CRIACAO]")]
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         /// its validity period.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Description = "", Order = 4, AutoGenerateField = true, Name = "Vigência Inicial")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_CONDICAO_PAGAMENTO.DATA_ATIVAR]")]
@@ -261,7 +261,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Description = "", Order = 5, AutoGenerateField = true, Name = "Vigência Final")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_CONDICAO_PAGAMENTO.DATA_DESATIVAR]")]
@@ -404,7 +404,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Description = "", Order = 2, AutoGenerateField = false, Name = "Id Loja")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
@@ -429,7 +429,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         /// LookUpTbcGrupoEconomico.IdGpecon exposes.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Description = "", Order = 3, AutoGenerateField = false, Name = "Id Gpecon Loja")]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]

@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
 
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Código de Grupo Econômico", Description = "", Order = 0, AutoGenerateField = true)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpecon", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "TBC_GRUPO_ECONOMICO.ID_GPECON")]
@@ -81,7 +81,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpeconSuperior", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "TBC_GRUPO_ECONOMICO.GPECON_SUPERIOR.ID_GPECON")]

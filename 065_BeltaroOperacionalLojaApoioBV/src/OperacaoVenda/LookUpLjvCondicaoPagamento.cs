@@ -29,12 +29,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         [FunctionalPoint(PropertyName = "DESC_CONDICAO_PGTO", DisplayName = "DescCondicaoPgto", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_CONDICAO_PAGAMENTO.DESC_CONDICAO_PGTO")]
         public string DescCondicaoPgto { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 3, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpeconCondicaoPagamento", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_CONDICAO_PAGAMENTO.GPECON_FILTRO.ID_GPECON")]
         public Nullable<int> IdGpeconCondicaoPagamento { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 4, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_BANDEIRA_REDE", DisplayName = "IdBandeiraRede", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_CONDICAO_PAGAMENTO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE")]
         public Nullable<int> IdBandeiraRede { get; set; }

@@ -24,12 +24,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         [FunctionalPoint(PropertyName = "DESC_LOJA", DisplayName = "DescLoja", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_LOJA.DESC_LOJA")]
         public string DescLoja { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_BANDEIRA_REDE", DisplayName = "IdBandeiraRede", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE")]
         public int? IdBandeiraRede { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true), Key]
+        [DataMember, XmlElement, Editable(true), Key]
         [Display(Name = "Id Loja", Description = "", Order = 3, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_LOJA", DisplayName = "IdLoja", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_LOJA.ID_LOJA")]
         public int? IdLoja { get; set; }
@@ -39,7 +39,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         [FunctionalPoint(PropertyName = "INATIVO", DisplayName = "Inativo", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_LOJA.INATIVO")]
         public bool Inativo { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 5, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpecon", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON")]
         public int? IdGpecon { get; set; }

@@ -39,7 +39,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         [FunctionalPoint(PropertyName = "INATIVO", DisplayName = "Inativo", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "PRD_TABELA_PRECO.INATIVO")]
         public bool Inativo { get; set; }
 
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 5, AutoGenerateField = false)]
         [FunctionalPoint(PropertyName = "ID_GPECON", DisplayName = "IdGpecon", AutoGenerateProperty = false, ObjectClass = ObjectClass.TextBox, FilterDataKey = "PRD_TABELA_PRECO.PRD_TABELA_PRECO_GRUPO.TBC_GRUPO_ECONOMICO.ID_GPECON")]
         public int? IdGpecon { get; set; }

@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
         /// </summary>
         [DataMemberAttribute()]
         [KeyAttribute()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_OPERACAO_FINALIDADE.ID_OPERACAO_FINALIDADE]")]
         [DisplayAttribute(Name="Código Operação Finalidade", Description="", Order=0, AutoGenerateField=true, GroupName="")]
         [EditableAttribute(true)]
