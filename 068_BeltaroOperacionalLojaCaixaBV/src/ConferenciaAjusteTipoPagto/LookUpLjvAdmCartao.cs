@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
         /// </summary>
         [DataMember]
         [Key()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Adm Cartao", Description="", Order=4, AutoGenerateField = true, GroupName="", ResourceType = null)]            
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ADM_CARTAO.ID_ADM_CARTAO]")]

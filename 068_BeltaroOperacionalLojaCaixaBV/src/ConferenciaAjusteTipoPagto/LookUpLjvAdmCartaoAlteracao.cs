@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Id Adm Cartao", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ADM_CARTAO.ID_ADM_CARTAO]")]

@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Lx Id Tipo Pgto", Description = "", Order = 1, AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_TIPO_PGTO.LX_ID_TIPO_PGTO]")]

@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Adm Cartao", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ADM_CARTAO.ID_ADM_CARTAO]")]

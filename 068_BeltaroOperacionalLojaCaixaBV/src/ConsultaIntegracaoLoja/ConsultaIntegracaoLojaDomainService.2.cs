@@ -584,7 +584,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [KeyAttribute()]
-        [global::System.Xml.Serialization.XmlAttribute()]
+        [global::System.Xml.Serialization.XmlElement()]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = "Lx Id Tipo Pgto", Description = "", Order = 1, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_TIPO_PGTO.LX_ID_TIPO_PGTO]")]

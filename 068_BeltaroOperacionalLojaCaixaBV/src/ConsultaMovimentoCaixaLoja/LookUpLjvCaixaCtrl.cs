@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
         /// Data e hora do fechamento
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Data Hora Fechamento", Description = "", Order = 5, AutoGenerateField = true)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = "TextBox", FilterDataKey = "LJV_CAIXA_CTRL.DATA_HORA_FECHAMENTO")]

@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
         
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Código do Cadastro da ECF", Description = "", Order = 0, AutoGenerateField = true)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = "TextBox", FilterDataKey = "LJV_ECF_OPERACAO.LJV_ECF.ID_ECF")]
@@ -176,7 +176,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
         /// Loja
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Loja1", Description = "", Order = 5, AutoGenerateField = false)]
         [FunctionalPoint(IsEditable = "false", ObjectClass = "TextBox", FilterDataKey = "LJV_ECF_OPERACAO.LJV_ECF.LJV_LOJA.ID_LOJA")]

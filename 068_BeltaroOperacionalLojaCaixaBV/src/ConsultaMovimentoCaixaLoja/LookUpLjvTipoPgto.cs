@@ -23,7 +23,7 @@ public class LookUpLjvTipoPgto
         	private Nullable<byte> _LxIdTipoPgto;
 		[DataMember]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Tipo de Pagamento", Description = "", Order = 0, AutoGenerateField = false)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_TIPO_PGTO.LX_ID_TIPO_PGTO]")]

@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 		/// Lx Conta Tipo
 		/// </summary>
 		[DataMember]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Lx Conta Tipo", Description = "", Order = 6, AutoGenerateField = false, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[FIN_CONTA_CORRENTE.FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 		/// </summary>
 		[Key]
 		[DataMember]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Conta Financeira Corrente", Description = "", Order = 12, AutoGenerateField = true, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[FIN_CONTA_CORRENTE.ID_CONTA_FINANCEIRA]")]

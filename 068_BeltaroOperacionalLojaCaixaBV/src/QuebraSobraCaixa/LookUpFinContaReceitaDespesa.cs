@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa
 		/// </summary>
 		private Int16? _LxContaTipo;
 		[DataMember]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Lx Conta Tipo", GroupName = "", Description = "", Order = 3, AutoGenerateField = false)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[FIN_CONTA.FIN_CONTA_TIPO.LX_CONTA_TIPO]")]
