@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 3, GroupName = "", AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_META_CENARIO.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         /// before DataFinalPeriodo.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Data Inicial do Período", Description = "", Order = 4, GroupName = "", AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_COMISSAO_PERIODO_LOJA.DATA_INICIAL_PERIODO]")]
@@ -385,7 +385,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         /// Nullable end date; an open-ended period is represented by null.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Data Final do Período", Description = "", Order = 5, GroupName = "", AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_COMISSAO_PERIODO_LOJA.DATA_FINAL_PERIODO]")]

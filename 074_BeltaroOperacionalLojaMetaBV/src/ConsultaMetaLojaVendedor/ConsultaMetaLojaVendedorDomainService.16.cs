@@ -373,7 +373,7 @@ using Beltaro.Business.Tools;
         }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Data Inicial do Período", Description = @"", Order = 4, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_COMISSAO_PERIODO_LOJA.DATA_INICIAL_PERIODO]")]
@@ -393,7 +393,7 @@ using Beltaro.Business.Tools;
         }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Data Final do Período", Description = @"", Order = 5, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_COMISSAO_PERIODO_LOJA.DATA_FINAL_PERIODO]")]

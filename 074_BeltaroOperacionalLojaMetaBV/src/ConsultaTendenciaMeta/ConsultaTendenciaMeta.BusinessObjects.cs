@@ -308,7 +308,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
         [Editable(true)]
         [Display(Name="Id Gpecon", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_META_CENARIO.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
         public Nullable<int> IdGpecon
         {

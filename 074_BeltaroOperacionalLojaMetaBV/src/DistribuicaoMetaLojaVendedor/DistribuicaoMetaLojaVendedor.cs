@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
         /// </summary>
         [Key]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_META_CENARIO.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
