@@ -194,7 +194,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiro
     [FunctionalPoint("ClassDescription[Look Up STK_ROMANEIO_NF];DisplayName[Nota Fiscal];Height[0];Width[0];EdmEntityName[STK_ROMANEIO_NF]")]
     public class LookUpStkRomaneioNfLista
     {
-        [DataMember()] [XmlAttribute()] [Key()] [Editable(true)] [Display(Name = @"Nota Fiscal", Description = @"", Order = 0, AutoGenerateField = false, GroupName = @"")]
+        [DataMember()] [XmlElement()] [Key()] [Editable(true)] [Display(Name = @"Nota Fiscal", Description = @"", Order = 0, AutoGenerateField = false, GroupName = @"")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_NF.NF_NUMERO]")]
         public Nullable<long> NfNumero { get; set; }
 
@@ -202,11 +202,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiro
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_NF.NF_SERIE]")]
         public string NfSerie { get; set; }
 
-        [DataMember()] [XmlAttribute()] [Editable(true)] [Display(Name = @"Emissão", Description = @"", Order = 2, AutoGenerateField = true, GroupName = @"")]
+        [DataMember()] [XmlElement()] [Editable(true)] [Display(Name = @"Emissão", Description = @"", Order = 2, AutoGenerateField = true, GroupName = @"")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_NF.DATA_EMISSAO]")]
         public Nullable<DateTime> DataEmissao { get; set; }
 
-        [DataMember()] [XmlAttribute()] [Editable(true)] [Display(Name = @"Status NF-e", Description = @"", Order = 3, AutoGenerateField = true, GroupName = @"")]
+        [DataMember()] [XmlElement()] [Editable(true)] [Display(Name = @"Status NF-e", Description = @"", Order = 3, AutoGenerateField = true, GroupName = @"")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_NF.LX_STATUS_NFE]")]
         public Nullable<short> LxStatusNfe { get; set; }
     }

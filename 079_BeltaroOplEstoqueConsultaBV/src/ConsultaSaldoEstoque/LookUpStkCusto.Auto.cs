@@ -10,7 +10,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
     public class LookUpStkCusto {
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Custo Gerencial", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
@@ -30,7 +30,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
 
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Custo Médio", Description="", Order=1, AutoGenerateField=true, GroupName="", ResourceType=null)]
@@ -50,7 +50,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
 
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Custo Última Entrada", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
@@ -71,7 +71,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.DataAnnotations.KeyAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Stk Custo", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
@@ -91,7 +91,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
 
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Qtde. Saldo", Description="", Order=4, AutoGenerateField=true, GroupName="", ResourceType=null)]
@@ -111,7 +111,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
 
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Valor Saldo", Description="", Order=5, AutoGenerateField=true, GroupName="", ResourceType=null)]

@@ -53,7 +53,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         #if !SILVERLIGHT
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.DataAnnotations.KeyAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         #endif
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Bandeira Rede", Description="", Order=2, AutoGenerateField=false, GroupName="", ResourceType=null)]

@@ -1284,14 +1284,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     public class LookUpLjvLoja : Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.LookUpLjvLoja
     {
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 5)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
         public int? IdBandeiraRede { get; set; }
 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "IdGpecon", AutoGenerateField = true, Description = "", Order = 6)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]

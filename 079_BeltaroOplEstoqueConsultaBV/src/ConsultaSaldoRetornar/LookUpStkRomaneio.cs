@@ -14,7 +14,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
     /// One row of the STK_ROMANEIO lookup. IdLoja, IdBandeiraRede, IdGpecon and IdPfj are all
     /// marked Key, so the row's identity is their combination, and any of those parts may be null.
     /// The three Lx codes are carried as raw numbers, each with a Name property that turns it into
-    /// readable text. DataMember serves WCF data contracts, XmlAttribute serves XmlSerializer, and
+    /// readable text. DataMember serves WCF data contracts, XmlAttribute/XmlElement serve XmlSerializer, and
     /// Serializable copies the fields, including the cached name fields.
     /// </summary>
     [Serializable]
@@ -222,7 +222,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         /// </summary>
         [DataMember]
         [Key()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 6, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.LJV_LOJA.ID_LOJA]")]
@@ -249,7 +249,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         /// </summary>
         [DataMember]
         [Key()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 7, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -274,7 +274,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         /// </summary>
         [DataMember]
         [Key()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 8, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
@@ -324,7 +324,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         /// </summary>
         [DataMember]
         [Key()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id Pfj", Description = "", Order = 10, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.TBC_PFJ.ID_PFJ]")]

@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
     public class LookUpStkCusto : Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.LookUpStkCusto
     {
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "SaldoValorCustoMedio", AutoGenerateField = true, Description = "", Order = 3)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_CUSTO.CUSTO_MEDIO]")]
