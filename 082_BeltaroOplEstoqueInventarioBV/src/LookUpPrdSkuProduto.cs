@@ -271,7 +271,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         /// Nullable key part. A SKU with no merchandising group still yields a row, with null here.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Prd Grupo Mercadologico", Description = "", Order = 10, AutoGenerateField = false, GroupName = "")]

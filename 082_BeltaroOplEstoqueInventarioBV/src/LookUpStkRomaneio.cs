@@ -255,7 +255,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         /// in this key part.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Loja", Description = "", Order = 9, AutoGenerateField = false, GroupName = "")]

@@ -569,7 +569,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false, GroupName = "")]
         [Key()]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         public Nullable<int> IdBandeiraRede
         {
             get

@@ -39,7 +39,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// Sector numbers are short, so they range from -32768 to 32767.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [Display(Name = "Número  do Setor", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_INVENTARIO_SETOR.NUMERO_SETOR]")]
@@ -76,7 +76,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// nullable, so two rows that lack it are told apart only by the slip id.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [Display(Name = "Id Inventario Setor", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [Key]
@@ -171,7 +171,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         }
         
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [Display(Name = "Número de Contagens", Description = "", Order = 7, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_INVENTARIO_SETOR.STK_ROMANEIO_AJUSTE.NUMERO_CONTAGENS]")]

@@ -406,7 +406,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
         [Display(Name = @"Id Stk Romaneio Ajuste Item", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [DataMember()]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE_DETALHE.ID_STK_ROMANEIO_AJUSTE_ITEM]")]
-        [XmlAttribute()]
+        [XmlElement()]
         public System.Nullable<int> IdStkRomaneioAjusteItem
         {
             get
@@ -428,7 +428,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
         [Display(Name = @"Id Stk Romaneio Ajuste Item", Description = @"", Order = 1, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [DataMember()]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE_DETALHE.ID_STK_ROMANEIO_AJUSTE_ITEM]")]
-        [XmlAttribute()]
+        [XmlElement()]
         public System.Nullable<int> IdStkRomaneioAjusteItemDetalhe
         {
             get

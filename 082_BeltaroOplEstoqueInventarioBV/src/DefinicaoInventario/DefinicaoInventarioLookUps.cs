@@ -141,7 +141,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.NOME_RESPONSAVEL]")]
 		public string NomeResponsavel { get; set; }
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Display(Name="NumeroContagens", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.NUMERO_CONTAGENS]")]
 		public short? NumeroContagens { get; set; }
@@ -151,7 +151,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.OBS_INVENTARIO]")]
 		public string ObsInventario { get; set; }
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Display(Name="IdLoja", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.STK_ROMANEIO.LJV_LOJA.ID_LOJA]")]
 		public int? IdLoja { get; set; }

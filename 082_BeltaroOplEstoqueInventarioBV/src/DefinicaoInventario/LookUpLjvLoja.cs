@@ -63,7 +63,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
@@ -124,7 +124,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Id Bandeira Rede", Description = "", Order = 5, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -146,7 +146,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// as the same row.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Id Filial Pfj Loja", Description = "", Order = 6, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_FILIAL.ID_FILIAL_PFJ]")]
@@ -188,7 +188,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 8, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -249,7 +249,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Id Ljv Canal Venda", Description = "", Order = 11, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA]")]
@@ -271,7 +271,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// and a CheckBox must handle null.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
 	    [Editable(true)]
         [Display(Name = "Inativo", Description = "", Order = 12, AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LJV_LOJA.INATIVO]")]

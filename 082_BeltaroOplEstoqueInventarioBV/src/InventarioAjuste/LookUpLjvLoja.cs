@@ -65,7 +65,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Id Loja", Description="", Order=0, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
@@ -92,7 +92,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
 		/// Colunas que representam a Chave Primária no sistema Beltaro.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Id Bandeira Rede", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -168,7 +168,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
 		/// Colunas que representam a Chave Primária no sistema Beltaro.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Id Stk Deposito", Description="", Order=4, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -244,7 +244,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
 		/// Colunas que representam a Chave Primária no sistema Beltaro.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Id Ljv Canal Venda", Description="", Order=7, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA]")]

@@ -244,7 +244,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
         /// Propriedade relacionada ao campo NumeroContagens(STK_ROMANEIO_AJUSTE.NUMERO_CONTAGENS)
         /// </summary>        
         [DataMember()]
-        [XmlAttribute()]        
+        [XmlElement()]        
         [EditableAttribute(true)]
         [Display(Name = "Numero Contagens", Description = "", Order = 8, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.NUMERO_CONTAGENS]")]
@@ -293,7 +293,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
         /// </summary>        
         [DataMember()]
         [Key()]
-        [XmlAttribute()]        
+        [XmlElement()]        
         [EditableAttribute(true)]
         [Display(Name = "Id Loja", Description = "", Order = 10, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.STK_ROMANEIO.LJV_LOJA.ID_LOJA]")]

@@ -78,7 +78,7 @@ using System.Xml.Serialization;
 
     [DataMember()]
     [KeyAttribute()]
-    [XmlAttribute()]
+    [XmlElement()]
     [EditableAttribute(true)]
     [DisplayAttribute(Name = "Id Loja", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
@@ -138,7 +138,7 @@ using System.Xml.Serialization;
     private Nullable<int> _IdStkDeposito;
 
     [DataMember()]
-    [XmlAttribute()]
+    [XmlElement()]
     [EditableAttribute(true)]
     [DisplayAttribute(Name = "Id Stk Deposito", Description = "", Order = 4, AutoGenerateField = true, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -167,7 +167,7 @@ using System.Xml.Serialization;
     private Nullable<int> _IdBandeiraRede;
 
     [DataMember()]
-    [XmlAttribute()]
+    [XmlElement()]
     [EditableAttribute(true)]
     [DisplayAttribute(Name = "Id Bandeira Rede", Description = "", Order = 5, AutoGenerateField = true, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

@@ -81,7 +81,7 @@ using System.Xml.Serialization;
 
     [DataMember()]
     [KeyAttribute()]
-    [XmlAttribute()]
+    [XmlElement()]
     [EditableAttribute(true)]
     [DisplayAttribute(Name = "Id Tab Preco", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
     [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.ID_TAB_PRECO]")]

@@ -252,7 +252,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 		/// change and is stored.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Número de Contagens", Description="", Order=8, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.NUMERO_CONTAGENS]")]
@@ -296,7 +296,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 		/// </summary>
 		[DataMember()]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name="Id Loja", Description="", Order=10, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [global::Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_ROMANEIO_AJUSTE.STK_ROMANEIO.LJV_LOJA.ID_LOJA]")]
