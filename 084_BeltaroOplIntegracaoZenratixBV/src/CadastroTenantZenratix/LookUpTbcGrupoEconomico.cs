@@ -58,7 +58,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix {
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Gpecon", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON]")]

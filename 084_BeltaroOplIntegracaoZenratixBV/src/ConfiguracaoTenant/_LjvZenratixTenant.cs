@@ -124,7 +124,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
         [DataMember()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ZENRATIX_TENANT.ID_BANDEIRA_REDE]")]
         [DisplayAttribute(Name = "Id Bandeira Rede", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null)]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         public int? IdBandeiraRede
         {
@@ -147,7 +147,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
         [DataMember()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ZENRATIX_TENANT.ID_GPECON]")]
         [DisplayAttribute(Name = "Id Gpecon", Description = "", Order = 1, AutoGenerateField = false, GroupName = "", ResourceType = null)]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         public int? IdGpecon
         {

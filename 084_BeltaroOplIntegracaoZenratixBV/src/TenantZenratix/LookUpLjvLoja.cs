@@ -84,7 +84,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Loja", Description="", Order=(2), AutoGenerateField=(false), GroupName="", ResourceType=null)]
         public Nullable<int> IdLoja
