@@ -31,7 +31,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// </summary>
         [Key()]
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Municipio", Description="", Order=0, AutoGenerateField=true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_MUNICIPIO.ID_MUNICIPIO]")]

@@ -75,10 +75,10 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         /// <summary>
-        /// Key of the lookup; as an XmlAttribute a null value is simply omitted from the XML.
+        /// Key of the lookup; as an XmlElement a null value is written as an empty xsi:nil element.
         /// </summary>
         [FunctionalPointAttribute(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [KeyAttribute()]
         [DataMemberAttribute()]
         [EditableAttribute(true)]

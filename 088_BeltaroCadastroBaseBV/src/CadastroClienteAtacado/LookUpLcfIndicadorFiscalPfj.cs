@@ -52,7 +52,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// twice does nothing.
         /// </summary>
         [FunctionalPointAttribute(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ]")]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [KeyAttribute()]
         [DataMemberAttribute()]
         [EditableAttribute(true)]

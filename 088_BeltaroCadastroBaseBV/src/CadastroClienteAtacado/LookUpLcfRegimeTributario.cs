@@ -79,7 +79,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// not validated here.
         /// </summary>
         [FunctionalPointAttribute(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [KeyAttribute()]
         [DataMemberAttribute()]
         [EditableAttribute(true)]

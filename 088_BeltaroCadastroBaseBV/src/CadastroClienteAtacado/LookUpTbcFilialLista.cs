@@ -59,7 +59,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// </summary>
         [Key()]
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Filial Pfj", Description="", Order=1, AutoGenerateField=true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.ID_FILIAL_PFJ]")]

@@ -72,7 +72,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Fornecedor", Description = "", Order = 1, AutoGenerateField = true, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FORNECEDOR.ID_FORNECEDOR]")]

@@ -72,7 +72,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute]
+		[XmlElement]
 		[Editable(true)]
 		[Display(Name = "Id Transportadora", Description = "", Order = 1, AutoGenerateField = true, GroupName = "")]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_TRANSPORTADORA.ID_TRANSPORTADORA]")]

@@ -29,7 +29,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// Displayed as the currency code at Order 0, so it leads the grid columns.
         /// </summary>
         [FunctionalPointAttribute(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_MOEDA_INDICADOR.ID_MOEDA_INDICADOR]")]
-        [XmlAttributeAttribute()]
+        [XmlElementAttribute()]
         [KeyAttribute()]
         [DataMemberAttribute()]
         [EditableAttribute(true)]
@@ -71,8 +71,8 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         /// <summary>
-        /// All three members are XML attributes, so the record serializes as a single empty element
-        /// with attributes.
+        /// The two text members are XML attributes and the nullable id is an XML element, so the
+        /// record serializes as one element with attributes and an IdMoedaIndicador child.
         /// </summary>
         [FunctionalPointAttribute(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_MOEDA_INDICADOR.SIGLA_MOEDA_INDICADOR]")]
         [XmlAttributeAttribute()]

@@ -85,7 +85,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// the code up in the domain table.
         /// </summary>
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Tipo do Logradouro", Description="", Order=1, AutoGenerateField=true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
@@ -277,7 +277,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Cep", Description="", Order=10, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
@@ -297,7 +297,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Municipio", Description="", Order=11, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
@@ -342,7 +342,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Id Uf", Description="", Order=13, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
@@ -366,7 +366,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         /// as active.
         /// </summary>
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="CEP Inativo", Description="", Order=14, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
@@ -386,7 +386,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="Município Inativo", Description="", Order=15, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
@@ -406,7 +406,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
         }
         
         [DataMember()]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name="UF Inativa", Description="", Order=16, AutoGenerateField=false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]

@@ -103,7 +103,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o LxTipoLogradouro relacionada ao campo Lx Tipo Logradouro da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "Tipo do Logradouro",
             Description = "",
@@ -401,7 +401,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o IdCep relacionada ao campo Id Cep da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "Id Cep",
             Description = "",
@@ -433,7 +433,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o IdMunicipio relacionada ao campo Id Municipio da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "Id Municipio",
             Description = "",
@@ -503,7 +503,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o IdUf relacionada ao campo Id Uf da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "Id Uf",
             Description = "",
@@ -535,7 +535,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o InativoCep relacionada ao campo Inativo do CEP da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "CEP Inativo",
             Description = "",
@@ -567,7 +567,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o InativoMunicipio relacionada ao campo Inativo do Municipio da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "Município Inativo",
             Description = "",
@@ -599,7 +599,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
 		///  Obtém ou define o InativoUf relacionada ao campo Inativo da UF da W_GEO_ENDERECO
 		/// </summary>
         [DataMemberAttribute]
-		[XmlAttribute]
+		[XmlElement]
         [Editable(true)]
         [Display(Name = "UF Inativa",
             Description = "",
