@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true, AllowInitialValue = true)]
         [Display(Name = "Id Stk Deposito", Description = "", AutoGenerateField = false, Order = 2, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]
@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true, AllowInitialValue = true)]
         [Display(Name = "Código da Localização Superior", Description = "", AutoGenerateField = true, Order = 0, GroupName = "")]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_LOCALIZACAO.ID_STK_LOCALIZACAO]")]

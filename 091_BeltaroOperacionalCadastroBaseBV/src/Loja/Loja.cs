@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "ID", Description = "", Order = 0, AutoGenerateField = false)]
         [FunctionalPoint(
@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id Cep", Description = "", Order = 5, AutoGenerateField = false)]
         [FunctionalPoint(
@@ -270,7 +270,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// <para>DisplayName: Tipo de Logradouro</para>
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Tipo de Logradouro", Description = "", Order = 7, AutoGenerateField = false)]
         [FunctionalPoint(
@@ -470,7 +470,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id Pais", Description = "", Order = 14, AutoGenerateField = false)]
         [FunctionalPoint(
@@ -585,7 +585,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id Municipio", Description = "", Order = 18, AutoGenerateField = true)]
         [FunctionalPoint(
@@ -615,7 +615,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id Uf", Description = "", Order = 19, AutoGenerateField = true)]
         [FunctionalPoint(
@@ -779,7 +779,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint(
@@ -890,7 +890,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
 		[Key]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false)]
         [FunctionalPoint(

@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 		/// The key is nullable, so a record with no IdCep still deserializes. RIA identity then
 		/// rests on a null value.
 		/// </summary>
-		[DataMember, Key(), XmlAttribute(), Editable(true), Display(Name = "Código do CEP", Description = "", Order = 0, AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_CEP.ID_CEP]")]
+		[DataMember, Key(), XmlElement(), Editable(true), Display(Name = "Código do CEP", Description = "", Order = 0, AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_CEP.ID_CEP]")]
 		public Nullable<int> IdCep
 		{
 			get
@@ -262,7 +262,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 		/// This half of the composite key is nullable. A null here is part of the identity, and two
 		/// nulls compare equal under the lifted != in the setter.
 		/// </summary>
-		[DataMember(), Key(), XmlAttribute(), Editable(true), Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
+		[DataMember(), Key(), XmlElement(), Editable(true), Display(Name = "Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
 		public Nullable<int> IdBandeiraRede
 		{
 			get
@@ -369,7 +369,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 		/// The nullable key lets a commercial grouping record exist without an id. Equality between
 		/// two nulls holds in the setter.
 		/// </summary>
-		[DataMember, Key(), XmlAttribute(), Editable(true), Display(Name = "Código do Agrupamento Comercial", Description = "", Order = 0, AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA_AGRUPAMENTO.ID_LOJA_AGRUPAMENTO]")]
+		[DataMember, Key(), XmlElement(), Editable(true), Display(Name = "Código do Agrupamento Comercial", Description = "", Order = 0, AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA_AGRUPAMENTO.ID_LOJA_AGRUPAMENTO]")]
 		public Nullable<int> IdLojaAgrupamento
 		{
 			get
@@ -596,7 +596,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 		/// Like IdCep, this key may be null. It is hidden from generated fields, so users select by
 		/// CodDeposito and DescDeposito.
 		/// </summary>
-		[DataMember, Key(), XmlAttribute(), Editable(true), Display(Name = "Id", Description = "", Order = 0, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]
+		[DataMember, Key(), XmlElement(), Editable(true), Display(Name = "Id", Description = "", Order = 0, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]
 		public Nullable<int> IdStkDeposito
 		{
 			get
@@ -660,7 +660,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 		/// The filter key walks from STK_DEPOSITO to TBC_FILIAL, so filtering on this value goes
 		/// through the branch relation rather than a column of the warehouse table.
 		/// </summary>
-		[DataMember(), XmlAttribute(), Editable(true), Display(Name = "Id Filial Pfj Deposito", Description = "", Order = 3, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ]")]
+		[DataMember(), XmlElement(), Editable(true), Display(Name = "Id Filial Pfj Deposito", Description = "", Order = 3, AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ]")]
 		public Nullable<int> IdFilialPfjDeposito
 		{
 			get

@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.RegiaoComercial
         /// </summary>
         [Key()] 
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [Display(Name = "Id Regiao Comercial", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_REGIAO_COMERCIAL.ID_REGIAO_COMERCIAL]")] 

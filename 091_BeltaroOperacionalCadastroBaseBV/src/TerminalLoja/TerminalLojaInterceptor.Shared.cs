@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.DataAnnotations.Key()]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="Id Regiao Comercial", Description="", Order=2, AutoGenerateField=false, GroupName="", ResourceType = null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_REGIAO_COMERCIAL.ID_REGIAO_COMERCIAL]")]
@@ -537,7 +537,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.DataAnnotations.KeyAttribute()]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Bandeira Rede", Description = "", GroupName = "", Order = 3, AutoGenerateField = false, ResourceType = null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -621,7 +621,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.DataAnnotations.Key()]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="Código da Bandeira / Rede", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType = null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
@@ -644,7 +644,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         /// Not a key and hidden from generated fields, but still serialized.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="Id Beltaro", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType = null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_BANDEIRA_REDE.ID_BELTARO]")]
