@@ -2616,7 +2616,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
 
             var query = LnfNotaFiscal.OnSearchingReplacement(this.DbContext, filter, parameters, entitySearchList).Select(entity0 => entity0);
             
-            return query;
+            return query.OrderBy(entity0 => entity0.Id).Skip(skip).Take(take);
         }
 
         //Recebe uma query e a executa com as propriedades pré-carregadas
@@ -2652,7 +2652,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
 
             var query = LnfNotaFiscalItem.OnSearchingReplacement(this.DbContext, filter, parameters, entitySearchList).Select(entity0 => entity0);
             
-            return query;
+            return query.OrderBy(entity0 => entity0.IdNotaFiscalItem).Skip(skip).Take(take);
         }
 #endregion
 #endregion
