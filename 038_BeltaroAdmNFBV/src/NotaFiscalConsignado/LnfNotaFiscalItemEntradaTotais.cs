@@ -464,7 +464,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
                                                     QtdeVendidaTotal = grupo.Sum(e => e.QtdeVendida),
                                                     QtdeDevolvidaTotal = grupo.Sum(e => e.QtdeDevolvida),
                                                     QtdeDevolvidaSimbolicaTotal = grupo.Sum(e => e.QtdeDevolvidaSimbolica),
-                                                    Notas = JsonConvert.SerializeObject(notasIEnumerable.Where(w=>w.CodSku==grupo.Key.CodSku)),
+                                                    Notas = JsonConvert.SerializeObject(notasIEnumerable.Where(w=>w.CodSku==grupo.Key.CodSku && grupo.Any(g=>g.IdNotaFiscal.ToString()==w.idNotaFiscal))),
                                                     CodItemFiscal = grupo.Key.CodItemFiscal,
                                                     DescItemFiscal = grupo.Key.DescItemFiscal,
                                                     EntradaSaida = grupo.Key.EntradaSaida,
