@@ -364,15 +364,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
                                         break;
                                     case "Contains":
                                         String tmpLog7 = (String) value;
-                                        query = query.Where(r => r.Log.Contains(tmpLog7));
+                                        query = query.Where(r => r.Log != null && r.Log.Contains(tmpLog7));
                                         break;
                                     case "StartsWith":
                                         String tmpLog8 = (String) value;
-                                        query = query.Where(r => r.Log.StartsWith(tmpLog8));
+                                        query = query.Where(r => r.Log != null && r.Log.StartsWith(tmpLog8));
                                         break;
                                     case "EndsWith":
                                         String tmpLog9 = (String) value;
-                                        query = query.Where(r => r.Log.EndsWith(tmpLog9));
+                                        query = query.Where(r => r.Log != null && r.Log.EndsWith(tmpLog9));
                                         break;
                                 }
                             }
