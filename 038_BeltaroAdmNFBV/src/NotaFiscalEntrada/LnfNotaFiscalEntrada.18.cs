@@ -304,11 +304,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
                         {
                             if (impitemnfe.IdImposto == 20 || impitemnfe.DescImposto == "IPI" || impitemnfe.IndicaImpostoAgregado == true)
                             {
-                                itemnfe.ValorImpostoAgregado = impitemnfe.ValorImposto;
                                 // The tax is added to ValorTotal, and ValorImpostoAgregado keeps
                                 // the amount that was added. For example, a total of 100.00 with a
                                 // tax of 10.00 becomes 110.00.
-                                itemnfe.ValorTotal = itemnfe.ValorTotal + impitemnfe.ValorImposto;
+                                itemnfe.ValorTotal = itemnfe.ValorTotal - Convert.ToDecimal(itemnfe.ValorImpostoAgregado) + impitemnfe.ValorImposto;
+                                itemnfe.ValorImpostoAgregado = impitemnfe.ValorImposto;
                             }
                         }
                     }
