@@ -116,6 +116,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                         // the flag is already false, so this only clears it again.
                         gerarNfXmlRep = false;
                         mensagemGerarXml = "Não foi possível gerar o Número do Aviso de Recebimento: " + ex.Message.ToString();
+                        this.MensagemErro = mensagemGerarXml;
                     }
                 }
 
