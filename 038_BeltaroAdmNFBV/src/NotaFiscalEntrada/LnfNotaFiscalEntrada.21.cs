@@ -159,15 +159,18 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             if (idOperacao == 1220)
             {
                 // idPfjDest comes from the same search that supplied IdOperacaoFinalidade. When no
-                // row matches, FirstOrDefault returns null and the Substring call below throws.
+                // row matches, FirstOrDefault returns null and the root filter is not applied.
                 var cnpj = beltaro.TBC_PFJ.Where(f => f.ID_PFJ == idPfjDest).Select(f => f.CNPJ_CPF).FirstOrDefault();
                 // The first eight digits of a CNPJ identify the company root, so the issuer only
                 // has to share the recipient's root. For example, a recipient "12345678000190"
                 // keeps issuers starting with "12345678", which covers any branch of that company.
-                // This assumes the recipient was found and its number has at least eight
+                // When the recipient was found, this assumes its number has at least eight
                 // characters.
-                cnpj = cnpj.Substring(0, 8);
-                searchDefinition = searchDefinition.Where(f => f.CnpjCpfEmiss.StartsWith(cnpj));
+                if (cnpj != null)
+                {
+                    cnpj = cnpj.Substring(0, 8);
+                    searchDefinition = searchDefinition.Where(f => f.CnpjCpfEmiss.StartsWith(cnpj));
+                }
             }
 
         }
