@@ -49,14 +49,14 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             // Value is read without a check, so this throws when no current id is available.
             var beltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroAdministrativo").Value;
 
-            // Only active branches whose ID_GPECON equals their own ID_BELTARO are joined; the
-            // current id is not applied on this path.
+            // Only active branches whose ID_GPECON equals their own ID_BELTARO are joined, limited
+            // to the current id.
             if (indicaFilial)
                 searchDefinition = ctx.TBC_PFJ.Where(where, args.ToArray()).Join(ctx.TBC_FILIAL,
                                               entity => entity.ID_PFJ,
                                               filial => filial.ID_FILIAL_PFJ,
                                               (entity, filial) => new { entity, filial })
-                                              .Where(h => h.filial.ID_GPECON == h.filial.ID_BELTARO && h.filial.INATIVO == false)
+                                              .Where(h => h.filial.ID_GPECON == h.filial.ID_BELTARO && h.filial.ID_BELTARO == beltaro && h.filial.INATIVO == false)
                                               .Select(h => new LookUpDestinatario
                                               {
                                                   IdPfjDest = h.entity.ID_PFJ,
