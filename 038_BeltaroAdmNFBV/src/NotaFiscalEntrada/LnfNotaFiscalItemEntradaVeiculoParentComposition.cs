@@ -394,9 +394,24 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         #region Properties
 
         /// <summary>
-        /// Propriedade não mapeada para o banco.
+        /// Cor do veículo.
         /// </summary>
-        public string Cor { get; set; }
+        [DataMember(Name = "Cor", EmitDefaultValue = true)]
+        [XmlAttribute]
+        public string Cor
+        {
+            get { return _Cor; }
+            set
+            {
+                if (_Cor != value)
+                {
+                    ValidateProperty("Cor", value);
+                    RaiseDataMemberChanging("Cor");
+                    _Cor = value;
+                    RaiseDataMemberChanged("Cor");
+                }
+            }
+        }
 
         /// <summary>
         /// Ano de fabricação do veículo.
