@@ -181,10 +181,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             var whereClause = string.Empty;
             var parameterList = new List<ObjectParameter>() as List<ObjectParameter>;
             EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            // Unlike the other queries, this one never reads jEntitySearch. A JExpression passed
-            // here has no effect on the result.
+            // Like the other queries, this one also reads jEntitySearch. A JExpression passed
+            // here is appended to the where clause.
             entitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LnfNotaFiscalItemEntradaImpostoAgrupado), true);
             DbContextExtensions.GetEntityQueryExpression(entitySearch, ref whereClause, parameterList);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                var jEntityFilter = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameterList);
+                if (!jEntityFilter.IsNullOrEmpty())
+                    whereClause += (whereClause.IsNullOrEmpty() ? "" : " And ") + jEntityFilter;
+            }
             if (whereClause.IsNullOrEmpty()) whereClause = "true";
             // GetBusinessView receives the service and the parameters as an array and supplies the
             // source rows for this grouped view.
