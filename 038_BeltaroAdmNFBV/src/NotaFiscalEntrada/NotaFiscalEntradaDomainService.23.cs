@@ -265,7 +265,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             // The original, unreplaced rules are passed alongside the built clause, so the
             // search-replacement hook can inspect the client's field names as well as the SQL.
             var queryResult = LnfNotaFiscalItemEntradaRomaneio.OnSearchingReplacement(DbContext, whereClause, parameters, entitySearches)
-					 .Select(entity0 => entity0);
+					 .Select(entity0 => entity0)
+					 .OrderBy(entity0 => entity0.IdNotaFiscalItemEntradaRomaneio)
+					 .Skip(skip)
+					 .Take(take);
 
             // The query is returned unexecuted; rows are read only when the caller enumerates it.
             return queryResult;
