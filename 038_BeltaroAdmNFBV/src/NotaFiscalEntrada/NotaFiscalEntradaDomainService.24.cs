@@ -272,6 +272,13 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
             DbContextExtensions.GetEntityQueryExpression(listEntitySearchAux, ref query, parametrosDaQuery);
 
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                string jQueryExpression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parametrosDaQuery);
+                if(!jQueryExpression.IsNullOrEmpty())
+                    query += (query.IsNullOrEmpty() ? "" : " And ") + jQueryExpression;
+            }
+
             // The business view gets "true" when no filter applies, so it returns every grouped
             // row.
             if (query.IsNullOrEmpty()) query = "true";
