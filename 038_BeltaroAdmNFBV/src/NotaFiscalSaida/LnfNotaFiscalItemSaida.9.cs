@@ -87,11 +87,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 																if (!object.ReferenceEquals(_LnfNotaFiscalSaida, value))
 																{
 																				_LnfNotaFiscalSaida = value;
-																				// The notification names "LnfNotaFiscalSaidaList"
-																				// rather than this property's name, so listeners
-																				// bound to "LnfNotaFiscalSaida" get no event when
+																				// The notification names this property, so listeners
+																				// bound to "LnfNotaFiscalSaida" get an event when
 																				// the parent invoice is replaced.
-																				this.RaisePropertyChanged("LnfNotaFiscalSaidaList");
+																				this.RaisePropertyChanged("LnfNotaFiscalSaida");
 																}
 												}
 								}
