@@ -200,11 +200,12 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                         || this.IdOperacaoFinalidade == Convert.ToInt32(EnumGeral.OperacaoFinalidade.VendaEfetuadaForaDoEstabelecimentoLoja)) this.ObsSistema = "Nota fiscal de Remessa para Venda fora do Estabelecimento de " + notasReferenciadas + ". O IPI já encontra-se incluído no valor dos produtos";
                     else this.ObsSistema = "NF-e Referenciada: " + notasReferenciadas;
                 }
-                else if (this.IdOperacaoFinalidade == Convert.ToInt32(EnumGeral.OperacaoFinalidade.VendaEfetuadaForaDoEstabelecimentoLoja))
+                else if (this.IdOperacaoFinalidade == Convert.ToInt32(EnumGeral.OperacaoFinalidade.VendaEfetuadaForaDoEstabelecimentoLoja)
+                    && this.LnfNotaFiscalItemRelacionadaList.FirstOrDefault() != null)
                 {
                     // This branch runs only when there are no related invoices at header level, so
                     // the reference is taken from the first item-level relation only; with an
-                    // empty item list this is null and the next line throws.
+                    // empty item list the branch is skipped and the system note is left as it is.
                     var ItemNotaFiscalRelacionada = this.LnfNotaFiscalItemRelacionadaList.FirstOrDefault();
                     string notasReferenciadas = "";
                     if (ItemNotaFiscalRelacionada.DataEmissaoRelacionada == null) notasReferenciadas = notasReferenciadas + (notasReferenciadas.IsNullOrEmpty() ? "" : ", ") + "Nro: " + ItemNotaFiscalRelacionada.NfNumeroRelacionada.ToString() + " Série: " + ItemNotaFiscalRelacionada.NfSerieRelacionada.ToString() + ",";
