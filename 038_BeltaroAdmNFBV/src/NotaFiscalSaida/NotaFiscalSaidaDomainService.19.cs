@@ -208,9 +208,14 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             EntitySearch.AdjustExcludedFilters(_serializedEntitySearch, entitySearchFilterAuthorization);
             var adjustedEntitySearchFilter = EntitySearch.ReplaceFieldToFilterDataKey(_serializedEntitySearch, typeof(LnfNotaFiscalItemSaidaImpostoAgrupado), true);
 
-            // This query never reads jEntitySearch; only the serialized filters shape the
+            // The serialized filters and the JSON expression together shape the
             // predicate.
             DbContextExtensions.GetEntityQueryExpression(adjustedEntitySearchFilter, ref query, ObjectParameters, "", "it", 0);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                var jQuery = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, ObjectParameters);
+                if (!jQuery.IsNullOrEmpty()) query += (query.IsNullOrEmpty() ? "" : " And ") + jQuery;
+            }
 
             if (query.IsNullOrEmpty()) query = "true";
             // The grouped tax view is produced by GetBusinessView from the predicate and
