@@ -164,6 +164,12 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             EntitySearch.AdjustExcludedFilters(searchedItems, GetExcludedFilters());
 			var listSearch = EntitySearch.ReplaceFieldToFilterDataKey(searchedItems, typeof(LnfNotaFiscalItemSaidaImpostoAgrupado), true);
 			DbContextExtensions.GetEntityQueryExpression(listSearch, ref whereExpression, queryParams);
+			if (!jEntitySearch.IsNullOrEmpty())
+            {
+                var expression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, queryParams);
+                if (!expression.IsNullOrEmpty())
+                    whereExpression += $"{(whereExpression.IsNullOrEmpty() ? "" : " And ")}{expression}";
+            }
 			if (whereExpression.IsNullOrEmpty())
 			   whereExpression = "true";
             // Rows are ordered by tax status code before paging, so every page follows the same
