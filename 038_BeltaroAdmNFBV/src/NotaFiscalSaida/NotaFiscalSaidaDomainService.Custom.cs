@@ -291,6 +291,20 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 
             entitySearchReplaced.GetEntityQueryExpression(ref filter, valuesObjectCol);
 
+            // Adiciona expressão JExpression na entity search
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                // Parameters from the expression are added to the same collection as the
+                // serialized search, so this must come after the filter is built.
+                string jExpression = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, valuesObjectCol);
+
+                if (!jExpression.IsNullOrEmpty())
+                {
+                    // Joins with " And " only when a filter already exists.
+                    filter = string.Concat(filter, filter.IsNullOrEmpty() ? "" : " And ", jExpression);
+                }
+            }
+
             // Retorna filtro true caso não possua nenhum.
             filter = (filter.IsNullOrEmpty()) ? "true" : filter;
 
