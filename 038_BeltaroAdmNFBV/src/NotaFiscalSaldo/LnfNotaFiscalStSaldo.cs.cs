@@ -1236,7 +1236,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
                     // anywhere, and % or _ in the text act as wildcards.
                     if (!string.IsNullOrEmpty(descItemFiscal))
                     {
-                        sqlCommand += "AND DESK_SKU Like '%' + @descItemFiscal + '%' ";
+                        sqlCommand += "AND DESC_SKU Like '%' + @descItemFiscal + '%' ";
                         sqlParameters.Add(new SqlParameter("@descItemFiscal", descItemFiscal));
                     }
 
