@@ -124,14 +124,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 		#region Métodos
 
 		/// <summary>
-		/// Loads a parent item using an empty search list and keeps the first row returned, or null
-		/// when there is none.
+		/// Loads a parent item using an empty search list and keeps the row whose EntityUniqueKey
+		/// matches EntityParentUniqueKey, or null when there is none.
 		/// </summary>
 		public void LoadParent(NotaFiscalXmlDomainService context)
 		{
 			var serEnt = new List<Beltaro.Tools.EntitySearch>();
 			string serializedEntitySearch = SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(serEnt);
-			this.LnfNotaFiscalItem = context.GetLnfNotaFiscalItemByEntitySearchNoAssociations ( serializedEntitySearch, "" ).Select(r => r).FirstOrDefault();
+			Guid parentKey = this.EntityParentUniqueKey;
+			this.LnfNotaFiscalItem = context.GetLnfNotaFiscalItemByEntitySearchNoAssociations ( serializedEntitySearch, "" ).Where(r => r.EntityUniqueKey == parentKey).FirstOrDefault();
 		}
 
 		/// <summary>
