@@ -113,8 +113,9 @@ namespace Beltaro.Adm.NF.BV.Processos
 					throw new Exception("Erro ao acessar o certificado Digital");
 				}
 
-				// When several certificates share the subject name, the first one found is used.
-				cert = collResult[0];
+				// When several certificates share the subject name, the one matching the given
+				// certificate's thumbprint is used, else the first one found.
+				cert = collResult.Cast<X509Certificate2>().FirstOrDefault(c => c.Thumbprint == certificado.Thumbprint) ?? collResult[0];
 
 				String ToPrint = cert.GetKeyAlgorithm().ToString();
 
@@ -187,9 +188,9 @@ namespace Beltaro.Adm.NF.BV.Processos
 
 					XmlElement signature = signedXml.GetXml();
 
-					// The signature is appended as the last child of the root element, after the
-					// signed element, not inside it.
-					doc.DocumentElement.AppendChild(doc.ImportNode(signature, true));
+					// The signature is appended as the last child of the signed element's parent,
+					// after the signed element, not inside it.
+					doc.GetElementsByTagName(refURI).Item(0).ParentNode.AppendChild(doc.ImportNode(signature, true));
 
 					XmlDocument xd = new XmlDocument();
 					xd.PreserveWhitespace = false;
@@ -237,6 +238,7 @@ namespace Beltaro.Adm.NF.BV.Processos
 
 			// When the outgoing invoice is null, the incoming one is read and must be set. A
 			// positive branch id is passed as a variation of VERSAO_XML_NFE only.
+			dicVariacoesParametro.Clear();
 			if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
 			{
 				if (notaXML.LNF_NOTA_FISCAL_SAIDA.ID_FILIAL_PFJ > 0)
@@ -354,6 +356,7 @@ namespace Beltaro.Adm.NF.BV.Processos
 			string Id = "ID" + orgao + ano.ToString().Substring(2, 2) + cnpj + modelo + serie.ToString().PadLeft(3, '0') +
 							 nfNumeroInicial.ToString().PadLeft(9, '0') + nfNumeroFinal.ToString().PadLeft(9, '0');
 
+			dicVariacoesParametro.Clear();
 			if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
 			{
 				if (notaXML.LNF_NOTA_FISCAL_SAIDA.ID_FILIAL_PFJ > 0)
@@ -445,6 +448,7 @@ namespace Beltaro.Adm.NF.BV.Processos
 			XElement consSitNFe = new XElement(ns + "consSitNFe");
 			string strTagAssinada = null;
 
+			dicVariacoesParametro.Clear();
 			if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
 			{
 				if (notaXML.LNF_NOTA_FISCAL_SAIDA.ID_FILIAL_PFJ > 0)
