@@ -427,14 +427,14 @@ namespace Beltaro.Adm.NF.BV.Processos
                 string xml = xmlFileMapping.Value;
 
                 XmlDocument doc = new XmlDocument();
-                // Parsed outside the try, so malformed XML throws out of the whole batch rather
-                // than being counted as one failed file.
-                doc.LoadXml(xml);
 
                 var filename = xmlFileMapping.Key;
 
                 try
                 {
+                    // Parsed inside the try, so malformed XML is counted as one failed file.
+                    doc.LoadXml(xml);
+
                     var validaEncoding = ValidaEncodingXML(xml);
                     if (!validaEncoding)
                         throw new Exception("O XML não pode ser importado com o encoding diferente de UTF-8.");
@@ -446,15 +446,15 @@ namespace Beltaro.Adm.NF.BV.Processos
                         throw new Exception("Não é possível importar uma NF-e própria");
 
                     var dest = Xml.GetConteudoTag(xml, "dest");
+                    var inverteDestinatario = indicaInversaoDestinatario;
                     // A foreign recipient always imports under the emitter's CNPJ, whatever the
-                    // flag says. Since this overwrites the loop-shared parameter, every later file
-                    // in the batch also uses the emitter.
+                    // flag says. This applies to the current file only.
                     if (Xml.GetConteudoTag(dest, "UF") == "EX")
-                        indicaInversaoDestinatario = false;
+                        inverteDestinatario = false;
                     else if (Xml.TagExists(dest, "CPF"))
                         throw new Exception("Destinatário da NF-e não é Pessoa Jurídica");
 
-                    if (indicaInversaoDestinatario)
+                    if (inverteDestinatario)
                         cnpj = Xml.GetConteudoTag(Xml.GetConteudoTag(xml, "dest"), "CNPJ");
                     else
                         cnpj = cnpjFilial;
@@ -730,9 +730,11 @@ namespace Beltaro.Adm.NF.BV.Processos
 
                 if (filial == null || filial.TBC_FILIAL_LISTA == null)
                 {
-                    // Keyed by a fixed text, so a second unknown store throws "same key" out of
-                    // the method.
-                    dicErros.Add("Não foi encontrada uma Filial para o CNPJ ", cnpjFilial);
+                    // Keyed by a fixed text; further unknown stores are appended to the same entry.
+                    if (dicErros.ContainsKey("Não foi encontrada uma Filial para o CNPJ "))
+                        dicErros["Não foi encontrada uma Filial para o CNPJ "] += ", " + cnpjFilial;
+                    else
+                        dicErros.Add("Não foi encontrada uma Filial para o CNPJ ", cnpjFilial);
                     continue;
                 }
 
@@ -794,10 +796,9 @@ namespace Beltaro.Adm.NF.BV.Processos
                         var notaToPersist = retornoConvert.Item1;
                         regra.AdicionaNotaAoRepositorio(notaToPersist);
 
-                        // The empty key means a second conversion message in the same run throws
-                        // "same key". That exception is then filtered out in the catch below.
+                        // Messages stored under the empty key are joined into one entry.
                         if (!string.IsNullOrEmpty(retornoConvert.Item2))
-                            dicErros.Add("", retornoConvert.Item2);
+                            AdicionaErro(dicErros, "", retornoConvert.Item2);
 
                         // A store's own invoice from another system with an item lacking both
                         // fiscal ids is rejected before SaveChanges, so it is never stored.
@@ -928,9 +929,9 @@ namespace Beltaro.Adm.NF.BV.Processos
 
                                 if ((iFiscalVerificaNumeroSerie != null) && (iFiscalVerificaNumeroSerie.INDICA_NUMERO_SERIE) && ((item.NUMERO_SERIE == null) || (item.NUMERO_SERIE.Trim() == "")))
                                 {
-                                    // Keyed by invoice and item, so two items with the same code
-                                    // in the same invoice throw "same key".
-                                    dicErros.Add("NF " + nota.numeroNf + "/" + nota.serieNf + "/" + item.COD_ITEM_FISCAL, "Existe item que é controlado por número de série e não esta preenchido. Preencha o campo Número de Série do Item com a informação correta");
+                                    // Keyed by invoice and item; a repeated code in the same
+                                    // invoice is reported once.
+                                    AdicionaErro(dicErros, "NF " + nota.numeroNf + "/" + nota.serieNf + "/" + item.COD_ITEM_FISCAL, "Existe item que é controlado por número de série e não esta preenchido. Preencha o campo Número de Série do Item com a informação correta");
                                 }
                             }
 
@@ -1007,7 +1008,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                             if (ex.Message.ToString().Contains("ERRAUT008"))
                             {
                                 nota.statusHubFiscal = Convert.ToByte(LX_STATUS_HUBFISCAL.NaoProcessado.Value);
-                                dicErros.Add("", "Erro de comunicação com o MID-e. Verifique a parametrização na tela Configuração de Conexões Externas.");
+                                AdicionaErro(dicErros, "", "Erro de comunicação com o MID-e. Verifique a parametrização na tela Configuração de Conexões Externas.");
                             }
                             else
                             {
@@ -1085,6 +1086,14 @@ namespace Beltaro.Adm.NF.BV.Processos
                     return true;
 
             return false;
+        }
+
+        private void AdicionaErro(Dictionary<string, string> dicErros, string chave, string mensagem)
+        {
+            if (!dicErros.ContainsKey(chave))
+                dicErros.Add(chave, mensagem);
+            else if (!dicErros[chave].Contains(mensagem))
+                dicErros[chave] += " \n" + mensagem;
         }
 
         /// <summary>
