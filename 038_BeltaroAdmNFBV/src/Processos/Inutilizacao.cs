@@ -211,6 +211,7 @@ namespace Beltaro.Adm.NF.BV.Processos {
         /// queues it for export.
         /// </summary>
         public string GerarAtendimento(int idInutilizacao) {
+            DbContextTransaction transacao = null;
             try {
 
                 BeltaroOperacional ope = new BeltaroOperacional();
@@ -313,6 +314,7 @@ namespace Beltaro.Adm.NF.BV.Processos {
                     atendimento.LX_TIPO_FISCAL = (inutilizacao.CodModeloFiscal == "55") ? Convert.ToByte(LX_TIPO_FISCAL.NFe.Value) : Convert.ToByte(LX_TIPO_FISCAL.NFCe.Value);
                     atendimento.ID_ATENDIMENTO = Operacional.BM.Rules.KeyBigInt.GetBigIntFromGuid("LX_LJV.LJV_ATENDIMENTO", "ID_ATENDIMENTO", Guid.NewGuid());
                     atendimento.DATA_HORA_INTEGRACAO = DateTime.Now;
+                    transacao = ope.Database.BeginTransaction();
                     ope.LJV_ATENDIMENTO.Add(atendimento);
                     // The sale is saved first so its ID exists before the fiscal document that
                     // refers to it is saved.
@@ -367,9 +369,12 @@ namespace Beltaro.Adm.NF.BV.Processos {
                         ETL.LJ_ETL_EXP_LOTE_PROCESSAMENTO.Add(exProc);
                         ETL.SaveChanges();
                     }
+                    transacao.Commit();
                     return "Foi gerado o atendimento com sucesso. Atendimento: " + atendimento.ID_ATENDIMENTO;
                 }
             } catch (Exception ex) {
+                if (transacao != null)
+                    transacao.Dispose();
                 // Every exception, including the "more than one document" one, reaches the caller
                 // only as a message string.
                 return "Ocorreu um problema: " + ex.Message;
