@@ -1236,6 +1236,10 @@ namespace Beltaro.Adm.NF.BV.Processos
                     {
                         this.regraNotaFiscal.UpdateStatusNfeNota(item, erro, ex.Message, null, null, null, null, null, false);
                     }
+                    catch (Exception ex)
+                    {
+                        this.regraNotaFiscal.UpdateStatusNfeNota(item, erro, ex.Message, null, null, null, null, null, false);
+                    }
                 }
             }
 
@@ -1741,13 +1745,12 @@ namespace Beltaro.Adm.NF.BV.Processos
             if (notaxml == null)
                 return;
 
-            // Because && binds tighter than ||, only the exit-note clause is combined with
-            // cancelaAtendimento. An entry note with LX_ORIGEM_NF 5 reaches the attendance check
-            // even when the parameter is off.
-            if ((notaxml.LNF_NOTA_FISCAL_ENTRADA != null &&
+            // The attendance check runs only when cancelaAtendimento is on and either the entry
+            // or the exit note has LX_ORIGEM_NF 5.
+            if (((notaxml.LNF_NOTA_FISCAL_ENTRADA != null &&
                  notaxml.LNF_NOTA_FISCAL_ENTRADA.LX_ORIGEM_NF == 5) ||
                 (notaxml.LNF_NOTA_FISCAL_SAIDA != null &&
-                 notaxml.LNF_NOTA_FISCAL_SAIDA.LX_ORIGEM_NF == 5)
+                 notaxml.LNF_NOTA_FISCAL_SAIDA.LX_ORIGEM_NF == 5))
                 && cancelaAtendimento)
             {
                 Operacional.BM.BeltaroOperacional ctx = new Operacional.BM.BeltaroOperacional();
