@@ -122,7 +122,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                     lSaldoIntegracao.Add(new LNF_NOTA_FISCAL_ST_SALDO_INTEGRACAO
                     {
                         LX_STATUS_INTEGRACAO_FISCAL = Convert.ToInt16(LX_STATUS_INTEGRACAO_FISCAL.NaoIntegrado.Value),
-                        CHAVE_EXTERNA = s.CodItemFiscal.TrimEnd() + "_" + s.CodigoFilial.TrimEnd() + "_" + Convert.ToInt16(LX_TIPO_METODO.Medio.Value).ToString()
+                        CHAVE_EXTERNA = (s.CodItemFiscal ?? string.Empty).TrimEnd() + "_" + s.CodigoFilial.TrimEnd() + "_" + Convert.ToInt16(LX_TIPO_METODO.Medio.Value).ToString()
                     });
                     // Saldo para integração
                     saldo.LNF_NOTA_FISCAL_ST_SALDO_INTEGRACAO_LISTA = lSaldoIntegracao;
