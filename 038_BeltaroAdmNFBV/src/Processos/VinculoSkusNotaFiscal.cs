@@ -31,7 +31,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                 skuForn = null;
 
                 // Any lookup failure, such as no matching item SKU row or an unknown supplier, is
-                // swallowed, and the item is skipped while its SKU id is still 0.
+                // swallowed, and the item is skipped with its SKU id reset to 0.
                 try
                 {
                     string xx = "SELECT * FROM LX_PRD.PRD_ITEM_FISCAL_SKU (NOLOCK) WHERE ID_ITEM_FISCAL = @p0 AND COD_SKU = @p1";
@@ -42,6 +42,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                 }
                 catch
                 {
+                    itemFiscalIdSku = 0;
                 }
 
                 // Creates a link only when the SKU is known and this supplier and group have none
