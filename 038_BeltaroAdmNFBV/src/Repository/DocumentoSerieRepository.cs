@@ -15,7 +15,7 @@ namespace Beltaro.Adm.NF.BV.Repository
             // links that carry the same ID_BELTARO. Only active links for the branch count.
             return (from s in doc
                     join f in docf on new { s.ID_DOC_SERIE, s.ID_BELTARO } equals new { f.ID_DOC_SERIE, f.ID_BELTARO }
-                    where s.ID_DOCUMENTO_TIPO == idDocTipo && f.ID_FILIAL_PFJ == idFilialPfj && f.INATIVO == false
+                    where s.ID_BELTARO == idlinx && s.ID_DOCUMENTO_TIPO == idDocTipo && f.ID_FILIAL_PFJ == idFilialPfj && f.INATIVO == false
                     select new SerieSequencial()
                     {
                         CodSerie = s.COD_SERIE,
