@@ -22,9 +22,9 @@ namespace Beltaro.Adm.NF.BV.Repository
             {
                 try
                 {
-                    // Contains makes this a substring match (SQL LIKE), so "ICMS" also matches
-                    // "ICMS ST" and only the first row found is returned, in no set order.
-                    var imposto = DbContext.LCF_IMPOSTO_REGRA.Where(n => n.DESC_IMPOSTO_REGRA.Contains(descricao));
+                    // The description must match exactly, so "ICMS" does not match "ICMS ST";
+                    // only the first row found is returned.
+                    var imposto = DbContext.LCF_IMPOSTO_REGRA.Where(n => n.DESC_IMPOSTO_REGRA == descricao);
 
                     return imposto.FirstOrDefault();
                 }
