@@ -40,7 +40,7 @@ namespace Beltaro.Adm.NF.BV.Repository
             try
             {
                 // Commit happens only if the save succeeds. A failed save is rolled back and the
-                // exception goes no further, so callers see no error.
+                // exception is passed on to the caller.
                 using (DbContextTransaction t = DbContext.Database.BeginTransaction(IsolationLevel.ReadCommitted))
                 {
                     try
@@ -52,6 +52,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                     catch (Exception)
                     {
                         t.Rollback();
+                        throw;
                     }
                 }
             }
