@@ -290,6 +290,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                             NF_ENTRADA.ID_BELTARO = ISNULL(@idBeltaro, NF_ENTRADA.ID_BELTARO)
                             AND (((NF_ENTRADA.LX_STATUS_RECEBIMENTO <> 3 or NF_ENTRADA.LX_STATUS_RECEBIMENTO is null) and @exibirNfPendentes = 1) or @exibirNfPendentes is null)
                             AND ((@LxStatusRecebimento IS NOT NULL AND NF_ENTRADA.LX_STATUS_RECEBIMENTO = @LxStatusRecebimento) OR @LxStatusRecebimento IS NULL)
+                            AND ((@IdNotaFiscalEntrada IS NOT NULL AND NF_ENTRADA.ID_NOTA_FISCAL_ENTRADA = @IdNotaFiscalEntrada) OR @IdNotaFiscalEntrada IS NULL)
                             AND ((@IdFilialPfj IS NOT NULL AND FI.ID_FILIAL_PFJ = @IdFilialPfj) OR @IdFilialPfj IS NULL)
                             AND ((@CodigoFilial IS NOT NULL AND FI.CODIGO_FILIAL = @CodigoFilial) OR @CodigoFilial IS NULL)
                             AND ((@CodigoPfj IS NOT NULL AND PFJ.CODIGO_PFJ = @CodigoPfj) OR @CodigoPfj IS NULL)
@@ -546,8 +547,8 @@ namespace Beltaro.Adm.NF.BV.Repository
                 }
                 finally
                 {
-                    DbContext = null;
                     DbContext.Configuration.ValidateOnSaveEnabled = true;
+                    DbContext = null;
                 }
             }
         }
