@@ -64,9 +64,11 @@ namespace Beltaro.Adm.NF.BV.Repository
         {
             try
             {
-                // The lookup sets DbContext to null in its finally block, so the Remove below
-                // depends on Repository supplying a context when the property is read again.
+                // The lookup sets DbContext to null in its finally block, so the context is kept
+                // and restored for the Remove below.
+                var contexto = DbContext;
                 var notaXMLImpDiretaLog = ObterNotaFiscalXMLImpDiretaLogPorId(idNotaFiscalXMLImpDiretaLog);
+                DbContext = contexto;
                 if (notaXMLImpDiretaLog != null)
                 {
                     DbContext.LNF_NOTA_FISCAL_XML_IMP_DIRETA_LOG.Remove(notaXMLImpDiretaLog);
@@ -96,10 +98,11 @@ namespace Beltaro.Adm.NF.BV.Repository
             {
                 try
                 {
-                    // The lookup nulls DbContext while the transaction opened on the earlier
-                    // context is still open; the Remove and SaveChanges that follow use whatever
-                    // context the property returns next.
+                    // The lookup nulls DbContext, so the context holding the transaction is kept
+                    // and restored for the Remove and SaveChanges that follow.
+                    var contexto = DbContext;
                     var listaNotaXmlImpDiretaLog = ObterNotaFiscalXMLImpDiretaLogPorIdImpDireta(idNotaFiscalXMLImpDireta);
+                    DbContext = contexto;
                     if (listaNotaXmlImpDiretaLog != null && listaNotaXmlImpDiretaLog.Count > 0)
                     {
                         foreach (var item in listaNotaXmlImpDiretaLog)
