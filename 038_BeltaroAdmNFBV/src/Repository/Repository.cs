@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.Administrativo.BM;
@@ -51,8 +52,10 @@ namespace Beltaro.Adm.NF.BV.Repository
         /// </summary>
         public T GetByGuid(T Guid)
         {
-            // Find takes key values, so the entity passed here is used as the key value itself.
-            return DbContext.Set<T>().Find(Guid);
+            // Find takes key values, so the key values are read from the entity passed here.
+            var keyNames = ((IObjectContextAdapter)DbContext).ObjectContext.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers.Select(k => k.Name);
+            var keyValues = keyNames.Select(n => typeof(T).GetProperty(n).GetValue(Guid)).ToArray();
+            return DbContext.Set<T>().Find(keyValues);
         }
 
         /// <summary>
