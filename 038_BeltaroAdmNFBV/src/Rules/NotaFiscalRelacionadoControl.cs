@@ -34,7 +34,7 @@ namespace Beltaro.Adm.NF.BV.Rules
                 {
                     var ctx = new BeltaroAdministrativo();
                     string sql = @"
-                            SELECT  CHAVE_ACESSO_NF 
+                            SELECT  NF_NUMERO, NF_SERIE, CHAVE_ACESSO_NF, DATA_CONTROLE 
                             FROM    LX_LNF.LNF_NOTA_FISCAL_RELACIONADA_CTRL R (nolock)
                             WHERE   NF_NUMERO = @nfNumero
                             AND     NF_SERIE = @nfSerie
@@ -121,14 +121,13 @@ namespace Beltaro.Adm.NF.BV.Rules
                         , new SqlParameter("@nfSerie", nfSerie)
                         , new SqlParameter("@chaveAcesso", chaveAcesso));
 
-                    // After removing its own row, this also deletes rows from the last five
-                    // minutes of the current hour and rows aged one to sixty days.
+                    // After removing its own row, this also deletes rows older than five
+                    // minutes and rows aged one to sixty days.
                     ctx.Database.ExecuteSqlCommand(@"
                         DELETE
                         FROM    LX_LNF.LNF_NOTA_FISCAL_RELACIONADA_CTRL 
                         WHERE   (
-                                    DATEPART(DAY,DATA_CONTROLE) = DATEPART(DAY, GETDATE()) AND DATEPART(HOUR,DATA_CONTROLE) = DATEPART(HOUR, GETDATE()) 
-                                    AND DATEPART(MINUTE, DATA_CONTROLE) BETWEEN DATEPART(MINUTE, GETDATE()) -5 AND DATEPART(MINUTE, GETDATE())
+                                    DATA_CONTROLE < DATEADD(MINUTE, -5, GETDATE())
                                  )
                         OR      DATA_CONTROLE BETWEEN GETDATE() -60 AND GETDATE() -1
                         ");
@@ -195,8 +194,8 @@ namespace Beltaro.Adm.NF.BV.Rules
         }
 
         /// <summary>
-        /// Deletes this invoice's row only when it was not stamped within the last few minutes and
-        /// the given number of seconds.
+        /// Deletes this invoice's row only when it was not stamped within the given number of
+        /// seconds.
         /// </summary>
         public static string RemoveLockControlNotaFiscalRelacionadaQueFicouParadaPorAlgumCrash(string nfNumero, string nfSerie, string nfChave, int tempoEmSegundos)
         {
@@ -225,9 +224,7 @@ namespace Beltaro.Adm.NF.BV.Rules
                                 AND     CHAVE_ACESSO_NF = @nfChave 
                                 AND     
                                     (
-										DATEPART(DAY,DATA_CONTROLE) = DATEPART(DAY, GETDATE()) AND DATEPART(HOUR,DATA_CONTROLE) = DATEPART(HOUR, GETDATE())
-										AND DATEPART(MINUTE, DATA_CONTROLE) BETWEEN DATEPART(MINUTE, GETDATE()) -4 AND DATEPART(MINUTE, GETDATE())
-				                        AND DATEPART(SECOND, DATA_CONTROLE) BETWEEN DATEPART(SECOND, GETDATE()) -{tempoEmSegundos} AND DATEPART(SECOND, GETDATE())
+										DATA_CONTROLE >= DATEADD(SECOND, -{tempoEmSegundos}, GETDATE())
                                     )
 						       )
                         "
@@ -413,12 +410,12 @@ namespace Beltaro.Adm.NF.BV.Rules
         /// </summary>
         public static void RemoveLockMutexControlNotaFiscalRelacionada()
         {
-            _mutex.ReleaseMutex();
+            _mutex?.ReleaseMutex();
         }
 
         public static void AdicionaEspera(int segundos)
         {
-            _mutex.WaitOne(TimeSpan.FromSeconds(segundos), false);
+            _mutex?.WaitOne(TimeSpan.FromSeconds(segundos), false);
         }
 
         public static void AdicionaEsperaInTreadInMilisegundos(int milisegundos)
