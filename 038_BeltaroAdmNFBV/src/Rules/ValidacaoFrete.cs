@@ -23,10 +23,9 @@ namespace Beltaro.Adm.NF.BV.Rules
         {
             string getMsg = string.Empty;
                 
-            // Mode 9 must have no carrier tax ID; only null passes, so an empty string is
-            // rejected.
+            // Mode 9 must have no carrier tax ID; null, empty or blank values pass.
             if (modalidadeFrete == 9 
-                && Transportadora_CNPJ != null)
+                && !string.IsNullOrWhiteSpace(Transportadora_CNPJ))
                 getMsg = $"/n Modalidade de frete 'Sem Ocorrência de transporte' não permite que inclua CNPJ para transportadora. /n";
 
             // Modes 3 and 4 compare by exact string equality, so formatting differences fail the
