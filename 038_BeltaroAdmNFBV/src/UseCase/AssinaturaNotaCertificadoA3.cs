@@ -111,10 +111,9 @@ namespace Beltaro.Adm.NF.BV.UseCase
             try
             {
                 string number = "";
-                // The certificate is looked up again by its full subject distinguished name, so
-                // the instance signed with is the first store entry with that subject, which may
-                // differ from the one passed in when several share a subject.
-                number = certificado.Subject.ToString();
+                // The certificate is looked up again by its thumbprint, so the instance signed
+                // with is the store entry for exactly the certificate passed in.
+                number = certificado.Thumbprint;
 
                 X509Certificate2 x509 = new X509Certificate2();
                 // Primeiro Busca no Store Local
@@ -122,7 +121,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 store.Open(OpenFlags.OpenExistingOnly);
 
                 X509Certificate2Collection collection = store.Certificates;
-                X509Certificate2Collection collection1 = collection.Find(X509FindType.FindBySubjectDistinguishedName, number, false);
+                X509Certificate2Collection collection1 = collection.Find(X509FindType.FindByThumbprint, number, false);
                 if (collection1.Count == 0)
                 {
                     x509 = new X509Certificate2();
@@ -131,13 +130,13 @@ namespace Beltaro.Adm.NF.BV.UseCase
                     store.Open(OpenFlags.OpenExistingOnly);
 
                     collection = store.Certificates;
-                    collection1 = collection.Find(X509FindType.FindBySubjectDistinguishedName, number, false);
+                    collection1 = collection.Find(X509FindType.FindByThumbprint, number, false);
                 }
 
                 if (collection1.Count == 0)
                 {
                     // Raised when neither LocalMachine nor CurrentUser holds a certificate with
-                    // that subject.
+                    // that thumbprint.
                     throw new Exception("Erro ao acessar o certificado Digital");
                 }
                 x509 = collection1[0];
