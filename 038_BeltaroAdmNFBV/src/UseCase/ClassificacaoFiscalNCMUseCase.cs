@@ -124,6 +124,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
         public ClassificacaoFiscalNCMListResponse AtualizaNCMItemFiscalNF(ClassificacaoFiscalNCMUpdateRequestList requestNotas)
         {
             ClassificacaoFiscalNCMListResponse response = new ClassificacaoFiscalNCMListResponse();
+            bool houveFalha = false;
 
             if (requestNotas.Data != null && requestNotas.Data.Count() > 0)
             {
@@ -139,7 +140,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                         if (request.IdNota > 0)
                         {
                             // Errors for a single invoice are caught here, so the loop moves on to
-                            // the next one and a later invoice can set Success back to true.
+                            // the next one and a failure stays recorded for the whole batch.
                             try
                             {
                                 List<LNF_NOTA_FISCAL_ITEM_ENTRADA> itensnfEntrada = new List<LNF_NOTA_FISCAL_ITEM_ENTRADA>();
@@ -177,10 +178,11 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                     throw (new Exception("Não foram encontrados itens para a nota fiscal informada!"));
                                 }
 
-                                response.Success = true;
+                                response.Success = !houveFalha;
                             }
                             catch (Exception ex)
                             {
+                                houveFalha = true;
                                 response.Success = false;
                                 response.ValidationSummary = HelperBase.Validation("Ocorreu um erro no processo de atualização: " + ex);
                             }
