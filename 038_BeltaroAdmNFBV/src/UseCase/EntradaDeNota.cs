@@ -648,15 +648,15 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 bool inverteDestinatario = indicaInversaoDestinatario;
 
                 var xml = item.Value;
-                // The document is parsed outside the try, so malformed XML in any single file
-                // throws out of the whole loop instead of being counted as an error for that file.
+                // The document is parsed inside the try, so malformed XML in a single file is
+                // counted as an error for that file.
                 XmlDocument doc = new XmlDocument();
-                doc.LoadXml(xml);
 
                 string arquivo = item.Key;
 
                 try
                 {
+                    doc.LoadXml(xml);
                     xmlValidarEncode = ValidaEncodingXML(xml);
 
                     if (!xmlValidarEncode)
@@ -1045,7 +1045,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
 
                             regraNF.AdicionaNotaAoRepositorio(DadosNota);
                             if (!string.IsNullOrEmpty(entityNota.Item2))
-                                mensagens.Add("", entityNota.Item2);
+                                AdicionaMensagem(mensagens, "", entityNota.Item2);
 
                             // Self-issued notes imported from the hub (origin 3) are refused if
                             // any item has no fiscal item. The exception is thrown before
@@ -1228,7 +1228,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                     if (!ErroJadAdicionado(strCFOPFinalidadeDuplicada, mensagens))
                                     {
                                         // Adicionar Erro
-                                        mensagens.Add("NF " + nota.numeroNf + "/" + nota.serieNf, strCFOPFinalidadeDuplicada);
+                                        AdicionaMensagem(mensagens, "NF " + nota.numeroNf + "/" + nota.serieNf, strCFOPFinalidadeDuplicada);
 
                                         var logDuplicidade = new Administrativo.BM.LNF_NOTA_FISCAL_LOG()
                                         {
@@ -1306,7 +1306,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                 if (ex.Message.ToString().Contains("ERRAUT008"))
                                 {
                                     nota.statusHubFiscal = Convert.ToByte(Proxy.Domains.MIDe.LX_STATUS_HUBFISCAL.NaoProcessado.Value);
-                                    mensagens.Add("", "Erro de comunicação com o MID-e. Verifique a parametrização na tela Configuração de Conexões Externas.");
+                                    AdicionaMensagem(mensagens, "", "Erro de comunicação com o MID-e. Verifique a parametrização na tela Configuração de Conexões Externas.");
                                 }
                                 else
                                 {
@@ -1383,10 +1383,19 @@ namespace Beltaro.Adm.NF.BV.UseCase
         private bool ErroJadAdicionado(string erro, Dictionary<string, string> listaErros)
         {
             foreach (var item in listaErros)
-                if (item.Value == erro)
+                if (item.Value != null && item.Value.Contains(erro))
                     return true;
 
             return false;
+        }
+
+        // Adiciona a mensagem, concatenando ao valor existente quando a chave já foi usada
+        private void AdicionaMensagem(Dictionary<string, string> mensagens, string chave, string mensagem)
+        {
+            if (!mensagens.ContainsKey(chave))
+                mensagens.Add(chave, mensagem);
+            else if (mensagens[chave] == null || !mensagens[chave].Contains(mensagem))
+                mensagens[chave] += " \n" + mensagem;
         }
 
 
