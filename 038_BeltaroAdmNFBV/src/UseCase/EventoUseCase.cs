@@ -112,6 +112,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             {
                 var client = new MIDeHttpClient();
                 var responseService = client.Post<AtualizacaoDataPrevEntregaEmit_112150, RetornoPadrao>(url, atualizacaoDataPrevEntrega, false, true);
+                response.Success = true;
             }
             catch (Exception ex)
             {
@@ -132,6 +133,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             {
                 var client = new MIDeHttpClient();
                 var responseService = client.Post<DestinacaoItemConsumoPessoal_211120, RetornoPadrao>(url, destinacaoConsumoPessoal, false, true);
+                response.Success = true;
             }
             catch (Exception ex)
             {
@@ -476,14 +478,16 @@ namespace Beltaro.Adm.NF.BV.UseCase
                             // Unknown event types clear the route and send nothing.
                             // responseService stays the empty instance created at the top.
                             url = string.Empty;
+                            responseService.Success = false;
                             break;
 
                     };
                 }
 
-                // This runs for every path that reached here without throwing, including the
-                // validation-error path and the default case.
-                responseService.Success = true;
+                // This runs for every path that reached here without throwing. The sender's result
+                // is kept, and the validation-error path is marked as failed.
+                if (validationData.Errors.Count > 0)
+                    responseService.Success = false;
             }
             catch (Exception ex)
             {
