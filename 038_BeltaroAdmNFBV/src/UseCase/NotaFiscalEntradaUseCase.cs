@@ -628,13 +628,15 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 }
                 catch (Exception)
                 {
-                    // A failure is rethrown only while confirming and only when the rule gave a
-                    // message; in any other case the invoice is skipped silently and left out of
+                    // A failure is rethrown only while confirming, with the rule's message when it
+                    // gave one; otherwise the invoice is skipped silently and left out of
                     // the returned list.
                     if (!string.IsNullOrEmpty(erro) && confirmaNota)
                     {
                         throw new Exception(erro);
                     }
+                    if (confirmaNota)
+                        throw;
                 }
             }
 
