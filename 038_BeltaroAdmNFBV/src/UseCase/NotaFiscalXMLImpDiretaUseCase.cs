@@ -649,7 +649,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
 
                     var notaImpDireta = new LNF_NOTA_FISCAL_XML_IMP_DIRETA()
                     {
-                        ID_BELTARO = IdGpecon,
+                        ID_BELTARO = IdBeltaro,
                         ID_GPECON = IdGpecon,
                         ID_DOC_SERIE = DocumentoSerie.Data.IdDocSerie,
                         LX_STATUS_XML_NFE = Convert.ToInt16(LX_STATUS_NFE.PendenteAutorizacao.Value),
