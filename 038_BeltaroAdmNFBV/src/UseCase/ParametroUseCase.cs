@@ -137,9 +137,10 @@ namespace Beltaro.Adm.NF.BV.UseCase
 
                     else
                    {
-                        // This rebuilds the validation from the response's own summary, which has
-                        // not been set yet at this point.
-                        response.ValidationSummary = HelperBase.Validation(response.ValidationSummary.Errors);
+                        // A parameter that is not registered or has no description is reported as
+                        // not found.
+                        response.ValidationSummary = HelperBase.Validation(
+                            "Parâmetro não encontrado: " + nomeParametro);
                     }
                 }
             }
@@ -215,8 +216,9 @@ namespace Beltaro.Adm.NF.BV.UseCase
                             result = BeltaroParameters.GetParameter<DateTime>(nomeParametro, null, idTcsAplicativo);
                             break;
                         case EnumTipoParametro.List_Lista:
-                            // For a list, ToString yields the type name rather than the items.
-                            result = BeltaroParameters.GetParameter<List<string>>(nomeParametro, null, idTcsAplicativo);
+                            // For a list, the items are joined into one text value.
+                            var lista = BeltaroParameters.GetParameter<List<string>>(nomeParametro, null, idTcsAplicativo);
+                            result = lista != null ? string.Join(",", lista) : null;
                             break;
                         case EnumTipoParametro.Guid_Guid:
                             result = BeltaroParameters.GetParameter<Guid>(nomeParametro, null, idTcsAplicativo);
