@@ -338,7 +338,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                         if (result.Success && result?.Data?.LX_STATUS_NFE == Convert.ToByte(LX_STATUS_NFE.AguardandoInformacoes.Value) && !ehNfSimbolicaDevolucao)
                                         {
                                             // GeraXmlNotaPendenteXml puts ex.Message into Mensagem
-                                            // without setting Erro, so an exception there is not
+                                            // and sets Erro, so an exception there is
                                             // counted as an error at this point.
                                             pedidoRetorno = GeraXmlNotaPendenteXml(resultCreatePedido.IdNota, true);
                                             if (pedidoRetorno == null || pedidoRetorno.Erro == true)
@@ -1061,7 +1061,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                         VALOR_SEGURO = nfSaida.VALOR_SEGURO,
                         VALOR_DESPESA = nfSaida.VALOR_DESPESA,
                         VALOR_DESCONTO_NF = nfSaida.VALOR_DESCONTO_NF,
-                        VALOR_ACRESCIMO_NF = nfSaida.VALOR_ACRESCIMO_ITEM,
+                        VALOR_ACRESCIMO_NF = nfSaida.VALOR_ACRESCIMO_NF,
                         VALOR_IMPOSTO_AGREGADO = nfSaida.VALOR_IMPOSTO_AGREGADO,
                         QTDE_VOLUMES = nfSaida.QTDE_VOLUMES,
                         ESPECIE_VOLUMES = nfSaida.ESPECIE_VOLUMES,
@@ -1436,6 +1436,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             catch (Exception ex)
             {
                 response.Mensagem = $"EnviaNotaPendenteAutorizacao, erro: {ex.Message}";
+                response.Erro = true;
             }
 
             return response;
@@ -1463,6 +1464,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             catch (Exception ex)
             {
                 response.Mensagem = $"GeraXmlNotaPendenteXml, erro: {ex.Message}";
+                response.Erro = true;
             }
 
             return response;
