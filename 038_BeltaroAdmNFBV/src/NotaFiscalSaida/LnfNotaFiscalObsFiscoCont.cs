@@ -256,7 +256,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				if (this._LnfNotaFiscalSaida != value)
 				{
 					this._LnfNotaFiscalSaida = value;
-					this.RaisePropertyChanged("LnfNotaFiscalSaidaList");
+					this.RaisePropertyChanged("LnfNotaFiscalSaida");
 				}
 			}
 		}

@@ -528,7 +528,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                 if ((_LnfNotaFiscalSaida != value))
                 {
                     _LnfNotaFiscalSaida = value;
-                    RaisePropertyChanged("LnfNotaFiscalSaidaList");
+                    RaisePropertyChanged("LnfNotaFiscalSaida");
                 }
             }
         }

@@ -659,7 +659,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 				if ((_LnfNotaFiscalSaida != value))
 				{
 					_LnfNotaFiscalSaida = value;
-					RaisePropertyChanged("LnfNotaFiscalSaidaList");
+					RaisePropertyChanged("LnfNotaFiscalSaida");
 				}
 			}
 		}
