@@ -9,9 +9,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	#region Custom Authorization
 
 	/// <summary>
-	/// Authorizes updates of the balance. When no domain service is found or the service is secure,
-	/// the check goes to BeltaroAutorization with the Update type; only a resolved service with
-	/// IsSecure false is let through without a check.
+	/// Authorizes updates of the balance. When no domain service is found or the service is not
+	/// secure yet, the check goes to BeltaroAutorization with the Update type; only a service whose
+	/// IsSecure is set (a check already passed) is let through without a check.
 	/// </summary>
 	public class LnfNotaFiscalStSaldoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -21,10 +21,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 			// Authorize) the one Authorize stored is used.
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            // A null service is treated like a secure one, so a missing context leads to the check
-            // rather than to Allowed. Headers then come from ServiceHelper.GetHttpHeaders()
+            // A null service is treated like one not yet secure, so a missing context leads to the
+            // check rather than to Allowed. Headers then come from ServiceHelper.GetHttpHeaders()
             // instead of the service.
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -57,7 +57,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -83,7 +83,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -100,7 +100,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	}
     
 	/// <summary>
-	/// Query counterpart. A secure or unresolved service sends reads through ValidateAuthorization
+	/// Query counterpart. A service not yet secure or unresolved sends reads through ValidateAuthorization
 	/// with AuthorizationType.Query.
 	/// </summary>
 	public class LnfNotaFiscalStSaldoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -109,7 +109,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -135,7 +135,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -160,7 +160,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -185,7 +185,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -210,7 +210,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -236,7 +236,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -262,7 +262,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -288,7 +288,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
@@ -314,7 +314,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		{
 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (domainService == null || domainService.IsSecure)
+            if (domainService == null || !domainService.IsSecure)
 				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
