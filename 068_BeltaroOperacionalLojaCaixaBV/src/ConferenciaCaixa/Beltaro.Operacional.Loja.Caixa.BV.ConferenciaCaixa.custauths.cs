@@ -22,7 +22,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
                 ? authorizationContext.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService
                 : _domainService;
 
-            if (domainService == null || !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);  
@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
                 ? authorizationContext.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService
                 : _domainService;
 
-            if (domainService == null || !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);  
@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
                 ? authorizationContext.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService
                 : _domainService;
 
-            if (domainService == null || !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);  
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
                 ? authorizationContext.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService
                 : _domainService;
 
-            if (domainService == null || !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);  
