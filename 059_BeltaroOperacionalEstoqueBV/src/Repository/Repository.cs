@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
@@ -50,9 +51,11 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
         /// </summary>
         public T GetByGuid(T Guid)
         {
-            // Find looks up by primary key, and the tracked instance is returned without a query
-            // if the context already holds it.
-            return DbContext.Set<T>().Find(Guid);
+            // Find takes key values, so the key values are read from the entity passed here; the
+            // tracked instance is returned without a query if the context already holds it.
+            var keyNames = ((IObjectContextAdapter)DbContext).ObjectContext.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers.Select(k => k.Name);
+            var keyValues = keyNames.Select(n => typeof(T).GetProperty(n).GetValue(Guid)).ToArray();
+            return DbContext.Set<T>().Find(keyValues);
         }
 
         /// <summary>
