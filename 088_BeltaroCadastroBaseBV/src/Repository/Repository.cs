@@ -57,9 +57,12 @@ namespace Beltaro.CadastroBase.BV.Repository
         /// <returns></returns>
         public T GetByGuid(T Guid)
         {
-            // Find looks in the context's tracked entities before querying, and returns null when
-            // no row has that key.
-            return DbContextOperacional.Set<T>().Find(Guid);
+            // Find takes key values, so the key values are read from the entity passed here; it
+            // looks in the context's tracked entities before querying, and returns null when no row
+            // has that key.
+            var keyNames = ((Entities.Infrastructure.IObjectContextAdapter)DbContextOperacional).ObjectContext.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers.Select(k => k.Name);
+            var keyValues = keyNames.Select(n => typeof(T).GetProperty(n).GetValue(Guid)).ToArray();
+            return DbContextOperacional.Set<T>().Find(keyValues);
         }
 
         /// <summary>
