@@ -175,9 +175,7 @@ namespace Beltaro.Adm.NF.BV.Rules
                             DELETE
                             FROM   LX_LNF.LNF_NOTA_FISCAL_RELACIONADA_CTRL
                             WHERE  (
-                                    DATEPART(DAY,DATA_CONTROLE) <= DATEPART(DAY, GETDATE()) 
-                                    AND DATEPART(HOUR,DATA_CONTROLE) <= DATEPART(HOUR, GETDATE()) 
-                                    AND DATEPART(MINUTE, DATA_CONTROLE) <= DATEPART(MINUTE, GETDATE()) -4
+                                    DATA_CONTROLE <= DATEADD(MINUTE, -4, GETDATE())
                                     )
                               OR   DATA_CONTROLE BETWEEN GETDATE() -60 AND GETDATE() -1
                             ");
@@ -259,9 +257,7 @@ namespace Beltaro.Adm.NF.BV.Rules
                           DELETE
                             FROM   LX_LNF.LNF_NOTA_FISCAL_RELACIONADA_CTRL
                            WHERE   (
-                                    DATEPART(DAY,DATA_CONTROLE) <= DATEPART(DAY, GETDATE()) 
-                                    AND DATEPART(HOUR,DATA_CONTROLE) <= DATEPART(HOUR, GETDATE()) 
-                                    AND DATEPART(MINUTE, DATA_CONTROLE) <= DATEPART(MINUTE, GETDATE()) -{tempo} 
+                                    DATA_CONTROLE <= DATEADD(MINUTE, -{tempo}, GETDATE())
                                     )
                               OR   DATA_CONTROLE BETWEEN GETDATE() -60 AND GETDATE() -1");
                     else
@@ -269,10 +265,7 @@ namespace Beltaro.Adm.NF.BV.Rules
                           DELETE
                             FROM   LX_LNF.LNF_NOTA_FISCAL_RELACIONADA_CTRL
                            WHERE   (
-                                    DATEPART(DAY,DATA_CONTROLE) = DATEPART(DAY, GETDATE()) 
-                                    AND DATEPART(HOUR,DATA_CONTROLE) = DATEPART(HOUR, GETDATE())) 
-                                    AND DATEPART(MINUTE,DATA_CONTROLE) = DATEPART(MINUTE, GETDATE()) 
-                                    AND DATEPART(SECOND, DATA_CONTROLE) BETWEEN DATEPART(SECOND, GETDATE()) -{tempo} AND DATEPART(SECOND, GETDATE()
+                                    DATA_CONTROLE < DATEADD(SECOND, -{tempo}, GETDATE())
                                    )
                               OR   DATA_CONTROLE BETWEEN GETDATE() -60 AND GETDATE() -1");
                 }
