@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>The XML import log's deletes: one entry by its id, and every entry of an import.</summary>
+    /// <summary>The XML import log's deletes (one entry by its id, every entry of an import) and the manual tax rule's look-up by its description.</summary>
     [TestFixture]
     public class Issue84CTests
     {
@@ -52,6 +52,22 @@ namespace Adm.NF.Tests
             Assert.AreEqual(string.Empty, new NotaFiscalXMLImpDiretaLogUseCase().ExcluirNotaFiscalXMLImpDiretaLogPorIdNotaImpeDireta(importacao));
             Assert.IsEmpty(Logs(importacao));
             Assert.AreEqual(new[] { "de outra importacao" }, Logs(outra));
+        }
+
+        [Test]
+        public void TheManualTaxRuleIsTheOneOfTheExactDescription()
+        {
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 8411, DESC_IMPOSTO_REGRA = "Cópia de Regra automática para nota fiscal complementar ICMS-ST (não alterar)", ID_PAIS = 84, ID_OPERACAO = 84, ID_IMPOSTO = 84, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 84, ID_IMPOSTO_CST = 84 });
+                db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 8412, DESC_IMPOSTO_REGRA = "Regra automática para nota fiscal complementar ICMS-ST (não alterar)", ID_PAIS = 84, ID_OPERACAO = 84, ID_IMPOSTO = 84, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 84, ID_IMPOSTO_CST = 84 });
+                db.SaveChanges();
+            }
+            using (var response = Program.Host.Send(System.Net.Http.HttpMethod.Get, "BeltaroAdmNfNotaFiscalSaida/ObterImpostoRegraParaImpostoManual", "ana", "pw1"))
+            {
+                var body = Newtonsoft.Json.Linq.JObject.Parse(response.Content.ReadAsStringAsync().Result);
+                Assert.AreEqual(8412L, (long)body["Data"]["IdImpostoRegra"], body.ToString());
+            }
         }
     }
 }
