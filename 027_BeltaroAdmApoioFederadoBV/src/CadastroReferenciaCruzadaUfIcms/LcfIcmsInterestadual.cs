@@ -533,7 +533,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms {
                    _GeoUnidadeFederacao = value;
                     // Only a property-changed notification is raised for the parent; no validation
                     // or data-member change events run for it.
-                    this.RaisePropertyChanged("GeoUnidadeFederacaoList");
+                    this.RaisePropertyChanged("GeoUnidadeFederacao");
                 }
             }
         }

@@ -241,7 +241,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Imposto
                     _LcfImposto = value;
                     // The change notification is raised only after the new reference has been
                     // stored.
-                    RaisePropertyChanged("LcfImpostoList");
+                    RaisePropertyChanged("LcfImposto");
                 }
             }
         }

@@ -285,7 +285,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Imposto
                     // This setter skips ValidateProperty and the data member events used by the
                     // scalar properties.
                     this._LcfImposto = value;
-                    RaisePropertyChanged("LcfImpostoList");
+                    RaisePropertyChanged("LcfImposto");
                 }
             }
         }
