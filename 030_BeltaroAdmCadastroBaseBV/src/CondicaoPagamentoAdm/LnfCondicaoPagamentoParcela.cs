@@ -382,7 +382,7 @@ namespace Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm {
             {
                 if ((this._LnfCondicaoPagamento != value)) {
                     this._LnfCondicaoPagamento = value;
-                    this.RaisePropertyChanged("LnfCondicaoPagamentoList");
+                    this.RaisePropertyChanged("LnfCondicaoPagamento");
                 }
             }
         }

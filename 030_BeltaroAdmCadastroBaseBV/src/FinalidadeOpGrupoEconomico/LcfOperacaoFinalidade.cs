@@ -255,10 +255,8 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
                 if (!object.ReferenceEquals(_TbcGrupoEconomico, value))
                 {
                     _TbcGrupoEconomico = value;
-                    // The notification names "TbcGrupoEconomicoList", not the property name
-                    // "TbcGrupoEconomico", so bindings on TbcGrupoEconomico are not notified by
-                    // this setter.
-                    RaisePropertyChanged("TbcGrupoEconomicoList");
+                    // The notification names this property.
+                    RaisePropertyChanged("TbcGrupoEconomico");
                 }
             }
         }

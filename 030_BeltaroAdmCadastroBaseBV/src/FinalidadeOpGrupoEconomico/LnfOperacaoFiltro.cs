@@ -310,7 +310,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
                 // still counts as a change.
                 if (!object.ReferenceEquals(this._TbcGrupoEconomico, value)) {
                     this._TbcGrupoEconomico = value;
-                    RaisePropertyChanged("TbcGrupoEconomicoList");
+                    RaisePropertyChanged("TbcGrupoEconomico");
                 }
             }
         }

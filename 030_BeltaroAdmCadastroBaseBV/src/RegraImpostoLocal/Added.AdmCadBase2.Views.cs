@@ -170,7 +170,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (_LcfImpostoRegra != value)
                 {
                     _LcfImpostoRegra = value;
-                    RaisePropertyChanged("LcfImpostoRegraList");
+                    RaisePropertyChanged("LcfImpostoRegra");
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (_LcfImpostoRegra != value)
                 {
                     _LcfImpostoRegra = value;
-                    RaisePropertyChanged("LcfImpostoRegraList");
+                    RaisePropertyChanged("LcfImpostoRegra");
                 }
             }
         }

@@ -384,7 +384,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 			set{ if(_LcfImpostoRegra != value) 
 				{
 					_LcfImpostoRegra = value;
-					RaisePropertyChanged("LcfImpostoRegraList");
+					RaisePropertyChanged("LcfImpostoRegra");
 				}
 			}
 		}

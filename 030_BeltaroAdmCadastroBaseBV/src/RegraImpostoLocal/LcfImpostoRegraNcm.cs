@@ -392,7 +392,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
             // left as it was, so the id and the object can disagree until one of them is updated.
             if ((this._LcfImpostoRegra != value)) {
                 this._LcfImpostoRegra = value;
-                this.RaisePropertyChanged("LcfImpostoRegraList");
+                this.RaisePropertyChanged("LcfImpostoRegra");
             }
         }
     }

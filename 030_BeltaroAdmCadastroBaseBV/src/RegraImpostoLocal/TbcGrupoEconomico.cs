@@ -198,10 +198,8 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (!ReferenceEquals(_LcfImpostoRegra, value))
                 {
                     _LcfImpostoRegra = value;
-                    // The notification names "LcfImpostoRegraList", not this property, so
-                    // listeners bound to "LcfImpostoRegra" get no change event; only a different
-                    // reference raises it.
-                    RaisePropertyChanged("LcfImpostoRegraList");
+                    // The notification names this property; only a different reference raises it.
+                    RaisePropertyChanged("LcfImpostoRegra");
                 }
             }
         }

@@ -595,7 +595,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
                 if (!ReferenceEquals(this._MvdDocumentoSerie, value))
                 {
                     this._MvdDocumentoSerie = value;
-                    this.RaisePropertyChanged("MvdDocumentoSerieList");
+                    this.RaisePropertyChanged("MvdDocumentoSerie");
                 }
             }
         }

@@ -583,7 +583,7 @@ namespace Beltaro.Adm.CadastroBase.BV.SerieFilial
                 if (!ReferenceEquals(this._TbcFilial, value))
                 {
                     this._TbcFilial = value;
-                    RaisePropertyChanged("TbcFilialList");
+                    RaisePropertyChanged("TbcFilial");
                 }
             }
         }
