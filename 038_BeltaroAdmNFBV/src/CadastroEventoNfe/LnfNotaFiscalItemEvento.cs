@@ -446,7 +446,7 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
                 if ((this._LnfNotaFiscalEvento != value))
                 {
                     this._LnfNotaFiscalEvento = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEventoList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEvento");
                 }
             }
         }

@@ -403,7 +403,7 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
                     // data-member changing or changed events. Only a property-changed notification
                     // follows. Setting the reference does not update IdNotaFiscalEvento either.
                     this._LnfNotaFiscalEvento = value;
-                    RaisePropertyChanged("LnfNotaFiscalEventoList");
+                    RaisePropertyChanged("LnfNotaFiscalEvento");
                 }
             }
         }

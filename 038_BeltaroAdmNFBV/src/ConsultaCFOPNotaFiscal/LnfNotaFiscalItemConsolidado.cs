@@ -329,7 +329,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
                 if(this._LnfNotaFiscal != value)
 				{
 					this._LnfNotaFiscal = value;
-					                    this.RaisePropertyChanged("LnfNotaFiscalList");
+					                    this.RaisePropertyChanged("LnfNotaFiscal");
 				}
             }
 		}

@@ -411,10 +411,8 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
 				if ((_WGeralNotasEInutilizacoes != value))
 				{
 					_WGeralNotasEInutilizacoes = value;
-					// The notification names "WGeralNotasEInutilizacoesList", not this property's
-					// own name, so a binding to WGeralNotasEInutilizacoes itself receives no
-					// change event from this setter.
-					this.RaisePropertyChanged("WGeralNotasEInutilizacoesList");
+					// The notification names this property.
+					this.RaisePropertyChanged("WGeralNotasEInutilizacoes");
 				}
 			}
 		}

@@ -235,7 +235,7 @@ namespace Beltaro.Adm.NF.BV.ImportaXml {
                 // runs no validation and raises no changing event.
                 if ((this._LnfNotaFiscalXmlImpDireta != value)) {
                     this._LnfNotaFiscalXmlImpDireta = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalXmlImpDiretaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalXmlImpDireta");
                 }
             }
         }

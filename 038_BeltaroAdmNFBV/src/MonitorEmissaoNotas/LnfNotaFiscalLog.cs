@@ -257,7 +257,7 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
                 if (!object.ReferenceEquals(this._LnfNotaFiscalXml, value))
                 {
                     this._LnfNotaFiscalXml = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalXmlList");
+                    this.RaisePropertyChanged("LnfNotaFiscalXml");
                 }
             }
         }

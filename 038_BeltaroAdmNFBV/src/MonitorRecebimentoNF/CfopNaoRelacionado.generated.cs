@@ -252,10 +252,8 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
                 if (!ReferenceEquals(this._LnfNotaFiscalEntrada, value))
                 {
                                 this._LnfNotaFiscalEntrada = value;
-                                // The change notice names "LnfNotaFiscalEntradaList", not this
-                                // property's own name, so a binding on LnfNotaFiscalEntrada is not
-                                // told of the change.
-                                this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                                // The change notice names this property.
+                                this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

@@ -396,9 +396,8 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
       			if (this._LnfNotaFiscalEntrada != value)
       			{
       				this._LnfNotaFiscalEntrada = value;
-      				// The notification names LnfNotaFiscalEntradaList rather than this property.
-      				// Bindings listening for LnfNotaFiscalEntrada receive no change event.
-      				this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+      				// The notification names this property.
+      				this.RaisePropertyChanged("LnfNotaFiscalEntrada");
       			}
       		}
       	}

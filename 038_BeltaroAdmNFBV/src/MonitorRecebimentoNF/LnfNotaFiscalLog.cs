@@ -296,7 +296,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 				if (_LnfNotaFiscalEntrada != value)
 				{
 					this._LnfNotaFiscalEntrada = value;
-					RaisePropertyChanged("LnfNotaFiscalEntradaList");
+					RaisePropertyChanged("LnfNotaFiscalEntrada");
 				} 
 			}
 		}

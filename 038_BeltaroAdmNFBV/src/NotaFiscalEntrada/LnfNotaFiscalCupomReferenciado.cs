@@ -449,7 +449,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 if (this._LnfNotaFiscalEntrada != value)
                 {
                     this._LnfNotaFiscalEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

@@ -324,7 +324,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                     this._LnfNotaFiscalEntrada = value;
                     // This raises a property-changed notification only. Unlike the mapped
                     // properties, it neither validates nor raises the data-member change events.
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

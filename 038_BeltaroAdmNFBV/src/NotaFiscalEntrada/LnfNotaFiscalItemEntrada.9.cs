@@ -245,7 +245,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 				if (_LnfNotaFiscalEntrada != value)
 				{
 					_LnfNotaFiscalEntrada = value;
-					RaisePropertyChanged("LnfNotaFiscalEntradaList");
+					RaisePropertyChanged("LnfNotaFiscalEntrada");
 				}
 			}
 		}

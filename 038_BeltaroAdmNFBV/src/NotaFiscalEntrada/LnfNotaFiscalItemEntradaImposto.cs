@@ -557,7 +557,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 if ((_LnfNotaFiscalEntrada != value))
                 {
                     _LnfNotaFiscalEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

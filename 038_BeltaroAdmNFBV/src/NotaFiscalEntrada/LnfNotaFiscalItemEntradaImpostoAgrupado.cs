@@ -292,11 +292,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 				if(this._LnfNotaFiscalEntrada != value)
 				{
 					this._LnfNotaFiscalEntrada = value;
-					// The notification uses the name LnfNotaFiscalEntradaList rather than this
-					// property's own name, so listeners bound to LnfNotaFiscalEntrada are not
-					// notified by this setter. This setter also skips validation and the member
-					// changing and changed events.
-					this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+					// The notification uses this property's own name. This setter skips validation
+					// and the member changing and changed events.
+					this.RaisePropertyChanged("LnfNotaFiscalEntrada");
 				}
 			}
 		}

@@ -694,10 +694,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 					// ValidateProperty and raises no member-changing or member-changed events, so
 					// this link is not tracked the way the scalar fields are.
 					this._LnfNotaFiscalEntrada = value;
-					// The change notification is raised under the name "LnfNotaFiscalEntradaList",
-					// not under this property's own name. Anything listening by name has to use
-					// that exact string.
-					this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+					// The change notification is raised under this property's own name.
+					this.RaisePropertyChanged("LnfNotaFiscalEntrada");
 				}
 			}
 		}

@@ -768,15 +768,14 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             set
             {
                 // Nothing happens when the same instance is assigned again. The change event is
-                // raised with the name given here, not the property's own name, so anything bound
-                // to "LnfNotaFiscalItemEntrada" is not notified by this setter.
+                // raised with the property's own name.
                 if ((this._LnfNotaFiscalItemEntrada != value))
                 {
                     // Unlike the data fields, this setter skips ValidateProperty and the
                     // DataMemberChanging and DataMemberChanged pair, so the association does not
                     // go through entity change tracking.
                     this._LnfNotaFiscalItemEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalItemEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalItemEntrada");
                 }
             }
         }

@@ -376,7 +376,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 if (this._LnfNotaFiscalItemEntrada != value)
                 {
                     this._LnfNotaFiscalItemEntrada = value;
-                    RaisePropertyChanged("LnfNotaFiscalItemEntradaList");
+                    RaisePropertyChanged("LnfNotaFiscalItemEntrada");
                 }
             }
         }

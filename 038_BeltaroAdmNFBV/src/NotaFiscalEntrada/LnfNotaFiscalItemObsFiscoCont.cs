@@ -239,10 +239,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 				if (((object)this._LnfNotaFiscalItemEntrada != (object)value))
 				{
 					this._LnfNotaFiscalItemEntrada = value;
-					// The notification names LnfNotaFiscalItemEntradaList, not this property's
-					// name, so bindings listening for LnfNotaFiscalItemEntrada are not told of the
-					// change; the foreign key IdNotaFiscalItemEntrada is also not updated here.
-					this.RaisePropertyChanged("LnfNotaFiscalItemEntradaList");
+					// The notification names this property; the foreign key IdNotaFiscalItemEntrada
+					// is not updated here.
+					this.RaisePropertyChanged("LnfNotaFiscalItemEntrada");
 				}
 			}
 		}

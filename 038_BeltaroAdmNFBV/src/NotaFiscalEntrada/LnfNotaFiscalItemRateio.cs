@@ -521,7 +521,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 if ((this._LnfNotaFiscalItemEntrada != value))
                 {
                     this._LnfNotaFiscalItemEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalItemEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalItemEntrada");
                 }
             }
         }

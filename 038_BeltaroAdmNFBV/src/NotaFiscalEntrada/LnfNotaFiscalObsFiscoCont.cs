@@ -308,7 +308,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
                 // reference differs.
                 if ((this._LnfNotaFiscalEntrada != value)) {
                     this._LnfNotaFiscalEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

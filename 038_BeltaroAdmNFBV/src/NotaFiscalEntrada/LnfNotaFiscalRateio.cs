@@ -572,7 +572,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 				if (_LnfNotaFiscalEntrada != value)
 				{
 					_LnfNotaFiscalEntrada = value;
-					base.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+					base.RaisePropertyChanged("LnfNotaFiscalEntrada");
 				}
 			}
 		}

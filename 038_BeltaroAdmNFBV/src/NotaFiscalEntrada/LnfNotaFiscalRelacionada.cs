@@ -506,7 +506,7 @@ public partial class LnfNotaFiscalRelacionada : Entity
 			if ((_LnfNotaFiscalEntrada != value))
 			{
 				_LnfNotaFiscalEntrada = value;
-			    RaisePropertyChanged("LnfNotaFiscalEntradaList");
+			    RaisePropertyChanged("LnfNotaFiscalEntrada");
 			}
 		}
 	}

@@ -222,7 +222,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 					if (!ReferenceEquals(_LnfNotaFiscalXml, value))
 					{
 						_LnfNotaFiscalXml = value;
-						RaisePropertyChanged("LnfNotaFiscalXmlList");
+						RaisePropertyChanged("LnfNotaFiscalXml");
 					}
 				} 
 			}

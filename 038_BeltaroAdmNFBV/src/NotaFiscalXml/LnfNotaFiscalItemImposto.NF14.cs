@@ -37,7 +37,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
                 if (!object.ReferenceEquals(this._LnfNotaFiscalItem, value))
                 {
                     this._LnfNotaFiscalItem = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalItemList");
+                    this.RaisePropertyChanged("LnfNotaFiscalItem");
                 }
             }
         }

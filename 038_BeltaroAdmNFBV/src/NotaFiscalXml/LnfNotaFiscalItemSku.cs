@@ -114,7 +114,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 				if (!ReferenceEquals(_LnfNotaFiscalItem, value))
 				{
 					_LnfNotaFiscalItem = value;
-					RaisePropertyChanged("LnfNotaFiscalItemList");
+					RaisePropertyChanged("LnfNotaFiscalItem");
 				}
 			}
 		}

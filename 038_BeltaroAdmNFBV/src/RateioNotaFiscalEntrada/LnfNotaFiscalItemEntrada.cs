@@ -784,7 +784,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
                 if (!ReferenceEquals(this._LnfNotaFiscalEntrada, value))
                 {
                     this._LnfNotaFiscalEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

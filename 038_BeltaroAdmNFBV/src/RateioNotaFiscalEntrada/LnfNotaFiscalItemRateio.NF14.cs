@@ -69,7 +69,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
                 if (this._LnfNotaFiscalItemEntrada != value)
                 {
                     this._LnfNotaFiscalItemEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalItemEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalItemEntrada");
                 }
             }
         }

@@ -335,7 +335,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
                     // The parent is stored without updating IdNotaFiscalEntrada. The key and the
                     // navigation property are kept in step only by whoever sets them.
                     this._LnfNotaFiscalEntrada = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalEntradaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalEntrada");
                 }
             }
         }

@@ -595,7 +595,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
                     // Setting this reference does not change IdNotaFiscalItemSaida. The key and
                     // the object are kept in step only by how they are loaded.
                     this._LnfNotaFiscalItemSaida = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalItemSaidaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalItemSaida");
                 }
             }
         }

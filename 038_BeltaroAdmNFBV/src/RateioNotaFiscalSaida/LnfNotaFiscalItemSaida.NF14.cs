@@ -344,7 +344,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
                 if (!object.ReferenceEquals(this._LnfNotaFiscalSaida, value))
                 {
                     this._LnfNotaFiscalSaida = value;
-                    this.RaisePropertyChanged("LnfNotaFiscalSaidaList");
+                    this.RaisePropertyChanged("LnfNotaFiscalSaida");
                 }
             }
         }

@@ -334,10 +334,8 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
 				if (_LnfNotaFiscalSaida != value)
 					{
 						_LnfNotaFiscalSaida = value;
-						// The notification names "LnfNotaFiscalSaidaList", not this property's own
-						// name, so bindings on "LnfNotaFiscalSaida" are not told that the parent
-						// changed.
-						RaisePropertyChanged("LnfNotaFiscalSaidaList");
+						// The notification names this property.
+						RaisePropertyChanged("LnfNotaFiscalSaida");
 }
 			}
 		}
