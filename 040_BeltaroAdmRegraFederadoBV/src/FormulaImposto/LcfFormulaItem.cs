@@ -509,7 +509,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
                 	// Unlike the scalar properties, this setter runs no validation and raises no
                 	// DataMemberChanging or DataMemberChanged events.
                 	this._LcfFormula = value;
-                	this.RaisePropertyChanged("LcfFormulaList");
+                	this.RaisePropertyChanged("LcfFormula");
                 }
             }
         }

@@ -337,12 +337,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
             {
                 if ((_LcfOperacaoFinalidade != value))
                 {
-                    // The change notice is raised under the name LcfOperacaoFinalidadeList rather
-                    // than the name of this property, so bindings on LcfOperacaoFinalidade are not
-                    // told about the change.
+                    // The change notice is raised under the name of this property.
                     _LcfOperacaoFinalidade = value;
                     // envia a notificação
-                    this.RaisePropertyChanged("LcfOperacaoFinalidadeList");
+                    this.RaisePropertyChanged("LcfOperacaoFinalidade");
                 }
             }
         }

@@ -372,7 +372,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
                 if ((this._LcfImpostoRegra != value))
                 {
                     _LcfImpostoRegra = value;
-                    RaisePropertyChanged("LcfImpostoRegraList");
+                    RaisePropertyChanged("LcfImpostoRegra");
                 }
             }
         }
