@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado {
                 // key and the association can differ until one is set to match.
                 if (!ReferenceEquals(_LnfCondicaoPagamento, value)) {
                     _LnfCondicaoPagamento = value;
-                    RaisePropertyChanged("LnfCondicaoPagamentoList");
+                    RaisePropertyChanged("LnfCondicaoPagamento");
                 }
             }
         }

@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
                 if ((this._LnfCondicaoPagamento != value))
                 {
                     this._LnfCondicaoPagamento = value;
-                    this.RaisePropertyChanged("LnfCondicaoPagamentoList");
+                    this.RaisePropertyChanged("LnfCondicaoPagamento");
                 }
             }
         }
