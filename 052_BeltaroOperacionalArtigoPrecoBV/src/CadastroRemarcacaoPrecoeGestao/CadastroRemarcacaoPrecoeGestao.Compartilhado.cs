@@ -435,10 +435,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
                 if ((this._PrdRemarcacao != value))
                 {
                     this._PrdRemarcacao = value;
-                    // The notification names "PrdRemarcacaoList", not "PrdRemarcacao", so bindings
-                    // on the PrdRemarcacao property itself are not told when the parent is
-                    // replaced.
-                    this.RaisePropertyChanged("PrdRemarcacaoList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("PrdRemarcacao");
                 }
             }
         }

@@ -749,7 +749,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
 				if ((this._PrdSkuPrecoHistoricoAgrupado != value))
 				{
 					this._PrdSkuPrecoHistoricoAgrupado = value;
-					this.RaisePropertyChanged("PrdSkuPrecoHistoricoAgrupadoList");
+					this.RaisePropertyChanged("PrdSkuPrecoHistoricoAgrupado");
 				}
 			}
 		}

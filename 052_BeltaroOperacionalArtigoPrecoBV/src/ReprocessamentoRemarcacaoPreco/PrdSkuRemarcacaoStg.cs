@@ -450,9 +450,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco
                     this._PrdRemarcacaoStg = value;
                     // The setter skips ValidateProperty and the changing/changed data-member
                     // events, so assigning the parent is not tracked as an edit to this row. The
-                    // notification is raised under the name "PrdRemarcacaoStgList", not the
-                    // property's own name, so bindings must listen for that name.
-                    this.RaisePropertyChanged("PrdRemarcacaoStgList");
+                    // notification is raised under the property's own name.
+                    this.RaisePropertyChanged("PrdRemarcacaoStg");
                 }
             }
         }
