@@ -1673,7 +1673,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
                 if (this._GalralioPedido != value)
                 {
                     this._GalralioPedido = value;
-                    this.RaisePropertyChanged("GalralioPedidoList");
+                    this.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

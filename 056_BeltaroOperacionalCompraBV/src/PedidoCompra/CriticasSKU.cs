@@ -261,9 +261,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
                 if ((this._GalralioPedido != value))
                 {
                     this._GalralioPedido = value;
-                    // The notification names GalralioPedidoList, not GalralioPedido, so anything bound to
-                    // GalralioPedido by name gets no change event from this setter.
-                    this.RaisePropertyChanged("GalralioPedidoList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra {
 			set {
 				if ((this._GalralioPedido != value)) {
 					this._GalralioPedido = value;
-					this.RaisePropertyChanged("GalralioPedidoList");
+					this.RaisePropertyChanged("GalralioPedido");
 				}
 			}
 		}

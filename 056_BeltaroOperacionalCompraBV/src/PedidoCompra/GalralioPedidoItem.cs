@@ -1452,7 +1452,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
                 if (this._GalralioPedido != value)
                 {
                     this._GalralioPedido = value;
-                    this.RaisePropertyChanged("GalralioPedidoList");
+                    this.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

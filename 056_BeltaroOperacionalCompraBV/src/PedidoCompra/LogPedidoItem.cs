@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
                 if ((this._GalralioPedidoItem != value))
                 {
                     this._GalralioPedidoItem = value;
-                    this.RaisePropertyChanged("GalralioPedidoItemList");
+                    this.RaisePropertyChanged("GalralioPedidoItem");
                 }
             }
         }

@@ -344,10 +344,9 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
                 if (_GalralioPedido != value)
                 {
 			    	_GalralioPedido = value;
-			    	// The notification names "GalralioPedidoList", not "GalralioPedido", so bindings on
-			    	// GalralioPedido get no change event from this setter. Unlike the other setters, it
-			    	// also skips validation and the changing/changed data-member events.
-			    	RaisePropertyChanged("GalralioPedidoList");
+			    	// The notification names "GalralioPedido". Unlike the other setters, this one
+			    	// skips validation and the changing/changed data-member events.
+			    	RaisePropertyChanged("GalralioPedido");
 				}
 			}
 		}

@@ -311,11 +311,10 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra {
                 return this._GalralioPedido;
             }
             set {
-                // This compares references. Only the name "GalralioPedidoList" is raised, not
-                // "GalralioPedido".
+                // This compares references. Only the name "GalralioPedido" is raised.
                 if ((this._GalralioPedido != value)) {
                     this._GalralioPedido = value;
-                    this.RaisePropertyChanged("GalralioPedidoList");
+                    this.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

@@ -277,9 +277,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                 if ((this._GalralioPedido != value))
                 {
                     this._GalralioPedido = value;
-                    // The raised name is GalralioPedidoList, so bindings on GalralioPedido itself are not
-                    // notified by this setter.
-                    this.RaisePropertyChanged("GalralioPedidoList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

@@ -298,11 +298,9 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                 if (this._GalralioPedido != value)
                 {
                     this._GalralioPedido = value;
-                    // The notification names "GalralioPedidoList", not "GalralioPedido", so listeners bound
-                    // to the GalralioPedido property name get no change event from this setter; it also
-                    // skips validation and the changing/changed data member events the other
-                    // setters raise.
-                    RaisePropertyChanged("GalralioPedidoList");
+                    // The notification names "GalralioPedido". This setter skips validation and the
+                    // changing/changed data member events the other setters raise.
+                    RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

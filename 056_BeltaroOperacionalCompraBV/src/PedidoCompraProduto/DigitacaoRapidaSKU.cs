@@ -581,9 +581,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 					if ((object)this._GalralioPedido != (object)value)
 					{
 						this._GalralioPedido = value;
-						// The notice is raised under the name "GalralioPedidoList", not "GalralioPedido".
-						// Bindings must listen for that name to see the parent change.
-						this.RaisePropertyChanged("GalralioPedidoList");
+						// The notice is raised under the name "GalralioPedido".
+						this.RaisePropertyChanged("GalralioPedido");
 					}
 				}
 			}

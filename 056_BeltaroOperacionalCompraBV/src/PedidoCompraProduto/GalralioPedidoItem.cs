@@ -1514,7 +1514,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                 if (!object.ReferenceEquals(_GalralioPedido, value))
                 {
                     _GalralioPedido = value;  //para atualizar
-                    RaisePropertyChanged("GalralioPedidoList");
+                    RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

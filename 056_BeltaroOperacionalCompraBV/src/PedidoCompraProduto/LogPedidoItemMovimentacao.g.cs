@@ -224,7 +224,7 @@ public virtual void ResetChangeState()
 			    if(_GalralioPedidoItem != value)
 				{
 				    _GalralioPedidoItem = value;
-					RaisePropertyChanged("GalralioPedidoItemList");
+					RaisePropertyChanged("GalralioPedidoItem");
 				}			
 			}
 		}

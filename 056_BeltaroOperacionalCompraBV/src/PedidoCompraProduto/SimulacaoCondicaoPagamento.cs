@@ -326,7 +326,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                 if (!ReferenceEquals(_GalralioPedido, value))
                 {
                     _GalralioPedido = value;
-                    base.RaisePropertyChanged("GalralioPedidoList");
+                    base.RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

@@ -446,12 +446,11 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
             set
             {
                 // The check is on reference identity, so assigning an equal but distinct instance
-                // still counts as a change. The notification uses the name "PedidoConsumivelList",
-                // not the property's own name.
+                // still counts as a change. The notification uses the property's own name.
                 if (!ReferenceEquals(_PedidoConsumivel, value))
                 {
                     _PedidoConsumivel = value;
-                    RaisePropertyChanged("PedidoConsumivelList");
+                    RaisePropertyChanged("PedidoConsumivel");
                 }
             }
         }

@@ -358,9 +358,8 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
                 if (_StkLojaSortimento != value)
                 {
                     _StkLojaSortimento = value;
-                    // This notifies "StkLojaSortimentoList", not "StkLojaSortimento", so anything
-                    // bound to the property's own name is not told when the parent changes.
-                    RaisePropertyChanged("StkLojaSortimentoList"); // Para que seja refletido no PropertyGridGrid
+                    // This notifies "StkLojaSortimento".
+                    RaisePropertyChanged("StkLojaSortimento"); // Para que seja refletido no PropertyGridGrid
                 }
             }
         }

@@ -218,10 +218,8 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
                 if ((_StkLojaSortimentoSku != value))
                 {
                     _StkLojaSortimentoSku = value;
-                    // The notification is raised under the name "StkLojaSortimentoSkuList", not
-                    // the name of this property, so listeners bound to "StkLojaSortimentoSku" do
-                    // not hear about this assignment.
-                    RaisePropertyChanged("StkLojaSortimentoSkuList");
+                    // The notification is raised under this property's name.
+                    RaisePropertyChanged("StkLojaSortimentoSku");
                 }
             }
         }
