@@ -548,10 +548,8 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
                     // Only the reference is replaced. IdLojaSortimento, which the association uses
                     // as its key, is not updated to match the new parent.
                     this._StkLojaSortimento = value;
-                    // The notification names "StkLojaSortimentoList", not the name of this
-                    // property. Listeners bound to "StkLojaSortimento" are not told when the
-                    // parent changes.
-                    this.RaisePropertyChanged("StkLojaSortimentoList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("StkLojaSortimento");
                 }
             }
         }

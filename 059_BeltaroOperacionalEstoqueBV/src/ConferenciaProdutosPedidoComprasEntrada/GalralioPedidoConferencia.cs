@@ -559,7 +559,7 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
                 if (!ReferenceEquals(_GalralioPedido, value))
                 {
                     _GalralioPedido = value;
-                    RaisePropertyChanged("GalralioPedidoList");
+                    RaisePropertyChanged("GalralioPedido");
                 }
             }
         }

@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
                     _StkRomaneio = value;
                     // This setter raises a plain property change without validation or data-member
                     // changing events, unlike the scalar properties above.
-                    this.RaisePropertyChanged("StkRomaneioList");
+                    this.RaisePropertyChanged("StkRomaneio");
                 }
             }
         }

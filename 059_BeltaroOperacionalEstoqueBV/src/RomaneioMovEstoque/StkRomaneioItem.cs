@@ -430,7 +430,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque
                 if (_StkRomaneio != value)
                 {
                     _StkRomaneio = value;
-                    RaisePropertyChanged("StkRomaneioList");
+                    RaisePropertyChanged("StkRomaneio");
                 }
             }
         }

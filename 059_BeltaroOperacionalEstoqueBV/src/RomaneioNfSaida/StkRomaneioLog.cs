@@ -301,7 +301,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                    // properties. It also leaves IdStkRomaneio untouched, so the loaded parent and
                    // the foreign key value can differ until one is set to match the other.
                    this._StkRomaneio = value;
-                   this.RaisePropertyChanged("StkRomaneioList");
+                   this.RaisePropertyChanged("StkRomaneio");
                 }
             }
         }

@@ -367,7 +367,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 				if (_StkRomaneio != value)
 				{
 					_StkRomaneio = value;
-					RaisePropertyChanged("StkRomaneioList");
+					RaisePropertyChanged("StkRomaneio");
 				}
 			}
 		}
