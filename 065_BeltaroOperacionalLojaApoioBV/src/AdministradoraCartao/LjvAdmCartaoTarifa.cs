@@ -593,7 +593,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
                     // to match, although the association pairs the two through IdAdmCartao, and
                     // neither ValidateProperty nor the data-member events run.
                     this._LjvAdmCartao = value;
-                    this.RaisePropertyChanged("LjvAdmCartaoList");
+                    this.RaisePropertyChanged("LjvAdmCartao");
                 }
             }
         }

@@ -396,11 +396,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
             set
             {
                 // The field is replaced only when the reference differs. The notification is
-                // raised under the name "LjvCondicaoPagamentoList", not the name of this property.
+                // raised under the name of this property.
                 if (_LjvCondicaoPagamento != value)
                 {
                     _LjvCondicaoPagamento = value;
-                    RaisePropertyChanged("LjvCondicaoPagamentoList");
+                    RaisePropertyChanged("LjvCondicaoPagamento");
                 }
             }
         }

@@ -367,7 +367,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
                 if ((this._LjvCondicaoPagamento != value))
                 {
                     this._LjvCondicaoPagamento = value;
-                    this.RaisePropertyChanged("LjvCondicaoPagamentoList");
+                    this.RaisePropertyChanged("LjvCondicaoPagamento");
                 }
             }
         }

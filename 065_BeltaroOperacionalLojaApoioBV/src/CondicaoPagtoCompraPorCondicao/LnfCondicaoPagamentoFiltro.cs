@@ -562,7 +562,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 				{
 					OnLnfCondicaoPagamentoChanging(value);
 					this._LnfCondicaoPagamento = value;
-					RaisePropertyChanged("LnfCondicaoPagamentoList");
+					RaisePropertyChanged("LnfCondicaoPagamento");
 					OnLnfCondicaoPagamentoChanged();
 				}
 			}

@@ -323,11 +323,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 				if (_LjvEcf != value)
 				{
 					_LjvEcf = value;
-					// The event names "LjvEcfList", not "LjvEcf", so bindings on LjvEcf get no
-					// notice from this setter. Unlike the scalar setters, it also skips
+					// The event names "LjvEcf". Unlike the scalar setters, this one skips
 					// ValidateProperty and the changing/changed pair, so setting the parent never
 					// marks this record as modified.
-					RaisePropertyChanged("LjvEcfList");
+					RaisePropertyChanged("LjvEcf");
 				}
 			}
 		}

@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento
                 if (this._LjvMotivoCancelamento != value)
                 {
                     this._LjvMotivoCancelamento = value;
-                    this.RaisePropertyChanged("LjvMotivoCancelamentoList");
+                    this.RaisePropertyChanged("LjvMotivoCancelamento");
                 }
             }
         }

@@ -313,7 +313,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento
 				{
 					this._LjvMotivoDesconto = value;
 					
-					base.RaisePropertyChanged("LjvMotivoDescontoList");
+					base.RaisePropertyChanged("LjvMotivoDesconto");
 				}
 			}
 		}

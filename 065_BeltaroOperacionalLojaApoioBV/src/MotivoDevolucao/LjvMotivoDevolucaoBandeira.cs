@@ -289,10 +289,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
                 if (_LjvMotivoDevolucao != value)
                 {
                     _LjvMotivoDevolucao = value;
-                    // The event names "LjvMotivoDevolucaoList", not the property's own name
-                    // "LjvMotivoDevolucao". A listener bound to the property name gets no
-                    // notification from this setter.
-                    RaisePropertyChanged("LjvMotivoDevolucaoList");
+                    // The event names this property.
+                    RaisePropertyChanged("LjvMotivoDevolucao");
                 }
             }
         }

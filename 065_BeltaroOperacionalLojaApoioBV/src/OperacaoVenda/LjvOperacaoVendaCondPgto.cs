@@ -374,11 +374,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
 				if ((this._LjvOperacaoVenda != value))
 				{
 					this._LjvOperacaoVenda = value;
-					// The notification is raised under "LjvOperacaoVendaList", not the property's
-					// own name, and without the DataMemberChanging/Changed pair. Bindings must
-					// listen for that name, and assigning the parent does not mark a data member
+					// The notification is raised under the property's own name, without the
+					// DataMemberChanging/Changed pair, so assigning the parent does not mark a data member
 					// as changed.
-					this.RaisePropertyChanged("LjvOperacaoVendaList");
+					this.RaisePropertyChanged("LjvOperacaoVenda");
 				}
 			}
 		}

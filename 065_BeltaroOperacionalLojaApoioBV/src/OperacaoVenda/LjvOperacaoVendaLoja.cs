@@ -488,7 +488,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
                     // Assigning a parent does not change IdOperacaoVenda. The key and the
                     // navigation value have to be kept in step by the caller.
                     _LjvOperacaoVenda = value;
-                    this.RaisePropertyChanged("LjvOperacaoVendaList");
+                    this.RaisePropertyChanged("LjvOperacaoVenda");
                 }
             }
         }

@@ -364,7 +364,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         if ((this._LjvOperacaoVenda != value))
         {
           this._LjvOperacaoVenda = value;
-          this.RaisePropertyChanged("LjvOperacaoVendaList");
+          this.RaisePropertyChanged("LjvOperacaoVenda");
         }
       }
     }

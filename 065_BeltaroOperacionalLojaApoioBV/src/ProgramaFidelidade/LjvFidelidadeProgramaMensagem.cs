@@ -256,7 +256,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ProgramaFidelidade
 				if (_LjvFidelidadePrograma != value)
 				{
 					_LjvFidelidadePrograma = value;
-					RaisePropertyChanged("LjvFidelidadeProgramaList");
+					RaisePropertyChanged("LjvFidelidadePrograma");
 				}
 			}
 		}

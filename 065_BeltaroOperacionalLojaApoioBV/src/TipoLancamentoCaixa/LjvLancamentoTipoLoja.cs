@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
                 if (_LjvLancamentoTipo != value)
                 {
                     _LjvLancamentoTipo = value;
-                    RaisePropertyChanged("LjvLancamentoTipoList");
+                    RaisePropertyChanged("LjvLancamentoTipo");
                 }
             }
         }
