@@ -816,7 +816,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 				if ((_LjvAtendimentoPgto != value))
 				{
 					_LjvAtendimentoPgto = value;
-					RaisePropertyChanged("LjvAtendimentoPgtoList");
+					RaisePropertyChanged("LjvAtendimentoPgto");
 				}
 			}
 		}

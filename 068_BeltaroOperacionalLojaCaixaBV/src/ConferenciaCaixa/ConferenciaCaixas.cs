@@ -414,7 +414,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
                 if (!ReferenceEquals(_Filtros, value))
                 {
                     _Filtros = value;
-                    RaisePropertyChanged("FiltrosList");
+                    RaisePropertyChanged("Filtros");
                 }
             }
         }

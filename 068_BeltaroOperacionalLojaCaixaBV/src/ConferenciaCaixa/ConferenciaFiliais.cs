@@ -572,7 +572,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa {
                     // The parent is not validated and does not go through RaiseDataMemberChanging,
                     // so setting it is not tracked as a data member change.
                     this._Filtros = value;
-                    this.RaisePropertyChanged("FiltrosList");
+                    this.RaisePropertyChanged("Filtros");
                 }
             }
         }

@@ -477,7 +477,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa {
                     // The field is stored with no validation and no changing event, so only the
                     // after-change notification below is raised.
                     _Filtros = value;
-                    this.RaisePropertyChanged("FiltrosList");
+                    this.RaisePropertyChanged("Filtros");
                 }
             }
         }

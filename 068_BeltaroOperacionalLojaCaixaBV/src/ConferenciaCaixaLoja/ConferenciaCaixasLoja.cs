@@ -1229,7 +1229,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja {
 			set {
 				if (_ConferenciaTotais != value) {
 					_ConferenciaTotais = value;
-					RaisePropertyChanged("ConferenciaTotaisList");
+					RaisePropertyChanged("ConferenciaTotais");
 				}
 			}
 		}

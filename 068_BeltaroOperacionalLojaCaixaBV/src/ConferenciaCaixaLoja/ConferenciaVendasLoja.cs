@@ -949,15 +949,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 			{
 				return _ConferenciaTotais;
 			}
-			// This setter neither validates nor raises changing notifications, and it signals the
-			// change under the name ConferenciaTotaisList, so listeners must watch that name
-			// rather than the property's own.
+			// This setter neither validates nor raises changing notifications; it signals the
+			// change under the property's own name.
 			set
 			{
 				if (_ConferenciaTotais != value)
 				{
 					_ConferenciaTotais = value;
-					RaisePropertyChanged("ConferenciaTotaisList");
+					RaisePropertyChanged("ConferenciaTotais");
 				}
 			}
 		}

@@ -797,10 +797,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
                 if ((ReferenceEquals(this._ConferenciaVendaAtendimentoLoja, value) != true))
                 {
                     this._ConferenciaVendaAtendimentoLoja = value;
-                    // The notification is raised under the name passed here and not under the
-                    // property's own name. Listeners bound to that name are the ones that get
-                    // notified.
-                    this.RaisePropertyChanged("ConferenciaVendaAtendimentoLojaList");
+                    // The notification is raised under the property's own name.
+                    this.RaisePropertyChanged("ConferenciaVendaAtendimentoLoja");
                 }
             }
         }

@@ -723,7 +723,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja {
                 // change.
                 if ((this._LjvAtendimentoPgtoLoja != value)) {
                     this._LjvAtendimentoPgtoLoja = value;
-                    this.RaisePropertyChanged("LjvAtendimentoPgtoLojaList");
+                    this.RaisePropertyChanged("LjvAtendimentoPgtoLoja");
                 }
             }
         }

@@ -539,7 +539,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 								if(this._Filtro != value)
 								{
 									this._Filtro = value;
-									this.RaisePropertyChanged("FiltroList");
+									this.RaisePropertyChanged("Filtro");
 								}
 							}
 						}

@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
                 if (_LojasSelecionar != value)
                 {
                     _LojasSelecionar = value;
-                    this.RaisePropertyChanged("LojasSelecionarList");
+                    this.RaisePropertyChanged("LojasSelecionar");
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
                 if (_LojasSelecionar != value)
                 {
                     _LojasSelecionar = value;
-                    this.RaisePropertyChanged("LojasSelecionarList");
+                    this.RaisePropertyChanged("LojasSelecionar");
                 }
             }
         }

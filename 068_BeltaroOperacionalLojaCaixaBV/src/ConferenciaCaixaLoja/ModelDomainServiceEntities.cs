@@ -271,7 +271,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 				if(_LojasSelecionar != value)
 				{
 					_LojasSelecionar = value;
-					this.RaisePropertyChanged("LojasSelecionarList");
+					this.RaisePropertyChanged("LojasSelecionar");
 				}
 			}
 		}
@@ -493,7 +493,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 				if(_LojasSelecionar != value)
 				{
 					_LojasSelecionar = value;
-					this.RaisePropertyChanged("LojasSelecionarList");
+					this.RaisePropertyChanged("LojasSelecionar");
 				}
 			}
 		}

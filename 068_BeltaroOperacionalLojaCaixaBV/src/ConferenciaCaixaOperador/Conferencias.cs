@@ -979,7 +979,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 				if (!Object.ReferenceEquals(_Filtro, value))
 				{
 					_Filtro = value;
-					RaisePropertyChanged("FiltroList");
+					RaisePropertyChanged("Filtro");
 				}
 			}
 		}

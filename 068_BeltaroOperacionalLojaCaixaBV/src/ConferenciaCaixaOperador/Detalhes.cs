@@ -280,14 +280,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
             {
                 return this._Filtro;
             }
-            // Assigning Filtro raises only a property change for "FiltroList". It does not
+            // Assigning Filtro raises only a property change for "Filtro". It does not
             // validate the value or raise the changing and changed events that data members raise.
             set
             {
                 if ((this._Filtro != value))
                 {
                     this._Filtro = value;
-                    this.RaisePropertyChanged("FiltroList");
+                    this.RaisePropertyChanged("Filtro");
                 }
             }
         }

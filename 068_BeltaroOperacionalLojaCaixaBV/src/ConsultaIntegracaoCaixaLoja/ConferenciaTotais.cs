@@ -325,8 +325,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
         }
         
         /// <summary>
-        /// This setter raises a change event for "FiltroList", not for "Filtro". Listeners bound to
-        /// the property name Filtro are not notified when it changes.
+        /// This setter raises a change event for "Filtro".
         /// </summary>
         private Filtro _Filtro;
         [DataMember(Name="Filtro",EmitDefaultValue=true)]
@@ -347,7 +346,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
                 if ((this._Filtro != value))
                 {
                     this._Filtro = value;
-                    this.RaisePropertyChanged("FiltroList");
+                    this.RaisePropertyChanged("Filtro");
                 }
             }
         }

@@ -699,7 +699,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 				if (!object.ReferenceEquals(_ConferenciaTotais, value))
 				{
 					_ConferenciaTotais = value;
-					RaisePropertyChanged("ConferenciaTotaisList");
+					RaisePropertyChanged("ConferenciaTotais");
 				}
 			}
 		}

@@ -731,7 +731,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
                     // setters, there is no ValidateProperty and no
                     // RaiseDataMemberChanging/Changed, so replacing the parent does not go through
                     // data member change tracking.
-                    this.RaisePropertyChanged("ConferenciaVendaAtendimentoLojaList");
+                    this.RaisePropertyChanged("ConferenciaVendaAtendimentoLoja");
                 }
             }
         }

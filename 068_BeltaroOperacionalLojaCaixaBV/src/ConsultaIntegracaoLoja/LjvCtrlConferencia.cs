@@ -284,11 +284,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
             set
             {
                 // Assigning the same reference does nothing. A new value raises a property change
-                // under the name LjvCtrlList.
+                // under the name LjvCtrl.
                 if (_LjvCtrl != value)
                 {
                     _LjvCtrl = value;
-                    RaisePropertyChanged("LjvCtrlList");
+                    RaisePropertyChanged("LjvCtrl");
                 }
             }
         }

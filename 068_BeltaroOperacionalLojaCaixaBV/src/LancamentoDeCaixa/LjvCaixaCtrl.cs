@@ -480,7 +480,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa {
 			set {
 				if (this._LjvCtrl != value) {
 					this._LjvCtrl = value;
-					this.RaisePropertyChanged("LjvCtrlList");
+					this.RaisePropertyChanged("LjvCtrl");
 				}
 			}
 		}

@@ -591,7 +591,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
                 if (this._LjvCaixaCtrl != value)
                 {
                     this._LjvCaixaCtrl = value;
-                    this.RaisePropertyChanged("LjvCaixaCtrlList");
+                    this.RaisePropertyChanged("LjvCaixaCtrl");
                 }
             }
         }

@@ -342,7 +342,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
 				if ((this._Filtro != value))
 				{
 					this._Filtro = value;
-					this.RaisePropertyChanged("FiltroList");
+					this.RaisePropertyChanged("Filtro");
 				}
 			}
 		}
