@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Fidelidade
 				if (_LjvFidelidadePrograma != value)
 				{
 					_LjvFidelidadePrograma = value;
-					RaisePropertyChanged("LjvFidelidadeProgramaList");
+					RaisePropertyChanged("LjvFidelidadePrograma");
 				}
 			}
 		}

@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 				if (!ReferenceEquals(this._CatLoja, value))
 				{
 					this._CatLoja = value;
-					this.RaisePropertyChanged("CatLojaList");
+					this.RaisePropertyChanged("CatLoja");
 				}
 			}
 		}
