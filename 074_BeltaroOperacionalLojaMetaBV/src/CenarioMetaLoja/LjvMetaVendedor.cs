@@ -281,10 +281,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja
                 if (this._LjvMetaValor != value)
                 {
                     this._LjvMetaValor = value;
-                    // The notification names "LjvMetaValorList", not "LjvMetaValor", so listeners
-                    // bound to the LjvMetaValor property name receive no change event from this
-                    // setter.
-                    this.RaisePropertyChanged("LjvMetaValorList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("LjvMetaValor");
                 }
             }
         }

@@ -1102,7 +1102,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
 				if (_WLjvMetaComparaLoja != value)
 				{
 					_WLjvMetaComparaLoja = value;				
-					RaisePropertyChanged("WLjvMetaComparaLojaList");
+					RaisePropertyChanged("WLjvMetaComparaLoja");
 				}
 			}
 		}

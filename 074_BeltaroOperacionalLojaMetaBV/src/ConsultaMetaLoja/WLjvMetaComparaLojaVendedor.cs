@@ -1219,7 +1219,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
                 if (!object.ReferenceEquals(this._WLjvMetaComparaLoja, value))
                 {
                     this._WLjvMetaComparaLoja = value;
-                    this.RaisePropertyChanged("WLjvMetaComparaLojaList");
+                    this.RaisePropertyChanged("WLjvMetaComparaLoja");
                 }
             }
         }

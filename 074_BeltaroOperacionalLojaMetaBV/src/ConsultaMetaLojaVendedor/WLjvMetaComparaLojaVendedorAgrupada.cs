@@ -1156,9 +1156,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
                     // Unlike the scalar setters, this one skips validation and
                     // RaiseDataMemberChanging/Changed.
                     _WLjvMetaComparaLojaVendedor = value;
-                    // The notification carries the name WLjvMetaComparaLojaVendedorList, not the
-                    // name of this property.
-                    RaisePropertyChanged("WLjvMetaComparaLojaVendedorList");
+                    // The notification carries the name of this property.
+                    RaisePropertyChanged("WLjvMetaComparaLojaVendedor");
                 }
             }
         }	

@@ -115,12 +115,11 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
             set
             {
                 // Assignment is by reference only, so setting an equal but distinct object still
-                // replaces the parent. The change notification sent uses the name
-                // "LjvMetaValorList", not this property's name.
+                // replaces the parent. The change notification sent uses this property's name.
                 if (!ReferenceEquals(_LjvMetaValor, value))
                 {
                     _LjvMetaValor = value;
-                    RaisePropertyChanged("LjvMetaValorList");
+                    RaisePropertyChanged("LjvMetaValor");
                 }
             }
         }
