@@ -315,10 +315,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
                     if ((this._LjvPedido != value))
                     {
                         this._LjvPedido = value;
-                        // The notification raised here uses the name "LjvPedidoList", not
-                        // "LjvPedido"; bindings that listen for the property name itself get no
-                        // update from this setter.
-                        this.RaisePropertyChanged("LjvPedidoList");
+                        // The notification names this property.
+                        this.RaisePropertyChanged("LjvPedido");
                     }
                 }
             }

@@ -655,9 +655,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra {
 				if (!ReferenceEquals(_LjvPedido, value))
 				{
 					_LjvPedido = value;
-					// The notification names "LjvPedidoList", not "LjvPedido", so bindings
-					// listening for the property's own name are not told of the change.
-					RaisePropertyChanged("LjvPedidoList");
+					// The notification names this property.
+					RaisePropertyChanged("LjvPedido");
 				}
 			}
 		}

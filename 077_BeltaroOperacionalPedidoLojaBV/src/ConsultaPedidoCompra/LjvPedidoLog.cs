@@ -230,10 +230,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
                 if ((this._LjvPedido != value))
                 {
 		            this._LjvPedido = value;
-                    // The notification names "LjvPedidoList" rather than "LjvPedido", so listeners
-                    // bound to the LjvPedido property name are not told when the parent reference
-                    // changes.
-                    this.RaisePropertyChanged("LjvPedidoList");
+                    // The notification names this property.
+                    this.RaisePropertyChanged("LjvPedido");
 			    }
 			}
 		}

@@ -316,7 +316,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
 		public LjvPedido LjvPedido
 		{
 			get { return this._LjvPedido; }
-			set { if ((this._LjvPedido != value)) { this._LjvPedido = value; this.RaisePropertyChanged("LjvPedidoList"); } }
+			set { if ((this._LjvPedido != value)) { this._LjvPedido = value; this.RaisePropertyChanged("LjvPedido"); } }
 		}
 
 		public override List<EdmEntityMetaData> CreateMetaDataMaps()
