@@ -339,11 +339,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 				if (_StkSaldoLoteExterno != value)
 				{
 					_StkSaldoLoteExterno = value;
-					// The notification names "StkSaldoLoteExternoList", not this property's own
-					// name, so a listener bound to "StkSaldoLoteExterno" is not told of the
-					// change. The assignment also raises no DataMemberChanging or
-					// DataMemberChanged, unlike the persistent properties.
-					RaisePropertyChanged("StkSaldoLoteExternoList");
+					// The notification names this property. The assignment raises no DataMemberChanging
+					// or DataMemberChanged, unlike the persistent properties.
+					RaisePropertyChanged("StkSaldoLoteExterno");
 				}
 			}
 		}

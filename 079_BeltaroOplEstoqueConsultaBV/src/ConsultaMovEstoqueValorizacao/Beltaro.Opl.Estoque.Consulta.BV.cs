@@ -832,9 +832,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
                 if (!object.ReferenceEquals(_StkRomaneioItem, value))
                 {
                     _StkRomaneioItem = value;
-                    // The notification names "StkRomaneioItemList", not this property's name.
-                    // Bindings listening for "StkRomaneioItem" are never told of the change.
-                    RaisePropertyChanged("StkRomaneioItemList");
+                    // The notification names this property.
+                    RaisePropertyChanged("StkRomaneioItem");
                 }
             }
         }

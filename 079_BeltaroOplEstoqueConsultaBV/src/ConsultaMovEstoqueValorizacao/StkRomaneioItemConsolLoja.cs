@@ -771,7 +771,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao {
                 // runs no validation and no Changing event, unlike the data members.
                 if ((this._StkRomaneioItem != value)) {
                     this._StkRomaneioItem = value;
-                    this.RaisePropertyChanged("StkRomaneioItemList");
+                    this.RaisePropertyChanged("StkRomaneioItem");
                 }
             }
         }

@@ -909,7 +909,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                 if (_StkSaldoSku != value)
                 {
                     _StkSaldoSku = value;
-                    RaisePropertyChanged("StkSaldoSkuList");
+                    RaisePropertyChanged("StkSaldoSku");
                 }
             }
         }

@@ -512,8 +512,8 @@ using Beltaro.Opl.Estoque.Consulta.BV.Domains;
                 if (_StkSaldoSku != value)
                 {
                     _StkSaldoSku = value;
-                    //This is OneToMany End... Raise the Change Notification for StkSaldoSkuList
-                    RaisePropertyChanged("StkSaldoSkuList");
+                    //This is OneToMany End... Raise the Change Notification for StkSaldoSku
+                    RaisePropertyChanged("StkSaldoSku");
                 }
             }
         }
