@@ -267,7 +267,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 				if ((_LjvZenratixTenantAtributoDefinicao != value))
                 {
                     _LjvZenratixTenantAtributoDefinicao = value;
-                    RaisePropertyChanged("LjvZenratixTenantAtributoDefinicaoList");
+                    RaisePropertyChanged("LjvZenratixTenantAtributoDefinicao");
                 }
 			}
 		}

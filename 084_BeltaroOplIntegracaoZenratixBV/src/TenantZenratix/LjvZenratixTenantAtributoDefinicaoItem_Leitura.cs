@@ -300,7 +300,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 					// data-member changing or changed events. It only replaces the cached parent
 					// and raises a property change, and it leaves IdTenantAtributoDefinicao as it
 					// was, so assigning a different parent does not update the key.
-					this.RaisePropertyChanged("LjvZenratixTenantAtributoDefinicao_LeituraList");
+					this.RaisePropertyChanged("LjvZenratixTenantAtributoDefinicao_Leitura");
                 }
             }
         }

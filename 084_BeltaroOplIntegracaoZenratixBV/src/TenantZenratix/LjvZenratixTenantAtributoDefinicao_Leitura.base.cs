@@ -338,7 +338,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 				if (_LjvZenratixTenantMain != value)
 				{ 
 					_LjvZenratixTenantMain = value;
-					RaisePropertyChanged("LjvZenratixTenantMainList");
+					RaisePropertyChanged("LjvZenratixTenantMain");
 				}
 			}
 		}

@@ -200,7 +200,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 				if (_LjvZenratixTenantMain != value)
 				{
 					_LjvZenratixTenantMain = value;
-					RaisePropertyChanged("LjvZenratixTenantMainList");
+					RaisePropertyChanged("LjvZenratixTenantMain");
 				}
 			}
 		}
