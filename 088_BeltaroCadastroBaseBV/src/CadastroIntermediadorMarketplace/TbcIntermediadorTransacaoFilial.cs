@@ -418,12 +418,10 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace {
                 return this._TbcIntermediadorTransacao;
             }
             set {
-                // Compared by reference. The change event is raised under the name
-                // TbcIntermediadorTransacaoList, not under this property's name, so code listening
-                // for this property's name is never told.
+                // Compared by reference. The change event is raised under this property's name.
                 if ((this._TbcIntermediadorTransacao != value)) {
                     this._TbcIntermediadorTransacao = value;
-                    this.RaisePropertyChanged("TbcIntermediadorTransacaoList");
+                    this.RaisePropertyChanged("TbcIntermediadorTransacao");
                 }
             }
         }

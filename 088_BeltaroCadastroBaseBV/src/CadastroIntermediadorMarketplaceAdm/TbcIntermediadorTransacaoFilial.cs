@@ -434,10 +434,9 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
                 if ((_TbcIntermediadorTransacao != value))
                 {
                     _TbcIntermediadorTransacao = value;
-                    // The change event is raised with the name "TbcIntermediadorTransacaoList",
-                    // not this property's name, and the setter skips the validation and changing
-                    // events used by the scalar properties.
-                    RaisePropertyChanged("TbcIntermediadorTransacaoList");
+                    // The change event is raised with this property's name, and the setter skips the
+                    // validation and changing events used by the scalar properties.
+                    RaisePropertyChanged("TbcIntermediadorTransacao");
                 }
             }
         }

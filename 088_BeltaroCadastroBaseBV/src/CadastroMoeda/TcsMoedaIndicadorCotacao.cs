@@ -239,9 +239,8 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
                 // separate indicator still replaces the reference and raises the notification.
                 if (!ReferenceEquals(_TcsMoedaIndicador, value)) {
                     _TcsMoedaIndicador = value;
-                    // The notification names "TcsMoedaIndicadorList" rather than this property, so
-                    // bindings listening for "TcsMoedaIndicador" are not told of the change.
-                    RaisePropertyChanged("TcsMoedaIndicadorList");
+                    // The notification names this property.
+                    RaisePropertyChanged("TcsMoedaIndicador");
                 }
             }
         }

@@ -372,13 +372,12 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
             set
             {
                 // Only the reference is compared, so assigning the same instance raises no event.
-                // The property-changed notification uses the name "LjvCanalVendaLojaList", not
-                // this property's own name. No validation or changing event runs for this
-                // association.
+                // The property-changed notification uses this property's name. No validation or
+                // changing event runs for this association.
                 if ((this._LjvCanalVendaLoja != value))
                 {
                     this._LjvCanalVendaLoja = value;
-                    base.RaisePropertyChanged("LjvCanalVendaLojaList");
+                    base.RaisePropertyChanged("LjvCanalVendaLoja");
                 }
             }
         }
