@@ -367,9 +367,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 			if (_LjvLoja != value)
 			{
                 _LjvLoja = value;
-                // The notice names "LjvLojaList", not "LjvLoja". Any listener bound to this
-                // property name sees no change when the parent is replaced.
-                RaisePropertyChanged("LjvLojaList");
+                // The notice names this property.
+                RaisePropertyChanged("LjvLoja");
 			}
 		}
 	}

@@ -315,10 +315,9 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja {
 			set {
 				if (_LjvLoja != value) {
 					_LjvLoja = value;
-					// The notification uses the name "LjvLojaList" rather than "LjvLoja", so a
-					// binding to LjvLoja does not receive this change. Assigning the parent does
-					// not update IdLoja, so the two can disagree until IdLoja is set separately.
-					RaisePropertyChanged("LjvLojaList");
+					// The notification names this property. Assigning the parent does not update
+					// IdLoja, so the two can disagree until IdLoja is set separately.
+					RaisePropertyChanged("LjvLoja");
 				}
 			}
         }

@@ -482,7 +482,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Loja
 					// Only a property-changed notice is raised here. There is no data-member
 					// changing or changed pair like the simple properties have, so swapping the
 					// loaded store is not tracked as a field edit.
-					this.RaisePropertyChanged("LjvLojaList");
+					this.RaisePropertyChanged("LjvLoja");
 				}
 			}
 		}

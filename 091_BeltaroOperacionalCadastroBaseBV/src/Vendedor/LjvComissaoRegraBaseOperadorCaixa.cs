@@ -378,9 +378,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor {
 			}
 					
 	// Navigation to the parent salesperson, joined on IdVendedor. It is excluded from XML and SOAP
-	// serialization. Setting it raises "LjvVendedorList" rather than "LjvVendedor", so bindings on
-	// the property name itself are not notified.
-	[Display(AutoGenerateField=false)]			[DataMember(EmitDefaultValue = true, Name="LjvVendedor")]			[XmlAttribute()]			[Association("FK_LjvVendedor_LjvComissaoRegraBaseOperadorCaixa", "IdVendedor", "IdVendedor", IsForeignKey = true)][Include]			[XmlIgnore()]					[SoapIgnore()]					public LjvVendedor LjvVendedor			{				get { return _LjvVendedor; }				set				{					if (_LjvVendedor != value)					{						_LjvVendedor = value;						RaisePropertyChanged("LjvVendedorList");	}				}			}
+	// serialization. Setting it raises "LjvVendedor".
+	[Display(AutoGenerateField=false)]			[DataMember(EmitDefaultValue = true, Name="LjvVendedor")]			[XmlAttribute()]			[Association("FK_LjvVendedor_LjvComissaoRegraBaseOperadorCaixa", "IdVendedor", "IdVendedor", IsForeignKey = true)][Include]			[XmlIgnore()]					[SoapIgnore()]					public LjvVendedor LjvVendedor			{				get { return _LjvVendedor; }				set				{					if (_LjvVendedor != value)					{						_LjvVendedor = value;						RaisePropertyChanged("LjvVendedor");	}				}			}
 		// Builds the mapping from properties to LJV_COMISSAO_REGRA_BASE columns used when saving.
 		// Only the properties listed here are written back. CodLoja, DescLoja and NomeRegra come
 		// from joined tables and have no entry, so edits to them are not persisted through this

@@ -411,9 +411,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 			if (_LjvVendedor != value)
 			{
 				_LjvVendedor = value;
-				// The notification names LjvVendedorList, not LjvVendedor, so listeners bound to
-				// the LjvVendedor property name do not receive this change.
-				RaisePropertyChanged("LjvVendedorList");
+				// The notification names this property.
+				RaisePropertyChanged("LjvVendedor");
 			}
 		}
 	}
