@@ -877,7 +877,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                             }
                             catch (Exception ex)
                             {
-                                dicErros.Add("NF " + nota.numeroNf + "/" + nota.serieNf + " não gerou o financeiro. Erro: ", ex.Message.ToString());
+                                AdicionaErro(dicErros, "NF " + nota.numeroNf + "/" + nota.serieNf + " não gerou o financeiro. Erro: ", ex.Message.ToString());
                             }
                         }
 
@@ -918,7 +918,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                                 // The missing-item message is added once across the whole run, not
                                 // once per invoice.
                                 if (dicErros.Count(prop => prop.Value.Contains(strItemFiscalSemCadastro)) == 0)
-                                    dicErros.Add("NF " + nota.numeroNf + "/" + nota.serieNf, strItemFiscalSemCadastro);
+                                    AdicionaErro(dicErros, "NF " + nota.numeroNf + "/" + nota.serieNf, strItemFiscalSemCadastro);
                             }
 
                             if (item.ID_ITEM_FISCAL != null)
@@ -942,7 +942,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                             {
                                 if (!this.ErroJadAdicionado(erroCFOPDuplicadoOperacaoFinalidade, dicErros))
                                 {
-                                    dicErros.Add("NF " + nota.numeroNf + "/" + nota.serieNf, erroCFOPDuplicadoOperacaoFinalidade);
+                                    AdicionaErro(dicErros, "NF " + nota.numeroNf + "/" + nota.serieNf, erroCFOPDuplicadoOperacaoFinalidade);
                                     var mensagemLog = erroCFOPDuplicadoOperacaoFinalidade ?? "";
                                     var notaLogCfop = new LNF_NOTA_FISCAL_LOG()
                                     {
@@ -1082,7 +1082,7 @@ namespace Beltaro.Adm.NF.BV.Processos
         private bool ErroJadAdicionado(string erro, Dictionary<string, string> listaErros)
         {
             foreach (KeyValuePair<string, string> item in listaErros)
-                if (item.Value == erro)
+                if (item.Value.Contains(erro))
                     return true;
 
             return false;
