@@ -192,8 +192,8 @@ namespace Beltaro.Adm.NF.BV.UseCase
                         }
                     }
 
-                    // Enveloped transform first so the Signature element, appended inside the
-                    // document root below, is excluded from its own digest; then inclusive C14N
+                    // Enveloped transform first so the Signature element, appended beside the
+                    // signed element below, is excluded from its own digest; then inclusive C14N
                     // canonicalisation.
                     XmlDsigEnvelopedSignatureTransform env = new XmlDsigEnvelopedSignatureTransform();
                     reference.AddTransform(env);
@@ -210,9 +210,9 @@ namespace Beltaro.Adm.NF.BV.UseCase
                     signedXml.ComputeSignature();
 
                     XmlElement xmlDigitalSignature = signedXml.GetXml();
-                    // The signature is appended as the last child of the document root, as a
-                    // sibling after the signed element.
-                    doc.DocumentElement.AppendChild(doc.ImportNode(xmlDigitalSignature, true));
+                    // The signature is appended as the last child of the signed element's parent,
+                    // as a sibling after the signed element.
+                    doc.GetElementsByTagName(refURI).Item(0).ParentNode.AppendChild(doc.ImportNode(xmlDigitalSignature, true));
                     var generatedDoc = new XmlDocument();
                     generatedDoc.PreserveWhitespace = false;
                     generatedDoc = doc;
@@ -262,6 +262,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             var protocoloAutorizacao = notaXML.PROTOCOLO_AUTORIZACAO;
             var seqEvento2 = seqEvento.TrimStart(new char[] { '0' });
 
+            dicVariacoesParametro.Clear();
             if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
             {
                 // When the outgoing note is null the incoming note is dereferenced
@@ -387,6 +388,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             var idEvento = "ID" + orgao + ano.ToString().Substring(2, 2) + cnpj + modelo + serie.ToString().PadLeft(3, '0') +
                         nfNumeroInicial.ToString().PadLeft(9, '0') + nfNumeroFinal.ToString().PadLeft(9, '0');
 
+            dicVariacoesParametro.Clear();
             if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
             {
                 if (notaXML.LNF_NOTA_FISCAL_SAIDA.ID_FILIAL_PFJ > 0)
@@ -486,6 +488,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
 
             XElement consSitNFe = new XElement(ns + "consSitNFe");
 
+            dicVariacoesParametro.Clear();
             if (notaXML.LNF_NOTA_FISCAL_SAIDA != null)
             {
                 if (notaXML.LNF_NOTA_FISCAL_SAIDA.ID_FILIAL_PFJ > 0)

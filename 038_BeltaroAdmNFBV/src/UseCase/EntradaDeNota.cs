@@ -979,7 +979,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
 
                 Administrativo.BM.TBC_PFJ filial = repositorioPFJ.BuscaFilial(cnpjFilial);
                 if ((filial == null) || (filial.TBC_FILIAL_LISTA == null))
-                    mensagens.Add("Não foi encontrada uma Filial para o CNPJ ", cnpjFilial);
+                    AdicionaMensagem(mensagens, "Não foi encontrada uma Filial para o CNPJ ", cnpjFilial);
                 else
                 {
                     /* Importando Notas de Entrada */
