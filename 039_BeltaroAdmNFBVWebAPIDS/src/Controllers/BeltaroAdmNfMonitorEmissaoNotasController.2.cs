@@ -167,7 +167,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 _opNotaSaida = _data.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == idNota).FirstOrDefault();
                 _opNotaEntrada = _data.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == idNota).FirstOrDefault();
 
-                if(_opNotaSaida != null)
+                if ((indicaSaida ? (object)_opNotaSaida : _opNotaEntrada) == null)
+                    throw new System.Exception("Nota Fiscal Não encontrada para Consulta.");
+
+                if(indicaSaida)
                     indicaCertificadoA3 = _opNotaSaida.INDICA_CERTIFICADO_A3;
                 else
                     indicaCertificadoA3 = _opNotaEntrada.INDICA_CERTIFICADO_A3;        
@@ -435,7 +438,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 _opNotaSaida = _data.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == envio.idNotaFiscal).FirstOrDefault();
                 _opNotaEntrada = _data.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == envio.idNotaFiscal).FirstOrDefault();
 
-                if(_opNotaSaida != null)
+                if ((envio.indicaSaida ? (object)_opNotaSaida : _opNotaEntrada) == null)
+                    throw new System.Exception("Nota Fiscal Não encontrada para Cancelamento.");
+
+                if(envio.indicaSaida)
                     indicaCertificadoA3 = _opNotaSaida.INDICA_CERTIFICADO_A3;
                 else
                     indicaCertificadoA3 = _opNotaEntrada.INDICA_CERTIFICADO_A3;           
@@ -469,7 +475,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 _opNotaSaida = _data.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == envio.idNotaFiscal).FirstOrDefault();
                 _opNotaEntrada = _data.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == envio.idNotaFiscal).FirstOrDefault();
 
-                if(_opNotaSaida != null)
+                if ((envio.indicaSaida ? (object)_opNotaSaida : _opNotaEntrada) == null)
+                    throw new System.Exception("Nota Fiscal Não encontrada para Inutilização.");
+
+                if(envio.indicaSaida)
                     indicaCertificadoA3 = _opNotaSaida.INDICA_CERTIFICADO_A3;
                 else
                     indicaCertificadoA3 = _opNotaEntrada.INDICA_CERTIFICADO_A3;            
