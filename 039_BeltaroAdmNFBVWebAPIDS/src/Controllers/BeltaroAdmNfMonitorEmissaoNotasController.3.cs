@@ -181,11 +181,18 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
                 bool notaCertA3 = true;
 
-                // The same id is looked up in both the exit and entry note tables; when both
-                // exist, the exit note decides the A3 flag.
-                nfSaida = db.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == idNota).FirstOrDefault();
+                // The id is looked up in the exit or the entry note table, as IndicaNfSaida
+                // tells.
+                if (indicaNFSaida.Value)
+                    nfSaida = db.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == idNota).FirstOrDefault();
+                else
+                    nfEntrada = db.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == idNota).FirstOrDefault();
 
-                nfEntrada = db.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == idNota).FirstOrDefault();
+                if (nfSaida == null && nfEntrada == null)
+                {
+                    listaErros.Add((long)idNotaXml, "Nota Fiscal Não encontrada para Cancelamento.");
+                    continue;
+                }
 
                 if (nfSaida != null)
                     notaCertA3 = nfSaida.INDICA_CERTIFICADO_A3;
@@ -194,8 +201,11 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
 
                 if (notaCertA3)
+                {
                     listaErros.Add((long)idNotaXml,
                         "Nota Fiscal deve ser enviada para o Cancelamento, pelo processo de envio do Certificado A3.");
+                    continue;
+                }
 
                 if (nfSaida != null)
                 {
@@ -211,8 +221,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
                 if (nfEntrada != null)
                 {
-                    // The entry note is checked as well, so a GERA note in either table is never
-                    // sent to cancellation.
+                    // An entry note is checked the same way, so a GERA note of either direction
+                    // is never sent to cancellation.
                     if (nfEntrada.INDICA_NF_GERA)
                     {
                         listaErros.Add((long)idNotaXml, 
