@@ -173,7 +173,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                                 // The signature is placed over the infNFe element of the stored
                                 // XML.
                                 string tagAssinatura = "infNFe";
-                                xmlTemp = assinaturaA3.AssinaturaNotaFiscal(noteFiscalXML.XML_GERADO, null, tagAssinatura, certificado);
+                                xmlTemp = assinaturaA3.AssinaturaNotaFiscal(noteFiscalXML.XML_GERADO, senha, tagAssinatura, certificado);
 
                                 // The signed XML replaces the stored one only after signing
                                 // succeeds, so a failure before this point never saves a partial
