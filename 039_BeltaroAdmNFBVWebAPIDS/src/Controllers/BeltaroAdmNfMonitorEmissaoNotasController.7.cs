@@ -67,7 +67,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
 
                     if (!certificadoA3)
+                    {
                         msgInvalida.Add(idNota.Value, "Nota Fiscal Não deve gerar XML com certificado A3 para Consulta.");
+                        continue;
+                    }
 
                     SaidaDeNota saidaNota = new SaidaDeNota();
 
@@ -135,7 +138,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
 
                     if (!certificadoA3)
+                    {
                         msgInvalida.Add(envio.idNotaFiscal, "Nota Fiscal Não deve gerar XML com certificado A3 para Cancelamento.");
+                        continue;
+                    }
 
                     SaidaDeNota saidaNota = new SaidaDeNota();
                     LnfNotaFiscalXml notaFiscalRetorno = saidaNota.CancelaNota(envio.idNotaFiscal, envio.indicaSaida, envio.motivo, envio.origemPDV, envio.preencheItensEImpostos, certificadoA3, envio.xmlAssinado);
@@ -193,7 +199,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
 
                     if (!certificadoA3)
+                    {
                         msgInvalida.Add(envio.idNotaFiscal, "Nota Fiscal Não deve gerar XML com certificado A3 para Inutilização.");
+                        continue;
+                    }
 
                     SaidaDeNota saidaNota = new SaidaDeNota();
                     LnfNotaFiscalXml notaFiscalRetorno = saidaNota.InutilizaNota(envio.idNotaFiscal, envio.indicaSaida, envio.motivo, certificadoA3, envio.xmlAssinado);
