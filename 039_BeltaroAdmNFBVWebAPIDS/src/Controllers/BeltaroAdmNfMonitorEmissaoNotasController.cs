@@ -369,8 +369,9 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			{
 				// Same rollback as the inner catch, for failures before signing. These include a
 				// missing issuer, a disabled A3 flag and a missing or wrong version parameter. The
-				// rollback only runs once the XML record and one of its invoices were loaded.
-				if (nFeEmissaoXml != null && notaFiscalsaida != null)
+				// rollback only runs once the XML record and one of its invoices were loaded, and
+				// not after the inner catch, which has already rolled back and dropped the context.
+				if (nf != null && nFeEmissaoXml != null && notaFiscalsaida != null)
 				{
 					nf.Entry(nFeEmissaoXml).State = EntityState.Modified;
 					nf.Entry(notaFiscalsaida).State = EntityState.Modified;
@@ -382,7 +383,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 					nf.SaveChanges();
 				}
 
-				else if(nFeEmissaoXml != null && notaFiscalEntrada != null)
+				else if(nf != null && nFeEmissaoXml != null && notaFiscalEntrada != null)
 				{
 					nf.Entry(nFeEmissaoXml).State = EntityState.Modified;
 					nf.Entry(notaFiscalEntrada).State = EntityState.Modified;
