@@ -166,9 +166,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 }
                 else
                 {
-                    // The note's own CNPJ is compared with the resolved supplier's CNPJ_CPF. It is
-                    // not compared with CnpjCpfNota, which is only used to select the notes.
-                    TBC_FORNECEDOR tbcFornecedorAux = listTbcFornecedor.Where(f => f.TBC_PFJ.CNPJ_CPF == nota.CNPJ_EMISSOR).FirstOrDefault();
+                    // The note's own CNPJ is matched with the posted supplier's CnpjCpfNota, and
+                    // that supplier's CnpjCpf is then compared with the resolved supplier's CNPJ_CPF.
+                    var fornNota = fornecedoresList.Where(f => f.CnpjCpfNota == nota.CNPJ_EMISSOR).FirstOrDefault();
+                    TBC_FORNECEDOR tbcFornecedorAux = fornNota == null ? null : listTbcFornecedor.Where(f => f.TBC_PFJ.CNPJ_CPF == fornNota.CnpjCpf).FirstOrDefault();
 
                     if (tbcFornecedorAux != null)
                     {
