@@ -71,28 +71,20 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 {
                     int CFOPPrincipal = 0;
 
-                    // Only the posted items of this invoice that already hold an operation are
-                    // counted.
-                    IQueryable<LNF_NOTA_FISCAL_ITEM_ENTRADA> queryItens = db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Where(item =>
-                                       item.ID_NOTA_FISCAL_ENTRADA == nota.ID_NOTA_FISCAL_ENTRADA && idItens.Contains(item.ID_NOTA_FISCAL_ITEM_ENTRADA)
-                                       && item.ID_OPERACAO_FINALIDADE != null);
-
-                    // Every touched invoice goes back to pending, even when its main operation is
-                    // left as it was.
+                    // Every touched invoice goes back to pending.
                     nota.LX_STATUS_RECEBIMENTO = byte.Parse(LX_STATUS_RECEBIMENTO.Pendente.Value);
                     
-                    var cfopS = queryItens.Select(item => new { item.ID_NOTA_FISCAL_ITEM_ENTRADA, item.ID_OPERACAO_FINALIDADE });
-                    var itensAux = cfopS.ToList();
+                    // Only the posted items of this invoice are counted, with the operations just
+                    // chosen for them.
+                    var itensAux = listAlterados.Where(item => item.ID_NOTA_FISCAL_ENTRADA == nota.ID_NOTA_FISCAL_ENTRADA).Select(item => new { item.ID_NOTA_FISCAL_ITEM_ENTRADA, item.ID_OPERACAO_FINALIDADE }).ToList();
                     if (CFOPPrincipal == 0)
                     {
                         
-                        // Majority vote runs only when this invoice has more posted items than
-                        // were changed in the whole request. Example: posted items with operations
-                        // 5, 5, 7 against two changed items gives 5; with a single invoice this
-                        // never holds, since both counts are equal.
-                        if (itensAux != null && itensAux.Count() > listAlterados.Count())
+                        // Majority vote over the changed items of this invoice. Example: changed
+                        // items with operations 5, 5, 7 gives 5.
+                        if (itensAux != null && itensAux.Count() > 0)
                         {
-                            // Ties go to whichever group comes first after the descending sort.
+                            // Ties go to the operation posted first (the in-memory sort is stable).
                             var cfopAux = itensAux.GroupBy(a => a.ID_OPERACAO_FINALIDADE).Select(g => new { ID_OPERACAO_FINALIDADE = g.Key, QTD = g.Count() }).OrderByDescending(x => x.QTD).First();
                             if (cfopAux != null)
                             {
@@ -105,9 +97,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                         }
                     }
 
-                    // An invoice that already has an operation keeps it; otherwise it takes the
-                    // vote result or the operation of the first changed item in the request, which
-                    // may belong to another invoice.
+                    // The vote above gives every touched invoice the operation of its own items; the
+                    // fallback to the first changed item applies only when no vote result exists.
                     if (nota.ID_OPERACAO_FINALIDADE == null)
                         if (listAlterados != null && listAlterados.Count() > 0)
                             nota.ID_OPERACAO_FINALIDADE = CFOPPrincipal != 0 ? CFOPPrincipal : listAlterados.FirstOrDefault().ID_OPERACAO_FINALIDADE;
