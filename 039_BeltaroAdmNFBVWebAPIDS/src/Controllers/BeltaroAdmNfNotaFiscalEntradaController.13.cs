@@ -236,9 +236,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             var where = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemEntradaParentComposition), jEntitySearch, false, false, false);
 
             // The rows are sorted by item sequence so that the exported rows follow the order of
-            // the items in the invoice.
+            // the items in the invoice, with the key breaking ties so that paged exports come out
+            // in a repeatable order.
             var beltaroLnfNotaFiscalItemEntradaParentCompositions = repository.Context.GetLnfNotaFiscalItemEntradaParentCompositionByEntitySearchNoAssociations(where, jEntitySearch)//Metodo completo que busca as entidades conforme criterio do front-end sem carregar as references
-                .OrderBy("ItemSequencia asc");//Ordenacao de pesquisa para efeito de exportacao
+                .OrderBy("ItemSequencia asc, IdNotaFiscalItemEntrada asc");//Ordenacao de pesquisa para efeito de exportacao
 
             //DECLARACAO DO OBJETO COM DESCRIÇÕES DOS ATRIBUTOS TANTO DO GRID MASTER QUANTO DOS DETAILS
             var metaData = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalItemEntrada", false);
