@@ -125,10 +125,9 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     {
                         var itemSku = sku.FirstOrDefault();
                         var sqlQuery = @"SELECT ID_ITEM_FISCAL_SKU FROM LX_PRD.PRD_ITEM_FISCAL_SKU WHERE ID_ITEM_FISCAL = {0}";
-                        // ExecuteSqlCommand returns the number of rows affected, not a selected
-                        // column, so IdItemFiscalSku receives that count rather than the ID the
-                        // query names.
-                        var idItemFiscalSku = beltaroOperacional.Database.ExecuteSqlCommand(sqlQuery, idItemFiscal);
+                        // The ID the query names is read from the first returned row; with no row,
+                        // IdItemFiscalSku receives 0.
+                        var idItemFiscalSku = beltaroOperacional.Database.SqlQuery<int>(sqlQuery, idItemFiscal).FirstOrDefault();
 
                         retorno = new LookUpPrdItemFiscalSku
                         {
