@@ -213,10 +213,9 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     if (skus.Any())
                     {
                         var sku = skus.FirstOrDefault();
-                        // ExecuteSqlCommand returns the count of affected rows, not a selected
-                        // column, so this value is what the SELECT reports as affected, not an id
-                        // read from the table.
-                        int idItemFiscalSku = beltaroContext.Database.ExecuteSqlCommand("SELECT ID_ITEM_FISCAL_SKU FROM LX_PRD.PRD_ITEM_FISCAL_SKU WHERE ID_ITEM_FISCAL = {0}", new object[] { idItemFiscal });
+                        // SqlQuery reads the selected column, so this value is the id read from the
+                        // table, or zero when no row matches.
+                        int idItemFiscalSku = beltaroContext.Database.SqlQuery<int>("SELECT ID_ITEM_FISCAL_SKU FROM LX_PRD.PRD_ITEM_FISCAL_SKU WHERE ID_ITEM_FISCAL = {0}", new object[] { idItemFiscal }).FirstOrDefault();
                         skuItemFiscal = new LookUpPrdItemFiscalSkuProduto()
                         {
                             CodSku = sku.COD_SKU,
@@ -261,8 +260,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
                     Beltaro.Administrativo.BM.LNF_NOTA_FISCAL_XML lnfNotaFiscalXml = regraNfe.GetLNF_NOTA_FISCAL_XML(idNota, true);
 
-                    // A missing XML record is added to the repository, but the local variable
-                    // stays null and is passed that way into the steps below.
+                    // A missing XML record is added to the repository and read back with its
+                    // invoice, as an existing one is read, and passed into the steps below.
                     if (lnfNotaFiscalXml == null)
                     {
                         regraNfe.AdicionaNotaXmlAoRepositorio(new Beltaro.Administrativo.BM.LNF_NOTA_FISCAL_XML
@@ -272,6 +271,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                             NF_SERIE = NotaFiscalSaida.NF_SERIE,
                             LX_STATUS_NFE = NotaFiscalSaida.LX_STATUS_NFE
                         });
+                        lnfNotaFiscalXml = regraNfe.GetLNF_NOTA_FISCAL_XML(idNota, true);
                     }
 
                     // A mirror invoice has its number cleared to -1 on both the XML record and the
