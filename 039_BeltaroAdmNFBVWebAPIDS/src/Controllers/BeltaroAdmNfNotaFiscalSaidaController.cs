@@ -235,9 +235,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public LnfNotaFiscalXml CancelaNota(long idNota, [FromBody] bool indicaSaida, string justificativa, bool origemPDV = false, bool preencheItensEImpostos = false)
         {
             // The same idNota is looked up in both the outgoing and the incoming invoice tables,
-            // because indicaSaida is not used to pick one. If no outgoing row matches, the
-            // incoming row is used, and when neither exists the certificate check throws a
-            // NullReferenceException.
+            // and indicaSaida picks the row whose certificate flag decides, as it picks the
+            // invoice that SaidaDeNota.CancelaNota cancels. A missing row is refused as not found.
             LNF_NOTA_FISCAL_ENTRADA notaFiscalEntrada = null;
             LNF_NOTA_FISCAL_SAIDA notaFiscalSaida = null;
 
@@ -255,7 +254,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             var queryV = @"SELECT * FROM LX_LNF.LNF_NOTA_FISCAL_ENTRADA NF                                    
                                     WHERE ID_NOTA_FISCAL_ENTRADA = {0}";
             notaFiscalEntrada = lx.Database.SqlQuery<LNF_NOTA_FISCAL_ENTRADA>(queryV, idNota).FirstOrDefault();
-            if (notaFiscalSaida != null)
+            if ((indicaSaida ? (object)notaFiscalSaida : notaFiscalEntrada) == null)
+                throw new Exception("Nota não encontrada!");
+
+            if (indicaSaida)
                 certA3 = notaFiscalSaida.INDICA_CERTIFICADO_A3;
             else
                 certA3 = notaFiscalEntrada.INDICA_CERTIFICADO_A3;
@@ -295,14 +297,16 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
             var certA3 = true;
 
-            // This repeats the lookup order used by CancelaNota through LINQ instead of raw SQL.
-            // The outgoing table wins if both tables hold the id, and a missing id in both throws
-            // a NullReferenceException on the incoming row.
+            // This repeats the lookup used by CancelaNota through LINQ instead of raw SQL:
+            // indicaSaida picks the table, and a missing row is refused as not found.
             notaFiscalSaida = lx.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == idNota)
                               .FirstOrDefault();
             notaFiscalEntrada = lx.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == idNota)
                               .FirstOrDefault();
-            if (notaFiscalSaida != null)
+            if ((indicaSaida ? (object)notaFiscalSaida : notaFiscalEntrada) == null)
+                throw new Exception("Nota não encontrada!");
+
+            if (indicaSaida)
                 certA3 = notaFiscalSaida.INDICA_CERTIFICADO_A3;
             else
                 certA3 = notaFiscalEntrada.INDICA_CERTIFICADO_A3;
