@@ -1086,9 +1086,25 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
             return entityResult;
         }
 
+        [LcfAgrupadorRegraFilialQueryCustomAuthorizationAutoAttribute()]
         [IgnoreAttribute]
         public int GetLcfAgrupadorRegraFilialCounting(string serializedEntitySearch)
         {
+            // Same guard as above, with the operation name of this method.
+            if (!this.IsSecure)
+            {
+                if ((this.AuthorizationContext == null)
+                       || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLcfAgrupadorRegraFilialCounting"))
+                {
+                    var selfIsSecure = new LcfAgrupadorRegraFilialQueryCustomAuthorizationAutoAttribute();
+
+                    var result = selfIsSecure.Authorize(this);
+                    if (result != AuthorizationResult.Allowed)
+                        throw new DomainException(result.ErrorMessage);
+                    this.IsSecure = true;
+                }
+            }
+
             // The count takes only the serialized search. A jEntitySearch filter used when paging
             // is not part of it, so the count covers the unfiltered set of that search.
             var entitySearchList = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
