@@ -1035,6 +1035,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
         [Ignore()]
         public Int32 GetLcfAgrupadorRegraProdutoCounting(String serializedEntitySearch)
         {
+            // Verifica se a consulta já está autorizada;
+            if (!this.IsSecure && (AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLcfAgrupadorRegraProdutoCounting")))
+            {
+                var authRes = (new LcfAgrupadorRegraProdutoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
+                if (!authRes.Equals(AuthorizationResult.Allowed)) throw new DomainException(authRes.ErrorMessage);
+                IsSecure = true;
+            }
+
             //Prepara o filtro
             List<EntitySearch> entityExpressions = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch); ;
             String filter = String.Empty;
