@@ -34,6 +34,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS
 		private string connectionString;
 		private static ISecurityHelper _securityHelper;
 		private bool _hasGpeconControl;
+		private bool _gpeconControlComputed;
 		private BeltaroFederado _dbContext;
 
 		public bool IsSecure	{ get; set; }	
@@ -69,7 +70,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS
 
 		public bool HasGpeconControl
 		{
-			get { return _hasGpeconControl; }
+			get { return DbContext != null && _hasGpeconControl; }
 		}
 
 		protected BeltaroFederado DbContext
@@ -80,10 +81,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS
 				{
 					_dbContext = new BeltaroFederado(this.connectionString, this.Headers);
 					((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
-					// The flag is set only when the context is created here. It is true when
+				}
+				if (!_gpeconControlComputed)
+				{
+					// The flag is computed once, on first access to the context. It is true when
 					// IdGpecon is positive and either the user is not multi-Gpecon or IdGpecon
 					// differs from IdBeltaro.
 					_hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
+					_gpeconControlComputed = true;
 				}
 				return _dbContext;
 			}
