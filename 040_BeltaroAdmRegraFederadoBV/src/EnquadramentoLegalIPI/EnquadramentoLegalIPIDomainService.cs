@@ -516,6 +516,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
                 List<EntitySearch> entitiesSearch = new List<EntitySearch>();
                 entitiesSearch.Add(entitySearch);
 
+                BeltaroFederado dbContext = this.DbContext;
                 List<EntitySearch> filteredEntitiesSearch = EntitySearch.ReplaceFieldToFilterDataKey(entitiesSearch, typeof(LookUpLcfImposto), !HasGpeconControl);
 
                 DbContextExtensions.GetEntityQueryExpression(filteredEntitiesSearch, ref where, parameters, string.Empty, "it", 0);
