@@ -230,9 +230,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
             }
             set
             {
-                // This is the id chosen through the lookup for the second purpose. Since
-                // OnSavingChanges replaces it with IdOperacaoFinalidade on insert and update, the
-                // value set here does not survive a save.
+                // This is the id chosen through the lookup for the second purpose. OnSavingChanges
+                // fills it from IdOperacaoFinalidade on insert and update only when it is still
+                // empty, so a value set here survives a save.
                 if ((_IdOperacaoFinalidade1 != value))
                 {
                     this.ValidateProperty("IdOperacaoFinalidade1", value);
@@ -428,12 +428,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
             // nothing.
             if (changeOperation == System.ServiceModel.DomainServices.Server.ChangeOperation.Update || changeOperation == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert)
             {
-                // On every insert or update the second purpose id is overwritten with the first,
-                // so whatever the lookup put into IdOperacaoFinalidade1 is discarded before
-                // saving. Because the setter is bypassed, no validation runs and no change
-                // notification is raised for IdOperacaoFinalidade1. Delete and other operations
-                // leave both ids as they are.
-                _IdOperacaoFinalidade1      = _IdOperacaoFinalidade;
+                // On insert or update the second purpose id is filled from the first only when it
+                // is still empty, so a value chosen through the lookup is kept. Because the setter
+                // is bypassed, no validation runs and no change notification is raised for
+                // IdOperacaoFinalidade1. Delete and other operations leave both ids as they are.
+                if (_IdOperacaoFinalidade1.IsNullOrEmpty())
+                    _IdOperacaoFinalidade1      = _IdOperacaoFinalidade;
             }
         }
     }
