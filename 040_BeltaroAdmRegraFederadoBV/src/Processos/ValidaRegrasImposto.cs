@@ -17,9 +17,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.Processos
         /// </summary>
         public void VerificaRegrasImposto(LcfImpostoRegra regra, ChangeOperation pChangeOperation)
         {
-            // ValorAliquota is rejected when the base modality equals ValorQuantidade. Both sides
+            // ValorAliquota is rejected when the base modality differs from ValorQuantidade. Both sides
             // are compared through ToString().
-            if (regra.ValorAliquota > 0 && regra.LxModalidadeBase.ToString() == LX_MODALIDADE_BASE.ValorQuantidade.Value.ToString())
+            if (regra.ValorAliquota > 0 && regra.LxModalidadeBase.ToString() != LX_MODALIDADE_BASE.ValorQuantidade.Value.ToString())
             {
                 throw new DomainException(
                     "O Campo Alíquota Valor só pode ser preenchido quando a Modalidade Base for Valor por Quantidade.");
