@@ -54,7 +54,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 		[XmlAttribute]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name=@"Início da Vigência", Description=@"", Order=15, AutoGenerateField=true, GroupName=@"", ResourceType=null)]
-		[FunctionalPoint(@"Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LCF_IMPOSTO_REGRA.VIGENCIA_DE];IsMeasure[false]")]
+		[FunctionalPoint(@"Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LCF_IMPOSTO_REGRA.VIGENCIA_DE];IsMeasure[false]")]
 		[BeltaroPublicationField(IsSuggestion=((bool)(false)), LookUpInfo=@"", EdmKey=@"LCF_IMPOSTO_REGRA.VIGENCIA_DE")]
 		[DataMember(Name="VigenciaDe", EmitDefaultValue=true)]
 		public DateTime? VigenciaDe
