@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido;
 
@@ -56,10 +57,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.InfraEstrutura
                             lcfImpostoEmbutido.CodExTipi = cols[1];
 
                             //Aliquotas
-                            lcfImpostoEmbutido.AliquotaOrigemNacional = Convert.ToDecimal(cols[4].Replace(".", ","));
-                            lcfImpostoEmbutido.AliquotaOrigemImportado = Convert.ToDecimal(cols[5].Replace(".", ","));
-                            lcfImpostoEmbutido.AliquotaEstadual = Convert.ToDecimal(cols[6].Replace(".", ","));
-                            lcfImpostoEmbutido.AliquotaMunicipal = Convert.ToDecimal(cols[7].Replace(".", ","));
+                            lcfImpostoEmbutido.AliquotaOrigemNacional = Convert.ToDecimal(cols[4].Replace(".", ","), new CultureInfo("pt-BR"));
+                            lcfImpostoEmbutido.AliquotaOrigemImportado = Convert.ToDecimal(cols[5].Replace(".", ","), new CultureInfo("pt-BR"));
+                            lcfImpostoEmbutido.AliquotaEstadual = Convert.ToDecimal(cols[6].Replace(".", ","), new CultureInfo("pt-BR"));
+                            lcfImpostoEmbutido.AliquotaMunicipal = Convert.ToDecimal(cols[7].Replace(".", ","), new CultureInfo("pt-BR"));
 
                             //vigência
                             lcfImpostoEmbutido.DataInicioVigencia = Convert.ToDateTime(cols[8]);
