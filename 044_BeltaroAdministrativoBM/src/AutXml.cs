@@ -14,6 +14,7 @@ namespace Beltaro.Administrativo.BM
         /// <summary>
         /// Database-generated key; an int here, whereas ItemNF uses a long.
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID AutXml")]
         public int IdAutXml { get; set; }
