@@ -163,7 +163,7 @@ namespace Beltaro.Administrativo.BM.Helper
             if (validation != null &&
                 validation.Errors != null && validation.Errors.Count > 0)
             {
-                var lista = validation;
+                var lista = new ValidationData() { Errors = new List<FieldErrorData>() };
                 lista.Errors.AddRange(validation.Errors);
                 return lista;
             }
