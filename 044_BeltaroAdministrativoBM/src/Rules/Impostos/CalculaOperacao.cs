@@ -34,12 +34,13 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                 if (i < expr.Length - 1)
                 {
                     // Two-character operators are checked before single characters so "<=" is not
-                    // split into "<" and "=".
+                    // split into "<" and "=". The pending number is pushed only when there is one,
+                    // since a ')' just before the operator has already pushed its value.
                     string tt = expr.Substring(i, 2);
 
                     if (tt == "<=" || tt == ">=" || tt == "==")
                     {
-                        stack.Push(numberT);
+                        if (numberT != "") stack.Push(numberT);
                         numberT = "";
                         stack.Push(tt);
                         i++;
@@ -111,18 +112,17 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
 
                 lExp.ForEach(f => lInverted.Add(f));
 
-                // Swaps each adjacent pair to turn the reversed tokens back into sign-then-number
-                // order. For "-5+3", lExp is 3, +, 5, - and becomes +, 3, -, 5, then "3-5" after
-                // dropping the leading "+", which evaluates to -2.
+                // Reverses the tokens back into reading order. A leading "-" gets a "0" before it
+                // and any other leading operator is dropped. For "-5+3", lExp is 3, +, 5, - and
+                // becomes "0-5+3", which evaluates to -2.
                 for (int i = 0; i < lExp.Count; i++)
                 {
-                    if (i % 2 == 0)
-                        lInverted[i + 1] = lExp[i];
-                    else
-                        lInverted[i - 1] = lExp[i];
+                    lInverted[lExp.Count - 1 - i] = lExp[i];
                 }
 
-                if (lInverted[0] == "+")
+                if (lInverted[0] == "-")
+                    lInverted.Insert(0, "0");
+                else
                     lInverted.RemoveAt(0);
 
                 lExp = lInverted;
@@ -139,9 +139,11 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
             }
             else
             {
-                // Operators are reduced in four passes, division, multiplication, addition, then
-                // subtraction, each scanning from the end of the reversed list. After a reduction
-                // the index jumps back two so the result is not read again as an operand.
+                // Operators are reduced in three passes, division, multiplication, then addition and
+                // subtraction together, each scanning from the end of the reversed list, that is left
+                // to right, so "10-2-3" is 5 and "1-2+3" is 2. After a reduction the result sits at
+                // proc - 1; the index is set there, so the loop's decrement moves on to the next
+                // operator and "10/2/5" is reduced as (10/2)/5.
                 for (int proc = (lExp.Count - 2); proc >= 0; proc--)
                 {
                     if (lExp[proc] == "/")
@@ -153,7 +155,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                         lExp[proc] = (Convert.ToDecimal(lExp[proc + 1].ToString().Replace(".", ",")) / Convert.ToDecimal(lExp[proc - 1].ToString().Replace(".", ","))).ToString().Replace(",", ".");
                         lExp.RemoveAt(proc + 1);
                         lExp.RemoveAt(proc - 1);
-                        proc = proc - 2;
+                        proc = proc - 1;
                     }
                 }
 
@@ -164,29 +166,18 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                         lExp[proc] = (Convert.ToDecimal(lExp[proc + 1].ToString().Replace(".", ",")) * Convert.ToDecimal(lExp[proc - 1].ToString().Replace(".", ","))).ToString().Replace(",", ".");
                         lExp.RemoveAt(proc + 1);
                         lExp.RemoveAt(proc - 1);
-                        proc = proc - 2;
+                        proc = proc - 1;
                     }
                 }
 
                 for (int proc = (lExp.Count - 2); proc >= 0; proc--)
                 {
-                    if (lExp[proc] == "+")
+                    if (lExp[proc] == "+" || lExp[proc] == "-")
                     {
-                        lExp[proc] = (Convert.ToDecimal(lExp[proc + 1].ToString().Replace(".", ",")) + Convert.ToDecimal(lExp[proc - 1].ToString().Replace(".", ","))).ToString().Replace(",", ".");
+                        lExp[proc] = (Convert.ToDecimal(lExp[proc + 1].ToString().Replace(".", ",")) + (lExp[proc] == "+" ? 1m : -1m) * Convert.ToDecimal(lExp[proc - 1].ToString().Replace(".", ","))).ToString().Replace(",", ".");
                         lExp.RemoveAt(proc + 1);
                         lExp.RemoveAt(proc - 1);
-                        proc = proc - 2;
-                    }
-                }
-
-                for (int proc = (lExp.Count - 2); proc >= 0; proc--)
-                {
-                    if (lExp[proc] == "-")
-                    {
-                        lExp[proc] = (Convert.ToDecimal(lExp[proc + 1].ToString().Replace(".", ",")) - Convert.ToDecimal(lExp[proc - 1].ToString().Replace(".", ","))).ToString().Replace(",", ".");
-                        lExp.RemoveAt(proc + 1);
-                        lExp.RemoveAt(proc - 1);
-                        proc = proc - 2;
+                        proc = proc - 1;
                     }
                 }
 
@@ -224,16 +215,16 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                             rr = (n1 * n2);
                             break;
                         case "<":
-                            rr = (decimal)((n2 < n1) ? 1 : 0);
+                            rr = (decimal)((n1 < n2) ? 1 : 0);
                             break;
                         case ">":
-                            rr = (decimal)((n2 > n1) ? 1 : 0);
+                            rr = (decimal)((n1 > n2) ? 1 : 0);
                             break;
                         case "<=":
-                            rr = (decimal)((n2 <= n1) ? 1 : 0);
+                            rr = (decimal)((n1 <= n2) ? 1 : 0);
                             break;
                         case ">=":
-                            rr = (decimal)((n2 >= n1) ? 1 : 0);
+                            rr = (decimal)((n1 >= n2) ? 1 : 0);
                             break;
                         case "==":
                             rr = (decimal)((n2 == n1) ? 1 : 0);
