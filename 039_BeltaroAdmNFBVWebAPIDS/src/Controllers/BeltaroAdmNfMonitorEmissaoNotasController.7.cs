@@ -61,7 +61,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     nfs = (from n in contexto.LNF_NOTA_FISCAL_SAIDA where n.ID_NOTA_FISCAL_SAIDA == idNota select n).FirstOrDefault();
                     nfe = (from n in contexto.LNF_NOTA_FISCAL_ENTRADA where n.ID_NOTA_FISCAL_ENTRADA == idNota select n).FirstOrDefault();
 
-                    if (nfs != null)
+                    if ((aConsultar.Value ? (object)nfs : nfe) == null)
+                        throw new Exception("Nota Fiscal Não encontrada para Consulta.");
+
+                    if (aConsultar.Value)
                         certificadoA3 = nfs.INDICA_CERTIFICADO_A3;
                     else
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
@@ -132,7 +135,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     nfs = (from n in contexto.LNF_NOTA_FISCAL_SAIDA where n.ID_NOTA_FISCAL_SAIDA == envio.idNotaFiscal select n).FirstOrDefault();
                     nfe = (from n in contexto.LNF_NOTA_FISCAL_ENTRADA where n.ID_NOTA_FISCAL_ENTRADA == envio.idNotaFiscal select n).FirstOrDefault();
 
-                    if (nfs != null)
+                    if ((envio.indicaSaida ? (object)nfs : nfe) == null)
+                        throw new Exception("Nota Fiscal Não encontrada para Cancelamento.");
+
+                    if (envio.indicaSaida)
                         certificadoA3 = nfs.INDICA_CERTIFICADO_A3;
                     else
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
@@ -193,7 +199,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     nfs = (from n in contexto.LNF_NOTA_FISCAL_SAIDA where n.ID_NOTA_FISCAL_SAIDA == envio.idNotaFiscal select n).FirstOrDefault();
                     nfe = (from n in contexto.LNF_NOTA_FISCAL_ENTRADA where n.ID_NOTA_FISCAL_ENTRADA == envio.idNotaFiscal select n).FirstOrDefault();
 
-                    if (nfs != null)
+                    if ((envio.indicaSaida ? (object)nfs : nfe) == null)
+                        throw new Exception("Nota Fiscal Não encontrada para Inutilização.");
+
+                    if (envio.indicaSaida)
                         certificadoA3 = nfs.INDICA_CERTIFICADO_A3;
                     else
                         certificadoA3 = nfe.INDICA_CERTIFICADO_A3;
