@@ -42,16 +42,24 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 _notaFiscalSaida = _bmBeltaroAdministrativo.LNF_NOTA_FISCAL_SAIDA.Where(n => n.ID_NOTA_FISCAL_SAIDA == _idNota).FirstOrDefault();
                 _notaFiscalEntrada = _bmBeltaroAdministrativo.LNF_NOTA_FISCAL_ENTRADA.Where(n => n.ID_NOTA_FISCAL_ENTRADA == _idNota).FirstOrDefault();
 
-                // The same id is searched in both the outgoing and incoming tables. If both have a
-                // row, the outgoing one decides the A3 flag. The id must exist in at least one
-                // table.
-                if (_notaFiscalSaida != null)
+                // The same id is searched in both the outgoing and incoming tables; IndicaNfSaida
+                // picks the row that decides the A3 flag. A missing row is reported and skipped.
+                if ((_indicaNfSaida.Value ? (object)_notaFiscalSaida : _notaFiscalEntrada) == null)
+                {
+                    _retNotasInutilizadas.Add(_idNota.Value, "Nota Fiscal Não encontrada para Inutilização.");
+                    continue;
+                }
+
+                if (_indicaNfSaida.Value)
                     _flagNfa3 = _notaFiscalSaida.INDICA_CERTIFICADO_A3;
                 else
                     _flagNfa3 = _notaFiscalEntrada.INDICA_CERTIFICADO_A3;
 
                 if (_flagNfa3)
+                {
                     _retNotasInutilizadas.Add(_idNota.Value, "Nota Fiscal deve ser enviada para a Inutiliza��o, pelo processo de envio do Certificado A3.");
+                    continue;
+                }
 
                 SaidaDeNota _saidaDeNota = new SaidaDeNota();
                 Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml _ret = _saidaDeNota.InutilizaNota(_idNota.Value, _indicaNfSaida.Value, _justificativa, false, null);
