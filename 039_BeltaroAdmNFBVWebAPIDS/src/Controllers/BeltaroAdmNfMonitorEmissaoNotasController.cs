@@ -314,7 +314,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                         // The signature is applied to the infNFe element of the XML.
                         string decisionTag = "infNFe";
 
-                        result = AssinaturaNotaCertificadoA3.AssinaturaNotaFiscal(nFeEmissaoXml.XML_GERADO, null, decisionTag, x509Certificate2);
+                        result = AssinaturaNotaCertificadoA3.AssinaturaNotaFiscal(nFeEmissaoXml.XML_GERADO, password, decisionTag, x509Certificate2);
 
                         // The entry is marked Modified before the new XML is assigned, so
                         // SaveChanges writes the signed XML.
