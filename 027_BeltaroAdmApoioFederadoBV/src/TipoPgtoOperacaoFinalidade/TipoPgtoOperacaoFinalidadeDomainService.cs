@@ -70,7 +70,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade
 
         public bool HasGpeconControl
         {
-            get { return _hasGpeconControl; }
+            get { return DbContext != null && _hasGpeconControl; }
         }
 
         protected Beltaro.Federado.BM.BeltaroFederado DbContext
@@ -78,8 +78,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade
             get
             {
                     // The context is created lazily on first use. Its creation also fixes
-                    // HasGpeconControl, so that flag reads false until DbContext has been touched
-                    // at least once.
+                    // HasGpeconControl, whose getter reads DbContext first.
                     if (_dbContext == null)
                     {
                         _dbContext = new Beltaro.Federado.BM.BeltaroFederado(connectionString, Headers);
