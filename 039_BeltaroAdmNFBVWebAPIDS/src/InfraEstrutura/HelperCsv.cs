@@ -1,6 +1,7 @@
 using Beltaro.Adm.NF.BV.NotaFiscalSaldo;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -30,14 +31,14 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.InfraEstrutura
                         if (!String.IsNullOrEmpty(codigoItemFiscal))
                         {
                             ns.CodItemFiscal = codigoItemFiscal;
-                            ns.ValorBcUnitariaIcmsSt = (!String.IsNullOrEmpty(row[1])) ? Convert.ToDecimal(row[1].Replace(".", ",")) : 0;
-                            ns.ValorBcUnitariaFcpSt = (!String.IsNullOrEmpty(row[2])) ? Convert.ToDecimal(row[2].Replace(".", ",")) : 0;
-                            ns.AliquotaSt = (!String.IsNullOrEmpty(row[3])) ? Convert.ToDecimal(row[3].Replace(".", ",")) : 0;
-                            ns.AliquotaFcpSt = (!String.IsNullOrEmpty(row[4])) ? Convert.ToDecimal(row[4].Replace(".", ",")) : 0;
-                            ns.ValorUnitarioIcmsSt = (!String.IsNullOrEmpty(row[5])) ? Convert.ToDecimal(row[5].Replace(".", ",")) : 0;
-                            ns.ValorUnitarioFcpSt = (!String.IsNullOrEmpty(row[6])) ? Convert.ToDecimal(row[6].Replace(".", ",")) : 0;
-                            ns.ValorUnIcmsSubstituto = (!String.IsNullOrEmpty(row[7])) ? Convert.ToDecimal(row[7].Replace(".", ",")) : 0;
-                            ns.QtdeSaldo = (!String.IsNullOrEmpty(row[8])) ? Convert.ToDecimal(row[8].Replace(".", ",")) : 0;
+                            ns.ValorBcUnitariaIcmsSt = (!String.IsNullOrEmpty(row[1])) ? Convert.ToDecimal(row[1].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.ValorBcUnitariaFcpSt = (!String.IsNullOrEmpty(row[2])) ? Convert.ToDecimal(row[2].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.AliquotaSt = (!String.IsNullOrEmpty(row[3])) ? Convert.ToDecimal(row[3].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.AliquotaFcpSt = (!String.IsNullOrEmpty(row[4])) ? Convert.ToDecimal(row[4].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.ValorUnitarioIcmsSt = (!String.IsNullOrEmpty(row[5])) ? Convert.ToDecimal(row[5].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.ValorUnitarioFcpSt = (!String.IsNullOrEmpty(row[6])) ? Convert.ToDecimal(row[6].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.ValorUnIcmsSubstituto = (!String.IsNullOrEmpty(row[7])) ? Convert.ToDecimal(row[7].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
+                            ns.QtdeSaldo = (!String.IsNullOrEmpty(row[8])) ? Convert.ToDecimal(row[8].Replace(".", ","), new CultureInfo("pt-BR")) : 0;
                             ns.Cnpj = (!String.IsNullOrEmpty(row[9])) ? (row[9].Replace(".", "").Replace("/", "")) : String.Empty;
                             ns.QtdeOriginal = 0;
 
