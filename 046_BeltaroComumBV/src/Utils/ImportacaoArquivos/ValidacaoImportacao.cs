@@ -100,7 +100,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                     value = value.Replace(".", "");
 
             decimal item;
-            decimal.TryParse(value.Replace(".", ","), out item);
+            decimal.TryParse(value.Replace(".", ","), System.Globalization.NumberStyles.Number, new System.Globalization.CultureInfo("pt-BR"), out item);
             return item;
         }
 
@@ -173,7 +173,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
 
             bool item;
             decimal novoValor;
-            item = decimal.TryParse(value.Replace(".", ","), out novoValor);
+            item = decimal.TryParse(value.Replace(".", ","), System.Globalization.NumberStyles.Number, new System.Globalization.CultureInfo("pt-BR"), out novoValor);
             return !item;
         }
     }
