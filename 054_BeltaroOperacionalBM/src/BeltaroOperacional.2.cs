@@ -294,10 +294,22 @@ namespace Beltaro.Operacional.BM
             // unless DetectChanges is called or the entry state is set.
             Configuration.AutoDetectChangesEnabled = false;
 
-            // This runs a command on the database every time a context is built, so a reachable
-            // database is needed to construct one; reads from this context can then see rows other
-            // transactions have not committed.
-            Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+            // Each time this context opens its connection outside a transaction scope it runs this statement, so
+            // reads from this context can see rows other transactions have not committed unless a caller changes
+            // the isolation level later; a connection opened inside a scope keeps the scope's isolation level. The
+            // command goes through EF's command interceptors, as the context's own commands do.
+            Database.Connection.StateChange += (sender, e) =>
+            {
+                if (e.CurrentState == ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                {
+                    using (DbCommand command = ((DbConnection)sender).CreateCommand())
+                    {
+                        command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+                        System.Data.Entity.Infrastructure.Interception.DbInterception.Dispatch.Command.NonQuery(command,
+                            new System.Data.Entity.Infrastructure.Interception.DbCommandInterceptionContext().WithDbContext(this));
+                    }
+                }
+            };
         }
         #region Ajustes
 
