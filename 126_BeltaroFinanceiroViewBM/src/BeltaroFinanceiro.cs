@@ -38,9 +38,19 @@ namespace Beltaro.Financeiro.View.BM
             this.Database.Log = s => { };
             this.Configuration.LazyLoadingEnabled = true;
             this.Configuration.AutoDetectChangesEnabled = false;
-            // Reads see uncommitted data, as in the sibling contexts; the statement is SQL Server's.
+            // Reads see uncommitted data, as in the sibling contexts: each open of the connection outside a transaction
+            // scope runs the statement (inside a scope the scope's isolation level applies). The statement is SQL
+            // Server's, so other databases (the SQLite stand-in) keep their own isolation.
             if (this.Database.Connection is System.Data.SqlClient.SqlConnection)
-                this.Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+                this.Database.Connection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = ((System.Data.Common.DbConnection)sender).CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+                            command.ExecuteNonQuery();
+                        }
+                };
         }
 
         private static string GetConnectionString(string connectionName, Dictionary<string, string> headers)

@@ -78,10 +78,19 @@ namespace Beltaro.Contabilidade.BM
             this.Configuration.ValidateOnSaveEnabled = true;
             this.Configuration.AutoDetectChangesEnabled = false;
 
-            // Reads see uncommitted data, as in the sibling contexts. The statement is SQL Server's, so other
-            // databases (the SQLite stand-in) keep their own isolation.
+            // Reads see uncommitted data, as in the sibling contexts: each open of the connection outside a transaction
+            // scope runs the statement (inside a scope the scope's isolation level applies). The statement is SQL
+            // Server's, so other databases (the SQLite stand-in) keep their own isolation.
             if (this.Database.Connection is System.Data.SqlClient.SqlConnection)
-                this.Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+                this.Database.Connection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = ((System.Data.Common.DbConnection)sender).CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+                            command.ExecuteNonQuery();
+                        }
+                };
         }
         #endregion
 
