@@ -239,8 +239,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                     // Parcelas
                     List<LNF_CONDICAO_PAGAMENTO_PARCELA> parcelas = new List<LNF_CONDICAO_PAGAMENTO_PARCELA>(); ;
-                    // A null source list leaves the new condition with no instalment list
-                    // assigned. An empty list assigns an empty one.
+                    // A null source list leaves the new condition with the empty instalment list
+                    // it is built with. An empty list assigns an empty one.
                     if (condicaoPagamento.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA != null)
                     {
                         foreach (var p in condicaoPagamento.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA)
