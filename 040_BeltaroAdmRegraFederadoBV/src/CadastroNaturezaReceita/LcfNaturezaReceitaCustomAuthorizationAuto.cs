@@ -27,9 +27,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
-            // Authorization is skipped only when a domain service was found and reports it is not
-            // secure. With no service, the central check always runs.
-            if (domainService != null && !domainService.IsSecure)
+            // Authorization is skipped only when a domain service was found and reports it is
+            // already secure. With no service, the central check always runs.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // When no domain service is available, the request's HTTP headers are passed instead.
             // The resource key names the assembly, namespace and entity separated by '#', so it
@@ -75,9 +75,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
-            // A missing domain service is treated as secured, so the insert check is never skipped
-            // unless a service explicitly reports IsSecure as false.
-            if (domainService != null && !domainService.IsSecure)
+            // The insert check is skipped only for a service that reports IsSecure as true, that
+            // is, one whose check already passed.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Insert right against the same resource key used by the update,
             // delete and query checks. Only the AuthorizationType differs between the four
@@ -119,9 +119,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
-            // Deletes bypass the central checker only for a service that is present and not
+            // Deletes bypass the central checker only for a service that is present and already
             // secure.
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Delete right. Headers come from the domain service when one is
             // known, otherwise from the current HTTP request.
@@ -163,8 +163,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
             // Reads are allowed without a check only when the service is present and reports it is
-            // not secure.
-            if (domainService != null && !domainService.IsSecure)
+            // already secure.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Query right on the same resource key as the write operations.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
