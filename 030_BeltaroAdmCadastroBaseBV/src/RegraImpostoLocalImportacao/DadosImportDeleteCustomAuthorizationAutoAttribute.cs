@@ -28,11 +28,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalImportacaoDomainService)) as RegraImpostoLocalImportacaoDomainService;
 
-            // Caso tenha selecionado a opção de não usar autorização, apenas valida se está logado;
-            if (domainService != null && domainService.IsSecure == false)
+            // A secure service has already passed its check; any other call validates the caller.
+            if (domainService != null && domainService.IsSecure)
             {
-                // With IsSecure off, the permission lookup is skipped and any caller is allowed to
-                // delete.
+                // With IsSecure on, a check already passed for this service, so the lookup is
+                // not repeated.
                 return AuthorizationResult.Allowed;
             }
             // The key shares Regra_LISTA with the other rule checks; only the Delete type

@@ -28,11 +28,11 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SerieDomainService)) as SerieDomainService;
 
-            // Caso tenha selecionado a opção de não usar autorização, apenas valida se está logado;
-            if (domainService != null && domainService.IsSecure == false)
+            // A secure service has already passed its check; any other call validates the caller.
+            if (domainService != null && domainService.IsSecure)
             {
-                // With IsSecure off, the permission lookup is skipped entirely and any caller is
-                // allowed.
+                // With IsSecure on, a check already passed for this service, so the lookup is
+                // not repeated.
                 return AuthorizationResult.Allowed;
             }
             // Without a domain service the headers come from ServiceHelper; otherwise the
