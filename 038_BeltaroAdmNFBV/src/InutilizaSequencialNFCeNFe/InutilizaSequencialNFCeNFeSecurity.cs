@@ -16,7 +16,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         private InutilizaSequencialNFCeNFeDomainService _domainService = null;
 
         /// <summary>
-        /// Gives one of three outcomes: allowed outright when security is off, the result of the
+        /// Gives one of three outcomes: allowed outright when the service is already secure, the result of the
         /// Update check for this resource key, or, with no domain service at all, the same check
         /// using the current request's HTTP headers.
         /// </summary>
@@ -26,9 +26,9 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            // A service with IsSecure false bypasses the permission check entirely. With no
-            // service, this line is skipped and the check always runs.
-            if (domainService != null && !domainService.IsSecure)
+            // A service with IsSecure true has already passed a check, so it is allowed. With no
+            // service, or one not yet secure, the check always runs.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is assembly#namespace#entity, joined by '#'. Headers come from the
@@ -59,7 +59,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Create right on the same LnfInutilizacao resource key used by every
@@ -87,7 +87,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Delete right on the LnfInutilizacao resource key.
@@ -108,14 +108,14 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         private InutilizaSequencialNFCeNFeDomainService _domainService = null;
 
         /// <summary>
-        /// Same flow as the Update attribute, applied to queries. A service with IsSecure false
-        /// returns every result with no check.
+        /// Same flow as the Update attribute, applied to queries. Only a service with IsSecure true
+        /// returns its results with no further check.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Query right on the LnfInutilizacao resource key.
@@ -143,7 +143,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key passed here ends in .LnfInutilizacao, so the Update right for
@@ -171,7 +171,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Create right against the .LnfInutilizacao key.
@@ -198,7 +198,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Delete right against the .LnfInutilizacao key.
@@ -225,7 +225,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Query right against the .LnfInutilizacao key.
