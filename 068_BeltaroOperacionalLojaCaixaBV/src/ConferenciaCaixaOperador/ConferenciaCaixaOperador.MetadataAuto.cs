@@ -11,9 +11,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
             // The service comes from this check's own context; without a context (as from
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            // When a domain service is present but reports IsSecure as false, every caller is
-            // allowed and ValidateAuthorization is never reached.
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            // When a domain service is present and reports IsSecure as true, a check already
+            // passed, so the call is allowed and ValidateAuthorization is not reached.
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			// The resource key ends in ".Filtro", so this check asks for the Edit right on the
 			// Filtro entry rather than an entry of its own. Headers come from the domain service
 			// when one is known, otherwise from the current HTTP request.
@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
@@ -157,7 +157,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -201,7 +201,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
@@ -243,7 +243,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
@@ -624,9 +624,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            // Same bypass as above: a service that is not secure allows the update with no
-            // permission check.
-            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            // Same bypass as above: a service that is already secure allows the update with no
+            // further permission check.
+            if (((domainService != null) && domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			// The same Edit right on Filtro that governs Filtro and both statement updates.
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
