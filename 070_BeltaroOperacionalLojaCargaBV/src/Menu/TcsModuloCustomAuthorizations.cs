@@ -15,9 +15,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            // A service whose IsSecure is false skips the central check entirely. Without any
-            // service, the check always runs.
-            if (domainService != null && !domainService.IsSecure) 
+            // A service whose IsSecure is true already passed a check and skips the central one.
+            // Without any service, or one not yet secure, the check always runs.
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key is assembly, namespace and type joined by '#', and changing any part changes
             // which permission is asked for. Headers come from the current HTTP request only when
@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Same as the Update check, but asks for Insert rights on the same key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Asks for Delete rights on the same key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -91,9 +91,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
-            // Asks for Query rights. With IsSecure false, reads are allowed without any check.
+            // Asks for Query rights. With IsSecure true, reads are allowed without a further check.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 

@@ -19,9 +19,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            // Only an unsecured service short-circuits to Allowed. A missing service still sends
+            // Only an already secured service short-circuits to Allowed. A missing service still sends
             // the request to the central check.
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsModuloMenuAutorizacao and differs from the module key only in its
             // last part, so menu-link rights are asked under their own key, not the module's.
@@ -50,9 +50,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
-            // Insert rights, with the same key and the same secured/unsecured rule as Update.
+            // Insert rights, with the same key and the same secured-service rule as Update.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Delete rights under the menu-link key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Query rights under the menu-link key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 

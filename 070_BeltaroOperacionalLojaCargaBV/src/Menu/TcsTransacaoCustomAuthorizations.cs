@@ -18,9 +18,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            // A service marked as not secured allows everything at once, without reaching access
+            // A service already marked as secured allows everything at once, without reaching access
             // control.
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsTransacaoAutorizacao. The service's own headers take priority,
             // and the request's headers are used only when no service is known.
@@ -48,7 +48,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Insert rights on the transaction key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -70,9 +70,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
-            // Delete rights on the transaction key. Unsecured services skip it, like the others.
+            // Delete rights on the transaction key. Secured services skip it, like the others.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Query rights on the transaction key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 

@@ -15,9 +15,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            // Access control is skipped only when a service is known and not secured. Both other
+            // Access control is skipped only when a service is known and already secured. Both other
             // cases call ValidateAuthorization.
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsTransacaoMenuAutorizacao. It spells out the assembly and
             // namespace as plain text, so renaming either leaves the key unchanged.
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Insert rights on the transaction-menu key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Delete rights on the transaction-menu key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
-            if (domainService != null && !domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Query rights on the transaction-menu key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
