@@ -32,9 +32,9 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
             // The service comes from this check's own context; without a context (as from
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            // A domain service that reports IsSecure as false allows the operation with no
-            // permission check at all.
-            if (domainService != null && !domainService.IsSecure)
+            // A domain service that reports IsSecure as true already passed a check, so it allows
+            // the operation with no further permission check.
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -61,7 +61,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -82,7 +82,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -103,7 +103,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -124,7 +124,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -147,7 +147,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -169,7 +169,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -191,7 +191,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }

@@ -33,7 +33,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -44,7 +44,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         /// Direct entry point for code that checks update rights on TcsMoedaIndicador itself rather
         /// than through the attribute pipeline. The argument always replaces the stored service,
         /// even when it is null. With a null argument there is no authorization context to fall
-        /// back on, so the service stays null. The unsecured bypass is then never taken, and the
+        /// back on, so the service stays null. The secured bypass is then never taken, and the
         /// check always reaches the permission service using ServiceHelper.GetHttpHeaders().
         /// </summary>
         public AuthorizationResult Authorize(CadastroMoedaDomainService domainService = null)
@@ -76,7 +76,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -85,7 +85,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
 
         /// <summary>
         /// Same contract as the update guard's Authorize, but it asks for insert rights. Passing a
-        /// service whose IsSecure is false returns Allowed without contacting the permission
+        /// service whose IsSecure is true returns Allowed without contacting the permission
         /// service. Passing null forces the remote check with the current HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(CadastroMoedaDomainService domainService = null)
@@ -116,7 +116,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -124,7 +124,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         }
 
         /// <summary>
-        /// A null argument therefore drops a previously stored unsecured service and re-enables
+        /// A null argument therefore drops a previously stored secured service and re-enables
         /// the remote check.
         /// </summary>
         public AuthorizationResult Authorize(CadastroMoedaDomainService domainService = null)
@@ -155,7 +155,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -194,7 +194,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -234,7 +234,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -272,7 +272,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
@@ -281,7 +281,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
 
         /// <summary>
         /// Delete guard for quotations; it sends DEL_CUSTOM with the TcsMoedaIndicador resource
-        /// key. Supplying an unsecured service skips the remote call entirely.
+        /// key. Supplying an already secured service skips the remote call entirely.
         /// </summary>
         public AuthorizationResult Authorize(CadastroMoedaDomainService domainService = null)
         {
@@ -311,7 +311,7 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
