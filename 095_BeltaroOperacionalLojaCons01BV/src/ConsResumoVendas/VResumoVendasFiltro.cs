@@ -24,9 +24,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             // The service comes from this check's own context; without a context (as from
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            // An unsecured service allows everything; with no service at all, the check below
-            // still runs.
-            if (domainService != null && !domainService.IsSecure)
+            // An already secured service allows everything; with no service at all, or one not yet
+            // secure, the check below runs.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Every attribute in this file sends the same resource key, the filter type, so
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             // The service comes from this check's own context; without a context (as from
             // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same resource key as the other checks, so insert rights are those of the filter.
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The permission system is asked for Remove, not Delete.
@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Query rights share the filter's resource key with the write checks above.
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Salesperson and sales rows resolve to the same resource key, so one grant covers
@@ -176,7 +176,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            if (domainService != null && !domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Remove, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
@@ -230,8 +230,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
-            // Skipped entirely when the resolved service is not secure.
-            if (domainService != null && !domainService.IsSecure)
+            // Skipped entirely when the resolved service is already secure.
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
