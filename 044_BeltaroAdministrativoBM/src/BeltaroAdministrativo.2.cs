@@ -5,7 +5,6 @@ using System.Configuration;
 using System.Data.Common;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Infrastructure.Interception;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -357,17 +356,7 @@ namespace Beltaro.Administrativo.BM
             // all queries through it read uncommitted data unless a caller changes the isolation level later; a
             // connection opened inside a scope keeps the scope's isolation level. The command goes through EF's
             // command interceptors, as the context's own commands do.
-            this.Database.Connection.StateChange += (sender, e) =>
-            {
-                if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
-                {
-                    using (DbCommand command = ((DbConnection)sender).CreateCommand())
-                    {
-                        command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
-                        DbInterception.Dispatch.Command.NonQuery(command, new DbCommandInterceptionContext().WithDbContext(this));
-                    }
-                }
-            };
+            Beltaro.Tools.DbContextIsolation.ReadUncommittedOnEachOpen(this);
         }
 
         #endregion

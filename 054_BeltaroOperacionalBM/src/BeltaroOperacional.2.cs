@@ -298,18 +298,7 @@ namespace Beltaro.Operacional.BM
             // reads from this context can see rows other transactions have not committed unless a caller changes
             // the isolation level later; a connection opened inside a scope keeps the scope's isolation level. The
             // command goes through EF's command interceptors, as the context's own commands do.
-            Database.Connection.StateChange += (sender, e) =>
-            {
-                if (e.CurrentState == ConnectionState.Open && System.Transactions.Transaction.Current == null)
-                {
-                    using (DbCommand command = ((DbConnection)sender).CreateCommand())
-                    {
-                        command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
-                        System.Data.Entity.Infrastructure.Interception.DbInterception.Dispatch.Command.NonQuery(command,
-                            new System.Data.Entity.Infrastructure.Interception.DbCommandInterceptionContext().WithDbContext(this));
-                    }
-                }
-            };
+            Beltaro.Tools.DbContextIsolation.ReadUncommittedOnEachOpen(this);
         }
         #region Ajustes
 

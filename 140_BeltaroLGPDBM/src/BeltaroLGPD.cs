@@ -96,15 +96,7 @@ namespace Beltaro.LGPD.BM
             // scope runs the statement (inside a scope the scope's isolation level applies). The statement is SQL
             // Server's, so other databases (the SQLite stand-in) keep their own isolation.
             if (this.Database.Connection is System.Data.SqlClient.SqlConnection)
-                this.Database.Connection.StateChange += (sender, e) =>
-                {
-                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
-                        using (var command = ((System.Data.Common.DbConnection)sender).CreateCommand())
-                        {
-                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
-                            command.ExecuteNonQuery();
-                        }
-                };
+                Beltaro.Tools.DbContextIsolation.ReadUncommittedOnEachOpen(this);
         }
         #endregion
 

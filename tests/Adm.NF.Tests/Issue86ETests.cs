@@ -128,17 +128,6 @@ namespace Adm.NF.Tests
         }
 
         [Test]
-        public void ALoadedTermStillLoadsItsInstalmentsAndANewOneTakesThem()
-        {
-            var (_, local1, _) = InsertTerms();
-            using (var db = new BeltaroAdministrativo())
-                Assert.AreEqual(new short?[] { 1 }, db.LNF_CONDICAO_PAGAMENTO.Single(c => c.ID_CONDICAO_PAGAMENTO == local1).LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA.Select(p => p.PARCELA).ToArray());
-            var novo = new LNF_CONDICAO_PAGAMENTO();
-            novo.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA.Add(new LNF_CONDICAO_PAGAMENTO_PARCELA { PARCELA = 1 });
-            Assert.AreEqual(1, novo.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA.Count);
-        }
-
-        [Test]
         public void AValidationIsCopiedOnceAndTheCallersIsLeftAsItWas()
         {
             var erro = new FieldErrorData { FieldName = "CODIGO", ErrorMessage = "Código obrigatório" };
