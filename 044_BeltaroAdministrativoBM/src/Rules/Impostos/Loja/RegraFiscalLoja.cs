@@ -198,11 +198,9 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
 
                 foreach (var produtoAgrupado in lProdutosParaRegra)
                 {
-                    // lRegraPorFilial is overwritten with the narrowed list, so every later
-                    // product in this store group starts from the previous product's result rather
-                    // than from the full store list; products after the first can only see rules
-                    // that survived every earlier filter.
-                    lRegraPorFilial = GetListImpostoRegra(produtoAgrupado.ID_FINALIDADE, produtoAgrupado.ID_ORIGEM_MERCADORIA,
+                    // Each product narrows the full store list into its own list, so every
+                    // product in this store group starts from all rules the store matched.
+                    var lRegraPorProduto = GetListImpostoRegra(produtoAgrupado.ID_FINALIDADE, produtoAgrupado.ID_ORIGEM_MERCADORIA,
                     produtoAgrupado.ID_AGRUPADOR_REGRA_PRD, produtoAgrupado.ID_CLASSIF_FISCAL,
                     produtoAgrupado.COD_CLASSIF_FISCAL, lRegraPorFilial, lIcmsInterestadual,
                     filialAgrupada.ID_FILIAL_PFJ, filialAgrupada.ID_UF,
@@ -212,7 +210,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                     // An empty rule list gives an empty hash, and an empty hash never creates or
                     // looks up a rule set, so such products get no LJV_REGRA_FISCAL and no SKU
                     // links.
-                    string hash = lRegraPorFilial.Count() > 0 ? GetHash(lRegraPorFilial) : string.Empty;
+                    string hash = lRegraPorProduto.Count() > 0 ? GetHash(lRegraPorProduto) : string.Empty;
 
                     // The in-memory list is checked first so that two store or product groups with
                     // the same fingerprint share one rule set within this run instead of each
@@ -233,7 +231,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                     {
                         List<LJV_REGRA_FISCAL_IMPOSTO> lListRegrasFiscaisImpostos = new List<LJV_REGRA_FISCAL_IMPOSTO>();
 
-                        foreach (var impostoRegra in lRegraPorFilial)
+                        foreach (var impostoRegra in lRegraPorProduto)
                         {
                             // Each tax rule is registered once as a rule record keyed by its
                             // source rule id, and saved at once so its generated id can be linked
@@ -307,8 +305,9 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                             idCfop = lRegrasCfops.Where(f => f.ID_FINALIDADE_ITEM_FISCAL == null || f.ID_FINALIDADE_ITEM_FISCAL == produtoAgrupado.ID_FINALIDADE).FirstOrDefault().ID_CFOP_UF_INTERNO;
 
                         // Group results are given back to every real store that shares the same
-                        // profile, because links are stored per external store id.
-                        List<W_TBC_FILIAL_REGRA_FISCAL> lFiliaisIrmasAgrupadas = lFiliaisRegraFiscal.Where(g => g.ID_PAIS == filialAgrupada.ID_PAIS &&
+                        // profile, because links are stored per external store id; a store entry
+                        // added for a store-specific rule gets its results alone.
+                        List<W_TBC_FILIAL_REGRA_FISCAL> lFiliaisIrmasAgrupadas = lFiliaisRegraFiscal.Contains(filialAgrupada) ? new List<W_TBC_FILIAL_REGRA_FISCAL> { filialAgrupada } : lFiliaisRegraFiscal.Where(g => g.ID_PAIS == filialAgrupada.ID_PAIS &&
                                     g.ID_INDICADOR_FISCAL_PFJ == filialAgrupada.ID_INDICADOR_FISCAL_PFJ &&
                                     g.ID_REGIME_TRIBUTARIO == filialAgrupada.ID_REGIME_TRIBUTARIO &&
                                     g.ID_MUNICIPIO == filialAgrupada.ID_MUNICIPIO &&
@@ -320,9 +319,9 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                             List<LJV_REGRA_FISCAL_SKU> lRegrasFiscaisSkusAgrupados = new List<LJV_REGRA_FISCAL_SKU>();
 
                             // The real SKUs of this product group are found again by the same key
-                            // fields, so single SKU rows added for specific rules also fan out to
-                            // their whole group.
-                            List<W_PRD_SKU_PRODUTO_REGRA_FISCAL> lProdutosAgrupados = lSkus.Where(g => g.ID_ORIGEM_MERCADORIA == produtoAgrupado.ID_ORIGEM_MERCADORIA &&
+                            // fields; a single SKU row added for specific rules stands for itself
+                            // only.
+                            List<W_PRD_SKU_PRODUTO_REGRA_FISCAL> lProdutosAgrupados = lSkus.Contains(produtoAgrupado) ? new List<W_PRD_SKU_PRODUTO_REGRA_FISCAL> { produtoAgrupado } : lSkus.Where(g => g.ID_ORIGEM_MERCADORIA == produtoAgrupado.ID_ORIGEM_MERCADORIA &&
                                     g.ID_CLASSIF_FISCAL == produtoAgrupado.ID_CLASSIF_FISCAL &&
                                     g.ID_AGRUPADOR_REGRA_PRD == produtoAgrupado.ID_AGRUPADOR_REGRA_PRD &&
                                     g.COD_ORIGEM_MERCADORIA == produtoAgrupado.COD_ORIGEM_MERCADORIA &&
@@ -687,8 +686,8 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                     //Aplica regras fornecedor
                     var regrasFornecedor = listImpostoRegra.Where(f => f.LCF_IMPOSTO_REGRA_LOCAL != null && f.LCF_IMPOSTO_REGRA_LOCAL.EX_ID_PFJ_FORNECEDOR.HasValue).ToList();
 
-                    // idsFornecedores must not be null here, or Contains throws.
-                    regrasFornecedor = regrasFornecedor.Where(f => idsFornecedores.Contains(f.LCF_IMPOSTO_REGRA_LOCAL.EX_ID_PFJ_FORNECEDOR.Value)).ToList();
+                    // A null idsFornecedores matches no supplier rule.
+                    regrasFornecedor = regrasFornecedor.Where(f => idsFornecedores != null && idsFornecedores.Contains(f.LCF_IMPOSTO_REGRA_LOCAL.EX_ID_PFJ_FORNECEDOR.Value)).ToList();
 
                     if (regrasFornecedor != null && (regrasFornecedor.Count()) > 0)
                     {
