@@ -254,7 +254,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
 
             // GetTributo takes the first row per classification, so the order of this merged list
             // decides which rate is used.
-            listImpostoEmbutidoVigencia = listImpostoEmbutidoVigencia.Union(listaImpostoEmbutido).ToList();
+            listImpostoEmbutidoVigencia = listaImpostoEmbutido.Union(listImpostoEmbutidoVigencia).ToList();
 
             // SKUs whose fiscal item has a branch-specific rule are taken out of grouping. They
             // keep their own ID_SKU and get rules one by one.
@@ -358,7 +358,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                 // The default CFOP comes from the first CFOP rule that matches the SKU's purpose
                 // or has no purpose, and is empty when there is none. A tax rule that carries its
                 // own CFOP takes priority.
-                string codCfop = listCfopRegra.Count(f => (f.ID_FINALIDADE_ITEM_FISCAL == null || f.ID_FINALIDADE_ITEM_FISCAL == sku.ID_FINALIDADE) && f.LCF_CODIGO_FISCAL_OPERACAO != null) > 0 ? listCfopRegra.Where(f => f.ID_FINALIDADE_ITEM_FISCAL == null || f.ID_FINALIDADE_ITEM_FISCAL == sku.ID_FINALIDADE).FirstOrDefault().LCF_CODIGO_FISCAL_OPERACAO.COD_CFOP : string.Empty;
+                string codCfop = listCfopRegra.Count(f => (f.ID_FINALIDADE_ITEM_FISCAL == null || f.ID_FINALIDADE_ITEM_FISCAL == sku.ID_FINALIDADE) && f.LCF_CODIGO_FISCAL_OPERACAO != null) > 0 ? listCfopRegra.Where(f => (f.ID_FINALIDADE_ITEM_FISCAL == null || f.ID_FINALIDADE_ITEM_FISCAL == sku.ID_FINALIDADE) && f.LCF_CODIGO_FISCAL_OPERACAO != null).FirstOrDefault().LCF_CODIGO_FISCAL_OPERACAO.COD_CFOP : string.Empty;
                 ImpostoRegra regraCfop = regrasAux.FirstOrDefault(f => !string.IsNullOrEmpty(f.Cod_CFOP));
                 if (regraCfop != null && !regraCfop.Cod_CFOP.IsNullOrEmpty())
                     codCfop = regraCfop.Cod_CFOP;
