@@ -586,10 +586,9 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                                     valorImposto10 = resultadoCalculo.ValorImposto;
                                     break;
                                 case 11:
+                                    imp.ValorImposto = (valorImposto10 ?? 0) - resultadoCalculo.ValorImposto;
                                     if (imp.ValorImposto < 0)
                                         imp.ValorImposto = imp.ValorImposto * -1;
-                                    else
-                                        imp.ValorImposto = (valorImposto10 ?? 0) - resultadoCalculo.ValorImposto;
                                     break;
                                 case 15:
                                     // Tax 15 is what remains after taxes 10 and 18, floored at 0.
