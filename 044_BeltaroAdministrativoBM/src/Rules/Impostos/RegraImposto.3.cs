@@ -279,7 +279,8 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
                             impHeader.BaseImposto = impHeader.ItemNF?.ValorTotal ?? impHeader.BaseImposto;
                             // The tax is then taken on the grossed-up total, so 100.00 at 10%
                             // gives 10.00, and original total plus tax equals the new total.
-                            impHeader.ValorImposto = Convert.ToDecimal(String.Format("{0:0.00}", (impHeader.BaseImposto * (impHeader.Aliquota.Value / 100))));
+                            if (impHeader.Aliquota != null)
+                                impHeader.ValorImposto = Convert.ToDecimal(String.Format("{0:0.00}", (impHeader.BaseImposto * (impHeader.Aliquota.Value / 100))));
                         }
       
                         break;
