@@ -158,6 +158,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
             contexto.Configuration.LazyLoadingEnabled = true;
             // Only active, accepted rules valid on dataBase, or on today when it is null, are
             // returned, ranked by score.
+            if (dataBase != null) dataBase = dataBase.Value.Date;
             List<LCF_IMPOSTO_REGRA_join_NCMs_join_CESTs> imposto = GetRegrasImposto().Where(r => r.LCF_IMPOSTO_REGRA.INATIVO == false
                                                                                     && r.LX_TIPO_ACEITE == 1
                                                                                     && ((r.LCF_IMPOSTO_REGRA.VIGENCIA_ATE >= (dataBase != null ? dataBase : DateTime.Today) || r.LCF_IMPOSTO_REGRA.VIGENCIA_ATE == null) &&
