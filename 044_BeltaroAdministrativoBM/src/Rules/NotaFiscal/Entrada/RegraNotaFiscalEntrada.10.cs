@@ -25,11 +25,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 headerNF = new HeaderNF();
 
             // Technical note 2023.004 fields are written only when the feature is enabled and the
-            // branch state is in the participating list. FilialEndSiglaUf is read here before this
-            // method assigns it, so the check uses whatever value the header already had on entry.
+            // branch state is in the participating list. The check uses the same state that is
+            // assigned to FilialEndSiglaUf below.
             bool indicaDestNotaTecnica = headerNF._ruleNotaTecnica.habilita_NT_2023_004;
 
-            if (!headerNF._ruleNotaTecnica.ufs_participantes_NT_2023_004.Contains(headerNF.FilialEndSiglaUf) && headerNF._ruleNotaTecnica.habilita_NT_2023_004)
+            if (!headerNF._ruleNotaTecnica.ufs_participantes_NT_2023_004.Contains(nota.INDICA_NF_PROPRIA ? nota.EMISSOR.UF : nota.DESTINATARIO.UF) && headerNF._ruleNotaTecnica.habilita_NT_2023_004)
             {
                 indicaDestNotaTecnica = false;
             }
