@@ -136,9 +136,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                             // This picks the link between this addition and the invoice item's
                             // addition item. FirstOrDefault gives null when the addition has no
-                            // such entry, and the check below then dereferences it without
-                            // guarding.
+                            // such entry, and that addition is then skipped for this item.
                             LNF_DI_ADICAO_ITEM LNF_DI_ADICAO_ITEM = adicao.LNF_DI_ADICAO_ITEM_LISTA.Where(w => w.ID_DI_ADICAO_ITEM == adicaoItem.ID_DI_ADICAO_ITEM).FirstOrDefault();
+                            if (LNF_DI_ADICAO_ITEM == null)
+                                continue;
                             // Every addition that has taxes needs an item fiscal on its matching
                             // addition item. If one is missing, the whole invoice item fails and
                             // no partial list is returned.
