@@ -51,7 +51,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 novoItem.ParamIdOrigemMercadoria = item.ID_ORIGEM_MERCADORIA == null ? (int?)null : (int)(item.ID_ORIGEM_MERCADORIA);
 
                 // Convert.ToInt32 throws OverflowException when the item id is beyond the Int32
-                // range. The fallback keeps only the first 8 digits of its decimal text, so
+                // range. The fallback keeps only the last 8 digits of its decimal value, so
                 // numbers taken that way are not guaranteed unique.
                 try
                 {
@@ -59,7 +59,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 }
                 catch
                 {
-                    novoItem.NumeroItem = Convert.ToInt32(Convert.ToString(item.ID_NOTA_FISCAL_ITEM_ENTRADA).Substring(0,8));
+                    novoItem.NumeroItem = Convert.ToInt32(item.ID_NOTA_FISCAL_ITEM_ENTRADA % 100000000);
                 }
 
                 novoItem.CodBarrasGtin = item.GTIN;
