@@ -107,10 +107,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         else
                         {
                             // Non-produtivo items merge on ID_ITEM_FISCAL alone, with no price
-                            // check. No new id or sequence is taken here, so the new line reuses
-                            // the last sequenceId and may share it with an earlier line; the check
-                            // below only moves ITEM_SEQUENCIA on.
+                            // check. A new line takes a new id and sequence number.
                             notaitem = itensNFE.FirstOrDefault(f => f.ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL);
+
+                            if (notaitem == null)
+                            {
+                                sequenciaId--;
+                                sequenciaItem++;
+                            }
                         }
 
                     }
@@ -121,8 +125,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         // before they are relinked.
                         item.ID_PedidoNFItem = sequenciaId;
 
-                        // Moves the sequence number on when it is already taken, which happens
-                        // when a non-produtivo item reuses the current counters.
+                        // Moves the sequence number on when it is already taken.
                         if (itensNFE.Where(w => w.ITEM_SEQUENCIA == sequenciaItem).Count() > 0)
                             sequenciaItem++;
 
