@@ -235,7 +235,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                             // its recovered share. For example, 100 at 60% becomes
                                             // 60.
                                             impBanco.VALOR_IMPOSTO = (impBanco.LCF_IMPOSTO_REGRA.PORC_RECUPERACAO * impBanco.VALOR_IMPOSTO) / 100;
-                                            impBanco.VALOR_BASE_IMPOSTO = (impBanco.LCF_IMPOSTO_REGRA.PORC_RECUPERACAO * impBanco.VALOR_IMPOSTO) / 100;
+                                            impBanco.VALOR_BASE_IMPOSTO = (impBanco.LCF_IMPOSTO_REGRA.PORC_RECUPERACAO * impBanco.VALOR_BASE_IMPOSTO) / 100;
                                         }
                                     }
                                 }
