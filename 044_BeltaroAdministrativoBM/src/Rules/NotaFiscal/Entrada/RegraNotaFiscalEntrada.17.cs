@@ -67,7 +67,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                             // Each item's share of the invoice's adjusted goods value, as a
                             // percentage. The denominator totalGeralItens is taken once before the
                             // loop, from values as they stood on entry.
-                            percentual = (valorItem / totalGeralItens) * 100;
+                            percentual = totalGeralItens != 0 ? (valorItem / totalGeralItens) * 100 : 0;
 
                             // The text round trip rounds the share to two decimals. Parsing
                             // depends on the current culture accepting a comma as the decimal
@@ -107,33 +107,36 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                     // non-empty here, so LastOrDefault does not return null.
                     if (notaFiscal.VALOR_FRETE.HasValue && notaFiscal.VALOR_FRETE != totalFrete)
                     {
-                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_FRETE = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_FRETE + (notaFiscal.VALOR_FRETE - totalFrete);
+                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_FRETE = (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_FRETE ?? 0) + (notaFiscal.VALOR_FRETE - totalFrete);
                     }
 
                     if (notaFiscal.VALOR_SEGURO.HasValue && notaFiscal.VALOR_SEGURO != totalSeguro)
                     {
-                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_SEGURO = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_SEGURO + (notaFiscal.VALOR_SEGURO - totalSeguro);
+                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_SEGURO = (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_SEGURO ?? 0) + (notaFiscal.VALOR_SEGURO - totalSeguro);
                     }
 
                     if (notaFiscal.VALOR_DESPESA.HasValue && notaFiscal.VALOR_DESPESA != totalDespesa)
                     {
-                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESPESA = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESPESA + (notaFiscal.VALOR_DESPESA - totalDespesa);
+                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESPESA = (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESPESA ?? 0) + (notaFiscal.VALOR_DESPESA - totalDespesa);
                     }
 
                     if (notaFiscal.VALOR_DESCONTO_NF.HasValue && notaFiscal.VALOR_DESCONTO_NF != totalDesconto)
                     {
-                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESCONTO_NF = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESCONTO_NF + (notaFiscal.VALOR_DESCONTO_NF - totalDesconto);
+                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESCONTO_NF = (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_DESCONTO_NF ?? 0) + (notaFiscal.VALOR_DESCONTO_NF - totalDesconto);
                     }
 
                     if (notaFiscal.VALOR_ACRESCIMO_NF.HasValue && notaFiscal.VALOR_ACRESCIMO_NF != totalAcrescimo)
                     {
-                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_ACRESCIMO_NF = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_ACRESCIMO_NF + (notaFiscal.VALOR_ACRESCIMO_NF - totalAcrescimo);
+                        notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_ACRESCIMO_NF = (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.LastOrDefault().VALOR_ACRESCIMO_NF ?? 0) + (notaFiscal.VALOR_ACRESCIMO_NF - totalAcrescimo);
                     }
                 }
             }
 
             // Recomputed after the allocation, counting only items flagged INDICA_TOTAL_NF.
-            totalItens = Convert.ToDecimal(notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(f => f.INDICA_TOTAL_NF == true).Sum(x => x.VALOR_ITEM ?? 0));
+            totalItens = Convert.ToDecimal(notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA?.Where(f => f.INDICA_TOTAL_NF == true).Sum(x => x.VALOR_ITEM ?? 0) ?? 0);
+            // On third-party invoices the aggregated tax is rebuilt on each call from the items, and
+            // the loop below adds the flagged IPI of items that carry none.
+            if (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA?.Any() == true && !notaFiscal.INDICA_NF_PROPRIA) notaFiscal.VALOR_IMPOSTO_AGREGADO = notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Sum(x => x.VALOR_IMPOSTO_AGREGADO ?? 0);
 
             // Header freight, insurance and expenses are added whole here. The item shares above
             // only spread those values and do not change the header.
@@ -147,7 +150,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                         - Convert.ToDecimal(notaFiscal.VALOR_DESCONTO_ITEM ?? 0)
                                         - Convert.ToDecimal(notaFiscal.VALOR_DESCONTO_NF ?? 0);
 
-            if (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Any())
+            if (notaFiscal.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA?.Any() == true)
             {
                 // Holds the EX_ID_ITEM_FISCAL of the item whose aggregated tax was last added.
                 // This keeps consecutive items sharing that id from adding it again. A repeat that
@@ -160,7 +163,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                     notaFiscal.VALOR_TOTAL_NF = UtilsNotaFiscal.ValorTotalFiscal(itemNota, notaFiscal.VALOR_TOTAL_NF, repositorioNotaFiscal, notaFiscal.LX_ORIGEM_NF);
                     // Aggregated tax is added only for invoices not issued by the company itself
                     // (INDICA_NF_PROPRIA false).
-                    if (itemNota?.LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO_LISTA != null && itemNota.LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO_LISTA.Where(x => x.ID_IMPOSTO == 20).Any() && !notaFiscal.INDICA_NF_PROPRIA)
+                    if (itemNota?.LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO_LISTA != null && itemNota.LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO_LISTA.Where(x => x.ID_IMPOSTO == 20).Any() && !notaFiscal.INDICA_NF_PROPRIA && (itemNota.VALOR_IMPOSTO_AGREGADO ?? 0) == 0)
                     {
                         var impostoFiscalAgregado = itemNota?.LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO_LISTA?.Where(x => x.ID_IMPOSTO == 20)?.ToList();
                         if (impostoFiscalAgregado != null && notaFiscal != null)
