@@ -393,6 +393,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
 			LNF_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO romaneioItem = new LNF_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO()
 			{
+				ID_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO = idNotaFiscalItemEntradaRomaneio.Value,
 				ID_NOTA_FISCAL_ENTRADA_ROMANEIO = idNotaFiscalEntradaRomaneio,
 				LNF_NOTA_FISCAL_ITEM_ENTRADA = itemNota,
 				EX_ID_STK_ROMANEIO_ITEM = idStkRomaneioItem,
