@@ -33,10 +33,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                     if (notaXml != null && RegraNotaFiscal.PermiteExclusaoNota(notaXml))
                     {
                         #region Exclui Romaneio
+                        RegraRomaneio regraRomaneio = new RegraRomaneio();
+                        List<LNF_NOTA_FISCAL_ENTRADA_ROMANEIO> romaneiosEstoque = new List<LNF_NOTA_FISCAL_ENTRADA_ROMANEIO>();
                         if ((notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA != null) &&
                             notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA.Count() > 0)
                         {
-                            RegraRomaneio regraRomaneio = new RegraRomaneio();
                             // Each pass removes the first shipping list, so this loop only ends if
                             // every Delete also takes the entity out of this collection; the same
                             // holds for every Count-driven loop below.
@@ -52,14 +53,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                                 repositorioNotaFiscal.Delete(romaneio);
 
-                                // Saved once per shipping list, before the stock-side removal
-                                // below, so the local rows are already gone when that call runs.
-                                repositorioNotaFiscal.SaveChanges();
-
                                 // The stock-side shipping list is removed only when this record
                                 // carries an external id; lists without one exist only locally.
+                                // That removal runs after the final SaveChanges, so the local rows
+                                // are already gone when that call runs.
                                 if (!romaneio.EX_ID_STK_ROMANEIO.IsNullOrEmpty())
-                                    regraRomaneio.ExcluiRomaneioNotaFiscal(romaneio.EX_ID_STK_ROMANEIO, romaneio.ID_BELTARO);
+                                    romaneiosEstoque.Add(romaneio);
                             }
                         }
                         #endregion
@@ -134,6 +133,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         repositorioNotaFiscal.Delete(notaXml.LNF_NOTA_FISCAL_ENTRADA);
 
                         repositorioNotaFiscal.SaveChanges();
+
+                        foreach (var romaneio in romaneiosEstoque)
+                        {
+                            regraRomaneio.ExcluiRomaneioNotaFiscal(romaneio.EX_ID_STK_ROMANEIO, romaneio.ID_BELTARO);
+                        }
                     }
                     else
                     {
