@@ -172,8 +172,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             if (notaEntrada.CNPJ_EMISSOR != null)
             {
                 // LX_ORIGEM_NF has not been assigned yet on this new record, so the origin part of
-                // this test reads its initial value, not lxorigemnf.
-                if (!string.IsNullOrEmpty(notaEntrada.CNPJ_DESTINATARIO) && notaEntrada.CNPJ_EMISSOR == notaEntrada.CNPJ_DESTINATARIO && (!notaEntrada.INDICA_NF_PROPRIA && (notaEntrada.LX_ORIGEM_NF == null ? (int?)null : (int)notaEntrada.LX_ORIGEM_NF) == Convert.ToByte(Domains.LX_ORIGEM_NF.ImportadoXML.Value)))
+                // this test uses lxorigemnf, where null means an XML import.
+                if (!string.IsNullOrEmpty(notaEntrada.CNPJ_DESTINATARIO) && notaEntrada.CNPJ_EMISSOR == notaEntrada.CNPJ_DESTINATARIO && (!notaEntrada.INDICA_NF_PROPRIA && (lxorigemnf == null || lxorigemnf == Convert.ToByte(Domains.LX_ORIGEM_NF.ImportadoXML.Value))))
                     throw new BusinessModelException("Essa Nota n\xe3o pode ser importada, mesmo Emissor/Destinat\xe1rio.");
                 else if (this.repositorioNotaFiscal.GetNotaFiscalEntrada().Where(f => f.NF_NUMERO == notaEntrada.NF_NUMERO && f.NF_SERIE == notaEntrada.NF_SERIE && f.CNPJ_DESTINATARIO == notaEntrada.CNPJ_DESTINATARIO && f.CNPJ_EMISSOR == notaEntrada.CNPJ_EMISSOR).Count() > 0)
                     throw new Exceptions.BusinessModelException("Essa Nota de Entrada j\xe1 existe.");
@@ -246,7 +246,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 else
                     notaEntrada.LX_STATUS_RECEBIMENTO = Convert.ToByte(Domains.LX_STATUS_RECEBIMENTO.ProblemaIntegridadeXML.Value);
             }
-            // LX_ORIGEM_NF is set only here, after the issuer checks above have used it.
+            // LX_ORIGEM_NF is set only here, after the issuer checks above.
             notaEntrada.LX_ORIGEM_NF = lxorigemnf == null ? (short)Convert.ToByte(Domains.LX_ORIGEM_NF.ImportadoXML.Value) : lxorigemnf;
 
             // Version 2 layouts carry date-only tags (dEmi, dSaiEnt plus hSaiEnt); later versions
