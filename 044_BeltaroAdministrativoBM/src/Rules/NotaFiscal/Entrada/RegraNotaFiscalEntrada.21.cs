@@ -404,6 +404,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                     // item.
                                     var romaneioItem = retorno.GERA_ROMANEIO_RETORNO_ITEM_LISTA.FirstOrDefault(f => f.ID_SKU == romaneioNota.EX_ID_SKU);
                                     romaneioNota.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO = romaneio;
+                                    if (romaneioItem == null)
+                                        continue;
                                     romaneioNota.EX_ID_STK_ROMANEIO_ITEM = romaneioItem.ID_STK_ROMANEIO_ITEM;
                                     romaneioNota.EX_ID_BELTARO_PEDIDO_ITEM = retorno.ID_BELTARO;
                                     romaneioNota.EX_ID_GALRALIO_PEDIDO_ITEM = romaneioItem.ID_GALRALIO_PEDIDO_ITEM != null ? (long?)romaneioItem.ID_GALRALIO_PEDIDO_ITEM : null;
@@ -434,7 +436,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                             // Marks the receipt so a later run can tell that stock was not
                             // updated. The error is logged only when gravaLog is set; otherwise it
                             // is swallowed.
-                            romaneio.INDICA_ROMANEIO_NAO_ATUALIZADO = true;
+                            (romaneio ?? romaneios.First()).INDICA_ROMANEIO_NAO_ATUALIZADO = true;
 
                             if ((bool)gravaLog)
                             {
