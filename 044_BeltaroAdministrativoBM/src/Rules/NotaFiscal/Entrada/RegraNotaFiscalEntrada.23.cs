@@ -66,7 +66,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                         // Builds one note split for each distinct branch, cost centre and
                         // financial account combination across all item splits.
-                        var ratItensAgrupados = nota.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA)
+                        var ratItensAgrupados = nota.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA)
                             .GroupBy(g => new
                             {
                                 g.ID_FILIAL_PFJ,
@@ -90,7 +90,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                 ID_CENTRO_RESULTADO = ratItem.ID_CENTRO_RESULTADO,
                                 VALOR_RATEIO = 0
                             };
-                            var itensRateio = nota.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.SelectMany(x => x.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA);
+                            var itensRateio = nota.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).SelectMany(x => x.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA);
                             if (itensRateio != null && itensRateio.Any())
                             {
                                 // Value is the sum of the matching item splits, rounded to 2
