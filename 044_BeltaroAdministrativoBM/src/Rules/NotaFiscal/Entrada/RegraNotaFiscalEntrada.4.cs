@@ -135,7 +135,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             item.TIPO_PINTURA = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpPint");
             item.TIPO_RESTRICAO = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpRest");
             item.TIPO_VEICULO = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpVeic");
-            item.NUMERO_SERIE_CHASSI = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "nSérie");
+            item.NUMERO_SERIE_CHASSI = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "nSerie");
 
             // The item's serial number is taken from the vehicle chassis, overwriting any value
             // already set on the item.
