@@ -29,10 +29,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
         {
             List<LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM> lNFItemAdicaoItem = new List<LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM>();
             LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM NFItemAdicaoItem = null;
-            // Sets the culture of the whole thread, not just this method, so the en-US parsing
-            // used by every later Convert.ToDateTime and Convert.ToDecimal call on this thread
-            // stays in force after returning.
+            // Sets the culture of the whole thread for the en-US parsing used by the
+            // Convert.ToDateTime and Convert.ToDecimal calls below. The previous culture is
+            // restored when the method ends.
+            System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
 
             // The item node is reloaded as its own document so that tag searches cover only this
             // node and not the rest of the invoice.
@@ -160,12 +163,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         if (!string.IsNullOrEmpty(numeroAdicao))
                         {
                             // The addition is looked up first among those gathered for this DI
-                            // node, then among the existing additions, matched by addition number
-                            // alone.
+                            // node, then among the existing additions of the same declaration,
+                            // matched by addition number.
                             Adicao = lDIAdicao.Where(adi => adi.NUMERO_ADICAO == Convert.ToInt16(numeroAdicao)).FirstOrDefault();
                             if (Adicao == null)
                             {
-                                Adicao = lAdicoesExistentes.Where(adi => adi.NUMERO_ADICAO == Convert.ToInt16(numeroAdicao)).FirstOrDefault();
+                                Adicao = lAdicoesExistentes.Where(adi => adi.NUMERO_ADICAO == Convert.ToInt16(numeroAdicao) && adi.ID_DECLARACAO_IMPORTACAO == Declaracao.ID_DECLARACAO_IMPORTACAO).FirstOrDefault();
                                 if (Adicao == null)
                                 {
                                     Adicao = new LNF_DI_ADICAO();
@@ -222,10 +225,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                     configuraListaItemPrimaria = true;
                                 }
 
-                                // The mapping is keyed by DI number and item sequence only, not by
-                                // addition number, so link creation below picks items with that
-                                // sequence from every addition of the DI.
-                                KeyValuePair<string, int> mapeamento = new KeyValuePair<string, int>(Declaracao.NUMERO_DI, Convert.ToInt32(numeroSeqAdicao));
+                                // The mapping is keyed by DI number, addition number and item
+                                // sequence, so link creation below picks items with that
+                                // sequence from the matching addition only.
+                                KeyValuePair<string, int> mapeamento = new KeyValuePair<string, int>(string.Format("{0}|{1}", Declaracao.NUMERO_DI, Convert.ToInt16(numeroAdicao)), Convert.ToInt32(numeroSeqAdicao));
                                 lMapeamentoItensDecAdic.Add(mapeamento);
                             }
                             else
@@ -285,7 +288,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         {
                             foreach (var adi in dec.LNF_DI_ADICAO_LISTA)
                             {
-                                var sequenciais = lMapeamentoItensDecAdic.Where(x => x.Key == dec.NUMERO_DI).Select(x => x.Value).ToList();
+                                var sequenciais = lMapeamentoItensDecAdic.Where(x => x.Key == string.Format("{0}|{1}", dec.NUMERO_DI, adi.NUMERO_ADICAO)).Select(x => x.Value).ToList();
                                 // The links use ID_DI_ADICAO_ITEM values read after SaveChanges,
                                 // so the save above has to run first or new addition items would
                                 // still carry their unsaved keys.
@@ -315,6 +318,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
             // The list is empty when the item has no det or DI nodes.
             return lNFItemAdicaoItem;
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
     }
 }
