@@ -45,7 +45,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             LNF_DI_DECLARACAO_IMPORTACAO importacao = null;
 
 
-            var listaAdicoesNovoS = new List<KeyValuePair<string,int>>();
+            var listaAdicoesNovoS = new List<Tuple<string, short, int>>();
 
             foreach (XmlNode xnDet in deList)
             {
@@ -220,10 +220,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                         novaAdicao = true;
                                     }
 
-                                    // The pair of DI number and sequence is what later selects
-                                    // which addition items get linked to this invoice item.
-                                    // Without it, an existing sequence would never be linked.
-                                    var nadi = new KeyValuePair<string, int>(importacao.NUMERO_DI, Convert.ToInt32(sequAdicao));
+                                    // The DI number, addition number and sequence are what later
+                                    // select which addition items get linked to this invoice item.
+                                    // Without them, an existing sequence would never be linked.
+                                    var nadi = Tuple.Create(importacao.NUMERO_DI, Convert.ToInt16(nAdicao), Convert.ToInt32(sequAdicao));
                                     listaAdicoesNovoS.Add(nadi);
 
                                 }
@@ -285,10 +285,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                 {
                                   
                                     // Only addition items whose sequence was read for the same DI
-                                    // number are linked. For example, pairs ("123",1) and
-                                    // ("123",3) select the sequences 1 and 3 from every addition
-                                    // of DI 123.
-                                    var sequenciaisAdicoesNovas = listaAdicoesNovoS.Where(x => x.Key.Equals(importacaoAux.NUMERO_DI)).Select(y => y.Value).ToList();
+                                    // and addition number are linked. For example, entries
+                                    // ("123",1,1) and ("123",1,3) select the sequences 1 and 3
+                                    // from addition 1 of DI 123.
+                                    var sequenciaisAdicoesNovas = listaAdicoesNovoS.Where(x => x.Item1.Equals(importacaoAux.NUMERO_DI) && x.Item2 == adicaoLista.NUMERO_ADICAO).Select(y => y.Item3).ToList();
 
                                     List<LNF_DI_ADICAO_ITEM> listAdicoesDI = adicaoLista.LNF_DI_ADICAO_ITEM_LISTA.Where(x => sequenciaisAdicoesNovas.Contains(x.SEQUENCIA_ITEM_ADICAO)).ToList();
 
@@ -296,10 +296,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                     foreach (LNF_DI_ADICAO_ITEM adiitem in listAdicoesDI)
                                     {
                                         // Newly created addition items all have an
-                                        // ID_DI_ADICAO_ITEM of 0, so this duplicate check keeps
-                                        // only the first of them. Navigation properties are set so
+                                        // ID_DI_ADICAO_ITEM of 0, so they are compared by
+                                        // reference. Navigation properties are set so
                                         // the entity framework can resolve the keys on save.
-                                        if (lnfni_adicaoCollection.Where(x => x.ID_DI_ADICAO_ITEM.Equals(adiitem.ID_DI_ADICAO_ITEM)).Count() == 0)
+                                        if (lnfni_adicaoCollection.Where(x => x.LNF_DI_ADICAO_ITEM == adiitem || (adiitem.ID_DI_ADICAO_ITEM != 0 && x.ID_DI_ADICAO_ITEM.Equals(adiitem.ID_DI_ADICAO_ITEM))).Count() == 0)
                                         {
                                             lnfni_adicao = new LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM();
                                             lnfni_adicao.ID_NOTA_FISCAL_ITEM_ENTRADA = itemEntrada.ID_NOTA_FISCAL_ITEM_ENTRADA;
