@@ -35,9 +35,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
             // Sets the thread's culture to en-US so that Convert.ToDecimal reads the XML's
             // dot-separated decimals, such as "18.00", as eighteen and not as eighteen hundred.
-            // The setting stays on the calling thread after this method returns, so any later
-            // culture-sensitive formatting or parsing on that thread also uses en-US.
+            // The calling thread's previous culture is restored when this method ends.
+            var culturaAnterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
 
             // All group lookups below run on the text of the item XML, not on the XmlDocument.
             string itemEntradaxml = doc.OuterXml;
@@ -106,9 +108,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 // Set and read only within the CST 60 and CSOSN 500 cases.
                 bool indicaNfPropria;
 
-                // The switch is driven by the value parsed from the CST tag, not by the
-                // CST-or-CSOSN choice just made.
-                switch (_cstOrigICMS)
+                // The switch is driven by the CST-or-CSOSN choice just made.
+                switch (_enumCstOrOcson)
                 {
                     case XmlFactory.enumCST.CST00:
                         #region CST00
@@ -1889,6 +1890,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             #endregion
             // The list may be empty when the item XML holds none of the groups above.
             return listaItensImps;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
     }
 }
