@@ -66,7 +66,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             // here, and a missing versao attribute throws when .Value is read.
             var versao = doc.GetElementsByTagName("infNFe")[0].Attributes["versao"].Value;
             var pag = doc.GetElementsByTagName("pag")[0];
-            var estadoEmit = doc.GetElementsByTagName("emit")[0]?.SelectNodes("//enderEmit/UF")[0]?.InnerText;
+            var estadoEmit = doc.GetElementsByTagName("emit")[0]?.SelectNodes(".//*[local-name()='enderEmit']/*[local-name()='UF']")[0]?.InnerText;
 
             // Uses the header's rule set when a header was set earlier, otherwise a default
             // RuleNotaTecnica, so the NT 2023-004 check always has an object to read.
