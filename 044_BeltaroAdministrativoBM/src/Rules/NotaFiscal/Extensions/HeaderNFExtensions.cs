@@ -178,7 +178,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Extensions
             }
             catch
             {
-                throw new BusinessModelException("Código do Regime Tributário não encontrado!");
+                throw new BusinessModelException("Origem da mercadoria não encontrada!");
             }
         }
 
