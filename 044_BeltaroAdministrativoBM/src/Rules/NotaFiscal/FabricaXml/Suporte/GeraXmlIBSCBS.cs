@@ -2,6 +2,7 @@ using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities.RT;
 using Beltaro.Business.Common;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml.Linq;
 using Util = Beltaro.Business.Common.Util;
 using XmlUtil = Beltaro.Business.Common.Xml;
@@ -111,7 +112,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
             decimal vIBSMun = CalcularValor(_impostoIBSMun, gRedIBSMun);
             decimal vCBS = CalcularValor(_impostoCBS, gRedCBS);
 
-            // The regular amounts are always worked out. They feed both gTribRegular under 550 and
+            // The regular amounts are always worked out. They feed both gTribRegular and
             // gEstornoCred, whatever the CST.
             decimal vIBSUFEstCred = CalcularValorRegular(_impostoIBSUF);
             decimal vIBSMunEstCred = CalcularValorRegular(_impostoIBSMun);
@@ -138,7 +139,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
                         gIBSMun = CriarGIBSMun(vIBSMun, gRedIBSMun, _impostoIBSMun),
                         vIBS = (vIBSUF + vIBSMun).FormataValor(2),
                         gCBS = CriarGCBS(vCBS, gRedCBS, _impostoCBS),
-                        gTribRegular = CriarGTribRegular(ibsCbs.cClassTrib, vIBSUF, vIBSMun, vCBS)
+                        gTribRegular = CriarGTribRegular(ibsCbs.cClassTrib, vIBSUFEstCred, vIBSMunEstCred, vCBSEstCred)
                     };
                     break;
                 // Under these CSTs only the codes are written, with no value group. gEstornoCred
@@ -178,11 +179,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
             if (imposto == null) return 0;
             if (gRed != null)
             {
-                // The dot is swapped for a comma before parsing, so the text is read with the
-                // comma as the decimal separator. Text that does not parse counts as 0, which
-                // makes the amount 0. For example, pAliqEfet "12.5000" becomes 12,5, and with a
+                // A comma is swapped for a dot and the text is read with the invariant culture,
+                // so the dot is the decimal separator. Text that does not parse counts as 0, which
+                // makes the amount 0. For example, pAliqEfet "12.5000" becomes 12.5, and with a
                 // base of 200 the result is 12.5 * 200 / 100 = 25.
-                decimal decPorcEfetivo = decimal.TryParse(gRed.pAliqEfet?.Replace(".", ","), out decimal valor) ? valor : 0;
+                decimal decPorcEfetivo = decimal.TryParse(gRed.pAliqEfet?.Replace(",", "."), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal valor) ? valor : 0;
 
                 // The amount is the base times the effective rate, divided by 100. When the
                 // product is zero, 0 is returned at once.
