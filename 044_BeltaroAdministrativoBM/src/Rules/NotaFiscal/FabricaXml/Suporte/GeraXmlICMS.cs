@@ -619,11 +619,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
                             else
                             {
                                 // On every other row, with the parameter enabled and retained or
-                                // effective values present, vICMSSubstituto is reset to "0.00". A
-                                // later row can therefore overwrite a value set on the row with
-                                // tax id 103.
+                                // effective values present, vICMSSubstituto is set to "0.00" when
+                                // no value is present yet. A value set on the row with tax id 103
+                                // is kept.
                                 if ((impostosRetidos != null && impostosRetidos.Count() > 0 || impostosEfetivos != null && impostosEfetivos.Count() > 0)
-                                    && possuiValorRetido == true && PagarICMSSubstitutoEmTodosOsProdutos == true)
+                                    && possuiValorRetido == true && PagarICMSSubstitutoEmTodosOsProdutos == true
+                                    && ICMSNomral.vICMSSubstituto == null)
                                     ICMSNomral.vICMSSubstituto = "0.00";
                             }
 
