@@ -48,7 +48,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
 						// The divisor turns a percentage rate into a fraction, for example a base
 						// of 1000 at a rate of 4 gives 1000 * 4 / 100 = 40.00. A null base or rate
 						// counts as zero here.
-						icmsUFDest.vICMSUFRemet = System.DateTime.Now.Year == 2019 ? Util.FormataValor(0, Constantes.DECIMAIS_VALOR) : Util.FormataValor(((itemImposto.BaseImposto ?? 0) * (itemImposto.Aliquota ?? decimal.Zero)) / divisor, Constantes.DECIMAIS_VALOR);
+						icmsUFDest.vICMSUFRemet = System.DateTime.Now.Year >= 2019 ? Util.FormataValor(0, Constantes.DECIMAIS_VALOR) : Util.FormataValor(((itemImposto.BaseImposto ?? 0) * (itemImposto.Aliquota ?? decimal.Zero)) / divisor, Constantes.DECIMAIS_VALOR);
 
 						break;
 					case 14://Partilha origem - ponto comercial
