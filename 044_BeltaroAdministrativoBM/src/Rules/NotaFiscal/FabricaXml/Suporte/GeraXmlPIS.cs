@@ -67,7 +67,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
                     // decimals, not a monetary base. For example, 12.5 units is written as
                     // 12.5000.
                     _PISQtdeXML.qBCProd = Util.FormataValor(this.item.QtdeComercial, 4);
-                    _PISQtdeXML.vAliqProd = Util.FormataValor(this.impostoCalculado.Aliquota, 2);
+                    _PISQtdeXML.vAliqProd = Util.FormataValor(this.impostoCalculado.ValorAliquota, 2);
                     _PISQtdeXML.vPIS = Util.FormataValor(this.impostoCalculado.ValorImposto, 2);
 
                     _Pis.PISQtde = _PISQtdeXML;
@@ -121,8 +121,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
                     else if (this.impostoCalculado.CodModalidadeBase == "1")
                     {
                         _PISOutr.qBCProd = Util.FormataValor(this.item.QtdeComercial, 4);
-                        // This uses ValorAliquota, whereas the quantity group for CST 03 takes its
-                        // per-unit value from Aliquota.
+                        // This uses ValorAliquota, as does the quantity group for CST 03 for its
+                        // per-unit value.
                         _PISOutr.vAliqProd = Util.FormataValor(this.impostoCalculado.ValorAliquota, 2);
                     }
 
