@@ -102,13 +102,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                     }
                     else
                     {
-                        // This dereferences TerceiroCnpjCpf without a null check, so a domestic
-                        // recipient reaching this point must have a document.
-                        if (nf.TerceiroCnpjCpf.Length == 11)
+                        // A domestic recipient without a document falls through to the state
+                        // registration checks below.
+                        if (!string.IsNullOrEmpty(nf.TerceiroCnpjCpf) && nf.TerceiroCnpjCpf.Length == 11)
                             _dest.indIEDest = "9";
                         else
                         {
-                            if (nf.ParamIdRegimeTributarioTerceiro != null && nf.ParamIdRegimeTributarioTerceiro == (short)XmlFactory.enumRegimeTributarioTerceiro.Orgao && nf.TerceiroCnpjCpf.Length == 14)
+                            if (nf.ParamIdRegimeTributarioTerceiro != null && nf.ParamIdRegimeTributarioTerceiro == (short)XmlFactory.enumRegimeTributarioTerceiro.Orgao && !string.IsNullOrEmpty(nf.TerceiroCnpjCpf) && nf.TerceiroCnpjCpf.Length == 14)
                             {
                                 _dest.indIEDest = "9";
                                 // For government bodies the IE is still sent when one is present
