@@ -491,7 +491,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                     {
                         if (itemImposto.IdImposto == (int)LX_IMPOSTO.TI_IPI)
                         {
-                            valorTotalTributos = (decimal)itemImposto.ValorImposto;
+                            valorTotalTributos = itemImposto.ValorImposto ?? 0;
                         }
                     }
                 }
