@@ -54,7 +54,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                 // A presence code of 100, or no value at all, is sent as "0"; otherwise the stored
                 // number is written as-is, so a null value falls to "0" only through the first
                 // branch.
-                entidadeIde.indPres = nf.LxPresencaComprador.GetValueOrDefault() == 100 ? "0" : nf.LxPresencaComprador.ToString();
+                entidadeIde.indPres = nf.LxPresencaComprador.GetValueOrDefault(100) == 100 ? "0" : nf.LxPresencaComprador.ToString();
                 entidadeIde.dhEmi = nf.DataEmissao.ToString("yyyy-MM-ddTHH:mm:sszzz");
                 //pega o outro campo da data de saída
 
