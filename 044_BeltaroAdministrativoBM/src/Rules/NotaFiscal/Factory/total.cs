@@ -108,12 +108,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                                         break;
                                     //Imposto --> ICMS
                                     case "ICMS":
-                                        // These flags follow the last tax group seen. An item with
-                                        // ICMS clears ISSQNValido and an item with ISSQN clears
-                                        // ICMSValido. So on a mixed note, the order of the items
-                                        // decides which totals block is emitted.
+                                        // These flags record which tax groups appear on the note.
+                                        // On a mixed note both are set, and both totals blocks
+                                        // are emitted.
                                         ICMSValido = true;
-                                        ISSQNValido = false;
                                         foreach (var icms in ict.Elements())
                                         {
                                             vBCTot += !string.IsNullOrEmpty(Xml.GetConteudoTag(icms.ToString(), "vBC"))
@@ -132,17 +130,20 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                                                 vICMSDesonTot +=
                                                     Convert.ToDecimal(Util.FormataValor(
                                                         Xml.GetConteudoTag(icms.ToString(), "vICMSDeson").Replace(".", ","), 2));
-                                            // With CST 51 on layout 2, the running ICMS base and
-                                            // value are reset to zero for every item read so far,
-                                            // not only this one. On layout 3 the flag is set and
-                                            // nothing is reset.
+                                            // With CST 51 on layout 2, this item's ICMS base and
+                                            // value are taken back out of the running totals.
+                                            // On layout 3 the flag is set and nothing is removed.
                                             if(Xml.GetConteudoTag(icms.ToString(), "CST").ToString() == "51" && nf.VersaoXml == LX_VERSAO_XML.XMLVersao3.Value) 
                                                 ICMSST51 = true;
                                             else if(Xml.GetConteudoTag(icms.ToString(), "CST").ToString() == "51" && nf.VersaoXml == LX_VERSAO_XML.XMLVersao2.Value)
                                             {
                                                 ICMSST51 = true;
-                                                vICMSTotAjustado = 0.0M;
-                                                vBCTot = 0.0M;
+                                                vICMSTotAjustado -= !string.IsNullOrEmpty(Xml.GetConteudoTag(icms.ToString(), "vICMS"))
+                                                    ? Convert.ToDecimal(Util.FormataValor(Xml.GetConteudoTag(icms.ToString(), "vICMS").Replace(".", ","), 2))
+                                                    : 0;
+                                                vBCTot -= !string.IsNullOrEmpty(Xml.GetConteudoTag(icms.ToString(), "vBC"))
+                                                    ? Convert.ToDecimal(Util.FormataValor(Xml.GetConteudoTag(icms.ToString(), "vBC").Replace(".", ","), 2))
+                                                    : 0;
                                             }
                                             if(nf.VersaoXml == LX_VERSAO_XML.XMLVersao4.Value)
                                             {
@@ -160,7 +161,6 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
                                         break;
                                     //Imposto --> ISSQN
                                     case "ISSQN":
-                                        ICMSValido = false;
                                         ISSQNValido = true;
                                         foreach (var issqn in ict.Elements())
                                         {
@@ -424,8 +424,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
             }
 
             XElement TotalTag = new XElement(ns + "total");
-            // Exactly one layout is chosen. Both ICMS and ISSQN are never true at once here, so
-            // the first branch cannot run. Null elements such as isnTotalTag are skipped by the
+            // Exactly one layout is chosen. A note with both ICMS and ISSQN items takes the first
+            // branch. Null elements such as isnTotalTag are skipped by the
             // XElement constructor.
             if (ICMSValido & ISSQNValido)
                 TotalTag = new XElement(ns + "total", icmsTot, issqnTot, isnTotalTag, ibsCbsTot, vNFTotTag);
