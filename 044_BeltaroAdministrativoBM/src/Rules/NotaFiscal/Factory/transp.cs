@@ -95,7 +95,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
 
                     if (veicTr != null)
                         veicTransp = Beltaro.Business.Common.Xml.SerializarEntidade(typeof(XmlEntities.veicTransp), veicTr);
-                    if (veicTransp != null)
+                    if (veicTransp != null && !transp.Elements().Any(e => e.Name.LocalName == "veicTransp"))
                         transp.Add(veicTransp);
 
                     //Volumes
