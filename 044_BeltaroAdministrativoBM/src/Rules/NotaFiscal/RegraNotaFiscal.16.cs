@@ -164,7 +164,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                 // current due date wins, and ties go to the second day.
                                 if (diaFixo2 == 0 && diaFixo1 > 0)
                                     dif = diaFixo1;
-                                else if (difVcto1 < difVcto2)
+                                else if (diaFixo1 > 0 && difVcto1 < difVcto2)
                                     dif = diaFixo1;
                                 else dif = diaFixo2;
 
@@ -174,10 +174,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                     //  Ex.: fevereiro com diaFixo 30, entao fevereiro o vencimento sera dia 29 ou 28, caso ano nao bissexto
                                     List<int> meses30 = new List<int>() { 2, 4, 6, 9, 11 };
                                     // Months listed here are those with fewer than 31 days. A
-                                    // fixed day above 28 in them is clamped to the month's last
+                                    // fixed day beyond their last day is clamped to the month's last
                                     // day by taking the 1st, adding a month and subtracting a day.
                                     // E.g. day 30 in February 2024 gives Feb 29.
-                                    if (meses30.Contains(vencimento.Month) && dif > 28)
+                                    if (meses30.Contains(vencimento.Month) && dif > DateTime.DaysInMonth(vencimento.Year, vencimento.Month))
                                     {
                                         // The date is built as "dd/MM/yyyy" text and parsed with
                                         // the current culture. The result depends on the thread
@@ -190,8 +190,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                     }
                                     else
                                     {
-                                        // For a fixed day of 31 in a 31-day month, or any day up
-                                        // to 28, the exact day in the current month is used.
+                                        // For a fixed day that exists in the current month, the
+                                        // exact day in the current month is used.
                                         vencimento = DateTime.Parse(string.Format("{0}/{1}/{2}", ((dif < 10) ? "0" + dif.ToString() : dif.ToString()),
                                             ((vencimento.Month >= 10) ? vencimento.Month.ToString() : "0" + vencimento.Month.ToString()),
                                             vencimento.Year.ToString()));
@@ -247,7 +247,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                 }
                                 else
                                 {
-                                    if (difDiaSemana1 < difDiaSemana2)
+                                    if (diaSemana1 > 0 && difDiaSemana1 < difDiaSemana2)
                                         diaDaSemana = diaDaSemana1;
                                     else
                                         diaDaSemana = diaDaSemana2;
