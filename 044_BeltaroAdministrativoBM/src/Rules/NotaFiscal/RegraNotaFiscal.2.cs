@@ -94,10 +94,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             // The invoice is reloaded from the repository after the CEST codes are
                             // saved, so the retry works on fresh data. If the reload finds
                             // nothing, no retry is made. The retry's return value is discarded,
-                            // and the steps below continue with the reloaded object.
-                            xml = repositorioNotaFiscal.GetNotasSolicitarXml(((xml.LNF_NOTA_FISCAL_SAIDA != null ? xml.ID_NOTA_FISCAL_SAIDA : xml.ID_NOTA_FISCAL_ENTRADA)).Value, xml.LNF_NOTA_FISCAL_SAIDA != null);
-                            if (xml != null)
+                            // and the steps below continue with the reloaded object when one is found.
+                            var xmlRecarregado = repositorioNotaFiscal.GetNotasSolicitarXml(((xml.LNF_NOTA_FISCAL_SAIDA != null ? xml.ID_NOTA_FISCAL_SAIDA : xml.ID_NOTA_FISCAL_ENTRADA)).Value, xml.LNF_NOTA_FISCAL_SAIDA != null);
+                            if (xmlRecarregado != null)
+                            {
+                                xml = xmlRecarregado;
                                 GeraXmlNotaPendenteXml(xml, headerNF, false, listaItens);
+                            }
                         }
                         else GravaLog(xml, xml.ERRO);
                     }
