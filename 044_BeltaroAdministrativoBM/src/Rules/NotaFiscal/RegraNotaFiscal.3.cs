@@ -47,11 +47,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             if (!xml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.IsNullOrEmpty())
                             {
                                 // This looks up the stored item that has the same id as the header
-                                // item. If none matches, itemRom is null and the next line throws.
+                                // item. If none matches, itemRom is null and the item is skipped.
                                 var itemRom = xml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(x => x.ID_NOTA_FISCAL_ITEM_SAIDA == itemEntrada.IdNfItem).FirstOrDefault();
                                 // A benefit code already stored on the item is kept; the header
                                 // value only fills an empty one.
-                                if(itemRom.CODIGO_BENEFICIO_FISCAL_UF.IsNullOrEmpty())
+                                if(itemRom != null && itemRom.CODIGO_BENEFICIO_FISCAL_UF.IsNullOrEmpty())
                                 {
                                     itemRom.CODIGO_BENEFICIO_FISCAL_UF = itemEntrada.CodigoBeneficioFiscalUF;
                                 }
@@ -176,7 +176,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                 // This is the incoming-note counterpart of the lookup above. A
                                 // header item with no matching stored item makes itemRom null.
                                 var itemRom = xml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(x => x.ID_NOTA_FISCAL_ITEM_ENTRADA == itemEntrada.IdNfItem).FirstOrDefault();
-                                if(itemRom.CODIGO_BENEFICIO_FISCAL_UF.IsNullOrEmpty())
+                                if(itemRom != null && itemRom.CODIGO_BENEFICIO_FISCAL_UF.IsNullOrEmpty())
                                 {
                                     itemRom.CODIGO_BENEFICIO_FISCAL_UF = itemEntrada.CodigoBeneficioFiscalUF;
                                 }
