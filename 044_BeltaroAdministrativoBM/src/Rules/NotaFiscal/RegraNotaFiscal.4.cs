@@ -141,7 +141,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     {
                         ID_IMPOSTO_REGRA = itemImposto.IdItemImposto,
                         ID_NOTA_FISCAL_ITEM_SAIDA = itemImposto.IdNfItem,
-                        VALOR_BASE_IMPOSTO = itemImposto.ValorImposto ?? 0,
+                        VALOR_BASE_IMPOSTO = itemImposto.BaseImposto ?? 0,
                         VALOR_IMPOSTO = itemImposto.ValorImposto ?? 0,
                         INDICA_IMPOSTO_AGREGADO = true,
 
@@ -444,6 +444,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             var notaFiscalLog = new LNF_NOTA_FISCAL_XML_IMP_DIRETA_LOG()
             {
                 DATA_XML_LOG = DateTime.Now,
+                ID_NOTA_FISCAL_XML_IMP_DIRETA = notaFiscalXml.ID_NOTA_FISCAL_XML_IMP_DIRETA,
                 MENSAGEM_LOG = mensagem,
                 ID_USUARIO = idUsuario,
                 ID_BELTARO = idBeltaro,
