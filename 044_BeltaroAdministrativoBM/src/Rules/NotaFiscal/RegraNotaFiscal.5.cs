@@ -24,7 +24,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             {
                 // The numbers and date below are parsed under en-US so a decimal point in vNF
                 // reads as a decimal separator; under pt-BR "1234.56" would be taken as 123456.
+                System.Globalization.CultureInfo culturaOriginal = System.Threading.Thread.CurrentThread.CurrentCulture;
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try
+                {
                 // Reading ide from infNFe keeps these lookups from picking up tags of the same
                 // name elsewhere in the document.
                 long nfNumero = Convert.ToInt64(Beltaro.Business.Common.Xml.GetConteudoTag(Beltaro.Business.Common.Xml.GetConteudoTag(NFe, "ide"), "nNF"));
@@ -43,9 +46,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 // The total is read from the whole document, not from infNFe, so the first total
                 // tag found in xml is used.
                 decimal valorTotalNF = Convert.ToDecimal(Beltaro.Business.Common.Xml.GetConteudoTag(Beltaro.Business.Common.Xml.GetConteudoTag(xml, "total"), "vNF"));
-                // The thread stays in pt-BR after this call, whatever culture it had on entry, and
-                // any exception thrown above leaves it in en-US.
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR", false);
+                // The thread's culture on entry is restored here, and by the finally below if
+                // anything above throws.
+                System.Threading.Thread.CurrentThread.CurrentCulture = culturaOriginal;
 
                 if (notaFiscalXml.LNF_NOTA_FISCAL_SAIDA != null)
                 {
@@ -69,6 +72,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     || notaFiscalXml.LNF_NOTA_FISCAL_ENTRADA.VALOR_TOTAL_NF != valorTotalNF)
                         return false;
                     return true;
+                }
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culturaOriginal;
                 }
             }
             else
