@@ -208,8 +208,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                     GeraFinanceiroNotaEntrada(repositorioNotaFiscal, notaFiscalXml.LNF_NOTA_FISCAL_ENTRADA);
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            notaFiscalXml.ERRO = "Erro ao gerar fatura, rateio ou financeiro da nota fiscal: " + ex.Message;
+                            GravaLog(notaFiscalXml, notaFiscalXml.ERRO);
                         }
                     }
                     else
