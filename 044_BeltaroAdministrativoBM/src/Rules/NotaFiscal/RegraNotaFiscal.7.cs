@@ -234,9 +234,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
 		private LNF_NOTA_FISCAL_XML CriaRomaneio(LNF_NOTA_FISCAL_XML notaXml)
 		{
-			// A slip is generated only when the operation moves stock quantity or value.
+			// A slip is generated only when the operation moves stock quantity or value and the
+			// note has none yet.
 			if (notaXml.LNF_NOTA_FISCAL_SAIDA != null && notaXml.LNF_NOTA_FISCAL_SAIDA.LCF_OPERACAO_FINALIDADE != null && (notaXml.LNF_NOTA_FISCAL_SAIDA.LCF_OPERACAO_FINALIDADE.LX_FATOR_STK_MOV_QTDE != 0 || notaXml.LNF_NOTA_FISCAL_SAIDA.LCF_OPERACAO_FINALIDADE.LX_FATOR_STK_MOV_VALOR != 0)
-			  && (notaXml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_SAIDA_ROMANEIO_LISTA != null || notaXml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_SAIDA_ROMANEIO_LISTA.Count > 0))
+			  && (notaXml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_SAIDA_ROMANEIO_LISTA == null || notaXml.LNF_NOTA_FISCAL_SAIDA.LNF_NOTA_FISCAL_SAIDA_ROMANEIO_LISTA.Count == 0))
 			{
 				regraNotaFiscalSaida.GeraRomaneio(notaXml.LNF_NOTA_FISCAL_SAIDA, true);
 				// If no item slip row received a SKU link, the note is reloaded with its slip
@@ -249,7 +250,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 			}
 
 			if (notaXml.LNF_NOTA_FISCAL_ENTRADA != null && notaXml.LNF_NOTA_FISCAL_ENTRADA.LCF_OPERACAO_FINALIDADE != null && (notaXml.LNF_NOTA_FISCAL_ENTRADA.LCF_OPERACAO_FINALIDADE.LX_FATOR_STK_MOV_QTDE != 0 || notaXml.LNF_NOTA_FISCAL_ENTRADA.LCF_OPERACAO_FINALIDADE.LX_FATOR_STK_MOV_VALOR != 0)
-			  && (notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA != null || notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA.Count > 0))
+			  && (notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA == null || notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ENTRADA_ROMANEIO_LISTA.Count == 0))
 			{
 				regraNotaFiscalEntrada.GeraRomaneio(notaXml.LNF_NOTA_FISCAL_ENTRADA, true, false);
 				if (notaXml.LNF_NOTA_FISCAL_ENTRADA.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(f => f.LNF_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO_LISTA != null && f.LNF_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO_LISTA.Any(g => g.EX_ID_SKU != null)).Count() == 0)
