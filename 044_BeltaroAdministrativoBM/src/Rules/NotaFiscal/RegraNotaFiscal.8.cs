@@ -188,6 +188,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         private void AtualizaAtendimento(LNF_NOTA_FISCAL_XML notaXml, List<long> atendimentos,
                                          string cStat, string xMotivo)
         {
+            bool falhaAtendimento = false;
             foreach (long idAtendimento in atendimentos)
             {
                 try
@@ -239,12 +240,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             !atendimento.ATENDIMENTO_CANCELADO_ECF)
                             notaXml.INDICA_CANC_INUT = true;
                     }
-                    // The flag is reset on every success, so after the loop it reflects the last
-                    // service order processed.
-                    notaXml.INDICA_ATENDIMENTO_NAO_ATUALIZADO = false;
+                    // The flag is cleared on success only when no earlier service order in this
+                    // loop has failed.
+                    notaXml.INDICA_ATENDIMENTO_NAO_ATUALIZADO = falhaAtendimento;
                 }
                 catch (Exception ex)
                 {
+                    falhaAtendimento = true;
                     notaXml.INDICA_ATENDIMENTO_NAO_ATUALIZADO = true;
                     repositorioNotaFiscal.AddLog(new LNF_NOTA_FISCAL_LOG()
                     {
@@ -455,8 +457,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         public static decimal GetValorImpostoApuracao(XmlDocument documentImpostos)
         {
             // The culture is forced so that values written with a dot, like "10.50", parse as
-            // decimals. The change stays on the calling thread after the method returns.
+            // decimals. The previous culture is restored before the method returns.
+            var culturaAnterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
 
             decimal total = 0;
 
@@ -489,6 +494,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 total += Convert.ToDecimal(documentImpostos.GetElementsByTagName("vIPIDevol")[0].InnerText);
 
             return total;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
 
         /// <summary>
@@ -541,11 +551,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
         /// <summary>
         /// Returns only the first vICMSDeson found, or zero when the tag is missing or empty. The
-        /// culture change has the same reason and side effect as in GetValorImpostoApuracao.
+        /// culture change has the same reason as in GetValorImpostoApuracao and is also undone.
         /// </summary>
         public static decimal GetValorImpostoDesonerado(XmlDocument documentImpostos)
         {
+            var culturaAnterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
 
             decimal total = 0;
 
@@ -553,6 +566,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 total = Convert.ToDecimal(documentImpostos.GetElementsByTagName("vICMSDeson")[0].InnerText);
 
             return total;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
 
         /// <summary>
@@ -641,7 +659,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         /// </summary>
         public static decimal GetValorImpostoAgregado(XmlDocument documentImpostos)
         {
+            var culturaAnterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
 
             decimal total = 0;
 
@@ -659,6 +680,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             if (documentImpostos.GetElementsByTagName("vIPIDevol")[0] != null && documentImpostos.GetElementsByTagName("vIPIDevol")[0].InnerText != string.Empty)
                 total += Convert.ToDecimal(documentImpostos.GetElementsByTagName("vIPIDevol")[0].InnerText);
             return total;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
     }
 }
