@@ -424,11 +424,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     {
                         // Usando operação e finalidade do favorito, se não tiver apenas finalidade, 
                         // se não tiver nenhum deles, usa apenas UF e CEST
+                        idOperacao = null;
+                        idFinalidade = null;
                         if (item.LCF_OPERACAO_FINALIDADE != null)
                         {
                             // The operation and purpose ids are declared outside the loop and are
-                            // never reset. An item with neither a favorite nor a purpose reuses
-                            // the values from the previous item.
+                            // reset for each item. An item with neither a favorite nor a purpose
+                            // uses only the state.
                             idOperacao = item.LCF_OPERACAO_FINALIDADE.ID_OPERACAO;
                             idFinalidade = item.LCF_OPERACAO_FINALIDADE.ID_FINALIDADE;
                         }
