@@ -142,7 +142,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             nfcupomreferenciada.ID_MODELO_FISCAL = modelofiscal.ID_MODELO_FISCAL;
                     }
                     else
-                        new BusinessModelException("Não foi informado modelo fiscal para o cupom referenciado!");
+                        throw new BusinessModelException("Não foi informado modelo fiscal para o cupom referenciado!");
 
 
                     if (listacupons == null)
@@ -189,7 +189,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             nfcupomreferenciada.ID_MODELO_FISCAL = modelofiscal.ID_MODELO_FISCAL;
                     }
                     else
-                        new BusinessModelException("Não foi informado modelo fiscal para o cupom referenciado!");
+                        throw new BusinessModelException("Não foi informado modelo fiscal para o cupom referenciado!");
 
 
                     listacupons.Add(nfcupomreferenciada);
@@ -775,6 +775,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                                             (itemrelacionadoEntrada.VALOR_DESCONTO_NF ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_NF ?? 0)) / itemrelacionadoEntrada.QTDE_ITEM) ||
                                                         Convert.ToInt64(pedidonfitem.VALOR_ITEM / pedidonfitem.QTDE_ITEM) == Convert.ToInt64(((itemrelacionadoEntrada.VALOR_ITEM_ORIGINAL - (itemrelacionadoEntrada.VALOR_DESCONTO_ITEM ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_ITEM ?? 0)) -
                                                             (itemrelacionadoEntrada.VALOR_DESCONTO_NF ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_NF ?? 0)) / itemrelacionadoEntrada.QTDE_ITEM))
+                                                        && itemrelacionadoEntrada.ID_OPERACAO_FINALIDADE.HasValue
                                                         && !operacoesrelacionadasitem.Contains(itemrelacionadoEntrada.ID_OPERACAO_FINALIDADE.Value)
                                                         )
                                                         {
@@ -1131,7 +1132,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                             idmodelofiscalparabuscanotarelacionada.Value,
                                             nfitemrelacionado.PedidoNFRelacionada.CNPJ_EMITENTE_NF_RELACIONADA,
                                             nfitemrelacionado.PedidoNFRelacionada.SERIE_NF_RELACIONADA,
-                                            nfitemrelacionado.PedidoNFRelacionada.NUMERO_NF_RELACIONADA,
+                                            !string.IsNullOrEmpty(nfitemrelacionado.PedidoNFRelacionada.NUMERO_NF_RELACIONADA) ? nfitemrelacionado.PedidoNFRelacionada.NUMERO_NF_RELACIONADA.Replace(",", "").Replace(".", "").Trim() : string.Empty,
                                             nfitemrelacionado.PedidoNFRelacionada.CHAVE_ACESSO_NF_RELACIONADA,
                                             nfitemrelacionado.PedidoNFRelacionada.ID_ATENDIMENTO);
 
@@ -1354,6 +1355,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                                             (itemrelacionadoEntrada.VALOR_DESCONTO_NF ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_NF ?? 0)) / itemrelacionadoEntrada.QTDE_ITEM) ||
                                                         Convert.ToInt64(pedidonfitem.VALOR_ITEM / pedidonfitem.QTDE_ITEM) == Convert.ToInt64(((itemrelacionadoEntrada.VALOR_ITEM_ORIGINAL - (itemrelacionadoEntrada.VALOR_DESCONTO_ITEM ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_ITEM ?? 0)) -
                                                             (itemrelacionadoEntrada.VALOR_DESCONTO_NF ?? 0) + (itemrelacionadoEntrada.VALOR_ACRESCIMO_NF ?? 0)) / itemrelacionadoEntrada.QTDE_ITEM))
+                                                        && itemrelacionadoEntrada.ID_OPERACAO_FINALIDADE.HasValue
                                                         && !operacoesrelacionadasitem.Contains(itemrelacionadoEntrada.ID_OPERACAO_FINALIDADE.Value)
                                                         )
                                                         {
@@ -1397,7 +1399,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                     }
                     else if (temqueRelacionarEntrada)
+                    {
+                        montanotarelacionada = true;
                         processando = false;
+                    }
                 }
             }
 
