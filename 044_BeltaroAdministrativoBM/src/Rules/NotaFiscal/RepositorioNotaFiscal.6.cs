@@ -278,11 +278,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 IsolationLevel = nivelIsolamento ?? IsolationLevel.ReadUncommitted
             };
 
-            // The scope is Required, so it joins any ambient transaction, and it is never
-            // completed here; leaving the using block disposes it without Complete, which rolls
-            // back or aborts an enclosing transaction. The entrada overload below does call
-            // Complete.
-            using (new TransactionScope(TransactionScopeOption.Required, transactionOptions))
+            // The scope is Required, so it joins any ambient transaction, and it is completed
+            // before the using block disposes it, so an enclosing transaction is not aborted.
+            // The entrada overload below also calls Complete.
+            using (var txscope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             {
                 // A new context is opened instead of the shared field so the query runs inside the
                 // TransactionScope above; the returned entities are detached once it is disposed,
@@ -317,6 +316,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     ).Distinct().ToList();
                 }
 
+                txscope.Complete();
                 return notaFiscalSaida;
             }
         }
@@ -357,7 +357,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 IsolationLevel = nivelIsolamento ?? IsolationLevel.ReadUncommitted
             };
 
-            // Unlike the saida overload, this scope is completed before the context and scope are
+            // As in the saida overload, this scope is completed before the context and scope are
             // disposed, so it does not abort an enclosing transaction.
             using (var txscope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             using (var contexto = new BeltaroAdministrativo())
