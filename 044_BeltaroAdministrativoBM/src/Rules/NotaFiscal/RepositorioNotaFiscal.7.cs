@@ -157,7 +157,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                     );
 
 
-                    if (!exIdSku.IsNullOrEmpty() && (item == null || (item != null && item.Count() == 0)))
+                    if (!exIdSku.IsNullOrEmpty() && item != null && item.Count() > 0)
                                 item = item.Where(f => f.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA.Any(g => g.EX_ID_SKU == exIdSku));
 
                     // The invoice is returned only when at least one item survives the filters.
