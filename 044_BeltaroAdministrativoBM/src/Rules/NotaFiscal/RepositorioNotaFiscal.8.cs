@@ -63,7 +63,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                         itemnf = notaent.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA
                                 .Where(i => (i.ID_ITEM_FISCAL == idItemFiscal || i.EX_ID_ITEM_FISCAL == exIdItemFiscal) && Convert.ToInt64(((((i.VALOR_ITEM_ORIGINAL - (i.VALOR_DESCONTO_ITEM ?? 0)) + (i.VALOR_ACRESCIMO_ITEM ?? 0)) - (i.VALOR_DESCONTO_NF ?? 0)) + (i.VALOR_ACRESCIMO_NF ?? 0)) / i.QTDE_ITEM) == Convert.ToInt64(valoritemfiscal / quantidade));
 
-                    if (!exIdSku.IsNullOrEmpty() && (itemnf == null || (itemnf != null && itemnf.Count() == 0)))
+                    if (!exIdSku.IsNullOrEmpty() && itemnf != null)
                         itemnf = itemnf.Where(f => f.LNF_NOTA_FISCAL_ITEM_ENTRADA_ROMANEIO_LISTA.Any(g => g.EX_ID_SKU == exIdSku));
 
                     // The invoice is returned only when at least one item matched. The invoice
