@@ -158,14 +158,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             // A null finality, UF, CST code, base modality code or end date on a row acts as a
             // wildcard. Every matching row is returned, with no preference for the most specific
             // one, so the caller must choose among them. Validity is inclusive at both ends,
-            // compared against dataNf including its time part. Because this runs in memory, a row
-            // whose CST or base modality navigation is null throws NullReferenceException.
+            // compared against dataNf including its time part. A row whose CST or base modality
+            // navigation is null is treated as a wildcard for that field.
             var imposto = impostosTextoLegal.Where(t => t.LCF_IMPOSTO.COD_IMPOSTO == codigoImposto
                             && t.ID_OPERACAO == idOperacao
                             && (t.ID_FINALIDADE == idFinalidade || t.ID_FINALIDADE == null)
                             && (t.ID_UF == idUf || t.ID_UF == null)
-                            && (t.LCF_IMPOSTO_CST.COD_SITUACAO_TRIBUTARIA == codigoSituacaoTriutaria || t.LCF_IMPOSTO_CST.COD_SITUACAO_TRIBUTARIA == null)
-                            && (t.LCF_IMPOSTO_MODALIDADE_BASE.COD_MODALIDADE_BASE == codigoModalidadeBase || t.LCF_IMPOSTO_MODALIDADE_BASE.COD_MODALIDADE_BASE == null)
+                            && (t.LCF_IMPOSTO_CST == null || t.LCF_IMPOSTO_CST.COD_SITUACAO_TRIBUTARIA == codigoSituacaoTriutaria || t.LCF_IMPOSTO_CST.COD_SITUACAO_TRIBUTARIA == null)
+                            && (t.LCF_IMPOSTO_MODALIDADE_BASE == null || t.LCF_IMPOSTO_MODALIDADE_BASE.COD_MODALIDADE_BASE == codigoModalidadeBase || t.LCF_IMPOSTO_MODALIDADE_BASE.COD_MODALIDADE_BASE == null)
                             && t.INATIVO == false
                             && t.DATA_INICIO_VIGENCIA <= dataNf
                             && (t.DATA_FINAL_VIGENCIA >= dataNf || t.DATA_FINAL_VIGENCIA == null)).ToList();
