@@ -274,7 +274,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         {
             // Only the first XML record in the list is marked for deletion, together with the
             // invoice. Any other XML records in the list are left untouched here.
-            if (notaFiscalEntrada.LNF_NOTA_FISCAL_XML_LISTA != null)
+            if (notaFiscalEntrada.LNF_NOTA_FISCAL_XML_LISTA != null && notaFiscalEntrada.LNF_NOTA_FISCAL_XML_LISTA.FirstOrDefault() != null)
                 contexto.Entry(notaFiscalEntrada.LNF_NOTA_FISCAL_XML_LISTA.FirstOrDefault()).State = EntityState.Deleted;
 
             // Prepara a exclusão
@@ -410,7 +410,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         {
             // Same rule as for incoming invoices: only the first XML record is marked for
             // deletion, together with the outgoing invoice.
-            if (notaFiscalSaida.LNF_NOTA_FISCAL_XML_LISTA != null)
+            if (notaFiscalSaida.LNF_NOTA_FISCAL_XML_LISTA != null && notaFiscalSaida.LNF_NOTA_FISCAL_XML_LISTA.FirstOrDefault() != null)
                 contexto.Entry(notaFiscalSaida.LNF_NOTA_FISCAL_XML_LISTA.FirstOrDefault()).State = EntityState.Deleted;
 
             // Prepara a exclusão
