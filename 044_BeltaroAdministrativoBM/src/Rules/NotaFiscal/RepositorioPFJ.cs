@@ -744,7 +744,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                         // input even if it is empty. This keeps an old number or district from
                         // being paired with the new street. When the street is unchanged, only the
                         // non-empty inputs overwrite.
-                        bool atualizaEnderecoCompleto = pfj.LOGRADOURO != tbcPfj.LOGRADOURO;
+                        bool atualizaEnderecoCompleto = !tbcPfj.LOGRADOURO.IsNullOrEmpty() && pfj.LOGRADOURO != tbcPfj.LOGRADOURO;
 
                         if (!tbcPfj.LOGRADOURO.IsNullOrEmpty()) pfj.LOGRADOURO = tbcPfj.LOGRADOURO;
                         if (!tbcPfj.NUMERO.IsNullOrEmpty() || atualizaEnderecoCompleto) pfj.NUMERO = tbcPfj.NUMERO;
@@ -774,9 +774,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                 filial = contexto.TBC_FILIAL.Where(w => w.ID_FILIAL_PFJ == pfj.ID_PFJ).FirstOrDefault();
 
-                // A new TBC_FILIAL row is created when no branch points to this person yet, and
-                // the incoming branch is new or belongs to another person.
-                if (filial.IsNull() && tbcFilial != null && (tbcFilial.ID_FILIAL_PFJ == 0 || tbcFilial.ID_FILIAL_PFJ != pfj.ID_PFJ))
+                // A new TBC_FILIAL row is created when no branch points to this person yet.
+                if (filial.IsNull() && tbcFilial != null)
                 {
                     string retorno = "";
 
@@ -1137,14 +1136,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         private void TratarString(TBC_PFJ pfj)
         {
             //O método replace realiza uma única leitura na string realizando a substituição de uma só vez.
-            pfj.LOGRADOURO = System.Text.RegularExpressions.Regex.Replace(pfj.LOGRADOURO, @"\t|\n|\r", "");
-            pfj.NUMERO = System.Text.RegularExpressions.Regex.Replace(pfj.NUMERO, @"\t|\n|\r", "");
-            pfj.COMPLEMENTO = System.Text.RegularExpressions.Regex.Replace(pfj.COMPLEMENTO, @"\t|\n|\r", "");
-            pfj.BAIRRO = System.Text.RegularExpressions.Regex.Replace(pfj.BAIRRO, @"\t|\n|\r", "");
-            pfj.MUNICIPIO = System.Text.RegularExpressions.Regex.Replace(pfj.MUNICIPIO, @"\t|\n|\r", "");
-            pfj.UF = System.Text.RegularExpressions.Regex.Replace(pfj.UF, @"\t|\n|\r", "");
-            pfj.CEP = System.Text.RegularExpressions.Regex.Replace(pfj.CEP, @"\t|\n|\r", "");
-            pfj.OBS_ENDERECO = System.Text.RegularExpressions.Regex.Replace(pfj.OBS_ENDERECO, @"\t|\n|\r", "");
+            pfj.LOGRADOURO = pfj.LOGRADOURO.IsNullOrEmpty() ? pfj.LOGRADOURO : System.Text.RegularExpressions.Regex.Replace(pfj.LOGRADOURO, @"\t|\n|\r", "");
+            pfj.NUMERO = pfj.NUMERO.IsNullOrEmpty() ? pfj.NUMERO : System.Text.RegularExpressions.Regex.Replace(pfj.NUMERO, @"\t|\n|\r", "");
+            pfj.COMPLEMENTO = pfj.COMPLEMENTO.IsNullOrEmpty() ? pfj.COMPLEMENTO : System.Text.RegularExpressions.Regex.Replace(pfj.COMPLEMENTO, @"\t|\n|\r", "");
+            pfj.BAIRRO = pfj.BAIRRO.IsNullOrEmpty() ? pfj.BAIRRO : System.Text.RegularExpressions.Regex.Replace(pfj.BAIRRO, @"\t|\n|\r", "");
+            pfj.MUNICIPIO = pfj.MUNICIPIO.IsNullOrEmpty() ? pfj.MUNICIPIO : System.Text.RegularExpressions.Regex.Replace(pfj.MUNICIPIO, @"\t|\n|\r", "");
+            pfj.UF = pfj.UF.IsNullOrEmpty() ? pfj.UF : System.Text.RegularExpressions.Regex.Replace(pfj.UF, @"\t|\n|\r", "");
+            pfj.CEP = pfj.CEP.IsNullOrEmpty() ? pfj.CEP : System.Text.RegularExpressions.Regex.Replace(pfj.CEP, @"\t|\n|\r", "");
+            pfj.OBS_ENDERECO = pfj.OBS_ENDERECO.IsNullOrEmpty() ? pfj.OBS_ENDERECO : System.Text.RegularExpressions.Regex.Replace(pfj.OBS_ENDERECO, @"\t|\n|\r", "");
         }
 
         /// <summary>
@@ -1575,7 +1574,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                     // A changed street replaces all address fields, including empty ones. An
                     // unchanged street keeps stored values wherever the input is empty.
-                    bool atualizaEnderecoCompleto = fornecedor.TBC_PFJ.LOGRADOURO != tbcFornecedor.TBC_PFJ.LOGRADOURO;
+                    bool atualizaEnderecoCompleto = !tbcFornecedor.TBC_PFJ.LOGRADOURO.IsNullOrEmpty() && fornecedor.TBC_PFJ.LOGRADOURO != tbcFornecedor.TBC_PFJ.LOGRADOURO;
 
                     if (!tbcFornecedor.TBC_PFJ.LOGRADOURO.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.LOGRADOURO = tbcFornecedor.TBC_PFJ.LOGRADOURO;
                     if (!tbcFornecedor.TBC_PFJ.NUMERO.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.NUMERO = tbcFornecedor.TBC_PFJ.NUMERO;
@@ -1586,7 +1585,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     if (!tbcFornecedor.TBC_PFJ.ID_UF.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.ID_UF = tbcFornecedor.TBC_PFJ.ID_UF;
                     if (!tbcFornecedor.TBC_PFJ.UF.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.UF = tbcFornecedor.TBC_PFJ.UF;
                     if (!tbcFornecedor.TBC_PFJ.ID_CEP.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.ID_CEP = tbcFornecedor.TBC_PFJ.ID_CEP;
-                    if (!tbcFornecedor.TBC_PFJ.CEP.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.CEP = tbcFornecedor.TBC_PFJ.CEP.Replace("-", "");
+                    if (!tbcFornecedor.TBC_PFJ.CEP.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.CEP = !string.IsNullOrEmpty(tbcFornecedor.TBC_PFJ.CEP) ? tbcFornecedor.TBC_PFJ.CEP.Replace("-", "") : null;
                     if (!tbcFornecedor.TBC_PFJ.ID_PAIS.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.ID_PAIS = tbcFornecedor.TBC_PFJ.ID_PAIS;
                     if (!tbcFornecedor.TBC_PFJ.OBS_ENDERECO.IsNullOrEmpty() || atualizaEnderecoCompleto) fornecedor.TBC_PFJ.OBS_ENDERECO = tbcFornecedor.TBC_PFJ.OBS_ENDERECO;
 
@@ -1662,7 +1661,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                         (!string.IsNullOrEmpty(w.ID_PAIS.ToString()) ? w.ID_PAIS.ToString() : string.Empty) +
                         (!string.IsNullOrEmpty(w.PAIS) ? w.PAIS : string.Empty) +
                         (!string.IsNullOrEmpty(w.OBS_ENDERECO) ? w.OBS_ENDERECO : string.Empty)) == hash &&
-                        w.ID_BELTARO == idBeltaro).FirstOrDefault();
+                        w.ID_BELTARO == idBeltaro && w.ID_PFJ == pfjendereco.ID_PFJ).FirstOrDefault();
             }
 
             if (endereco == null && pfjendereco != null)
@@ -1670,7 +1669,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 // A main address with no name gets the default name "Endereço Principal".
                 if (string.IsNullOrEmpty(pfjendereco.NOME_ENDERECO) && pfjendereco.INDICA_PRINCIPAL) pfjendereco.NOME_ENDERECO = "Endereço Principal";
 
-                if (pfjendereco != null && string.IsNullOrEmpty(pfjendereco.PAIS) && (pfjendereco.UF != "EX" || pfjendereco.MUNICIPIO != "Exterior"))
+                if (pfjendereco != null && string.IsNullOrEmpty(pfjendereco.PAIS) && (pfjendereco.UF == "EX" || pfjendereco.MUNICIPIO == "Exterior"))
                 {
                     var ex = contexto.GEO_MUNICIPIO.Where(f => f.DESC_MUNICIPIO == "Exterior").FirstOrDefault();
 
@@ -1857,6 +1856,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 pfjendereco.TBC_PFJ.UF = pfjendereco.UF;
                 pfjendereco.TBC_PFJ.ID_UF = pfjendereco.ID_UF;
                 pfjendereco.TBC_PFJ.ID_PAIS = pfjendereco.ID_PAIS;
+                pfjendereco.TBC_PFJ.ID_CEP = pfjendereco.ID_CEP;
+                pfjendereco.TBC_PFJ.CEP = pfjendereco.CEP;
                 pfjendereco.TBC_PFJ.PAIS = pfjendereco.PAIS;
                 pfjendereco.TBC_PFJ.OBS_ENDERECO = pfjendereco.OBS_ENDERECO;
                 pfjendereco.TBC_PFJ.INSCR_ESTADUAL = pfjendereco.INSCR_ESTADUAL;
