@@ -323,7 +323,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
             veicItem.TIPO_PINTURA = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpPint");
             veicItem.TIPO_RESTRICAO = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpRest");
             veicItem.TIPO_VEICULO = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "tpVeic");
-            veicItem.NUMERO_SERIE_CHASSI = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "nSérie");
+            veicItem.NUMERO_SERIE_CHASSI = Beltaro.Business.Common.Xml.GetConteudoTag(veicProd.OuterXml, "nSerie");
             notaSaidaItem.NUMERO_SERIE = veicItem.CHASSI;
 
             return veicItem;
