@@ -131,7 +131,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
             var pagNode = doc.GetElementsByTagName("pag")[0];
 
             // Nota informativa 2023.004 HabilitaNT_2023_004 e UFs que estáo habilitadas
-            var emitUF = doc.GetElementsByTagName("emit")[0]?.SelectNodes("//enderEmit/UF")[0]?.InnerText;
+            var emitUF = doc.GetElementsByTagName("emit")[0]?.SelectNodes("//*[local-name()='enderEmit']/*[local-name()='UF']")[0]?.InnerText;
             // Without a header rule a default RuleNotaTecnica is used. Its flags then decide
             // whether the newer fields are kept.
             var rule = headerNF?._ruleNotaTecnica != null ? headerNF._ruleNotaTecnica : new RuleNotaTecnica();
