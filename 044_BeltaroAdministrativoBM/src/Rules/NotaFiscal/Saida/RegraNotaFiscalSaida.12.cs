@@ -66,9 +66,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida {
                 LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO itemFCP = new LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO();
                 LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO_DEV_ORIG devFCP = new LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO_DEV_ORIG();
 
-                // The switch runs on cst. Only the listed codes set item.ID_IMPOSTO. Any other
+                // The switch runs on situacaoTributaria. Only the listed codes set item.ID_IMPOSTO. Any other
                 // code leaves it at its default, and no main ICMS record is added.
-                switch (cst) {
+                switch (situacaoTributaria) {
                     case XmlFactory.enumCST.CST00: //Tributada integralmente
                         item.ID_IMPOSTO = (int)ImpostoTISConvert.enumLIMP.ICMS;
                         dev.COD_SITUACAO_TRIBUTARIA = CST;
