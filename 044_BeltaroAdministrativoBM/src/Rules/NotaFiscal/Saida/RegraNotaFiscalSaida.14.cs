@@ -276,6 +276,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
             // the placeholder line made when the order has no packing lists.
             var romaneioItem = new LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO()
             {
+                ID_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO = idNotaFiscalItemSaidaRomaneio.Value,
                 ID_NOTA_FISCAL_SAIDA_ROMANEIO = idNotaFiscalSaidaRomaneio,
                 LNF_NOTA_FISCAL_ITEM_SAIDA = itemNota,
                 EX_ID_STK_ROMANEIO_ITEM = idStkRomaneioItem,
