@@ -78,8 +78,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 							// must not be zero on either line.
 							notaItem = notaItemsCol.FirstOrDefault(f => f.EX_ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL &&
 								(((f.VALOR_ITEM ?? 0) / f.QTDE_ITEM) == ((pedidoNFItem.VALOR_ITEM ?? 0) / pedidoNFItem.QTDE_ITEM) ||
-								(((f.VALOR_ITEM ?? 0) + (f.VALOR_ACRESCIMO_ITEM ?? 0)) - ((f.VALOR_DESCONTO_ITEM ?? 0) / f.QTDE_ITEM)) ==
-								(((pedidoNFItem.VALOR_ITEM ?? 0) + (pedidoNFItem.VALOR_ACRESCIMO_ITEM ?? 0)) - ((pedidoNFItem.VALOR_DESCONTO_ITEM ?? 0) / pedidoNFItem.QTDE_ITEM))));
+								((((f.VALOR_ITEM ?? 0) + (f.VALOR_ACRESCIMO_ITEM ?? 0)) - (f.VALOR_DESCONTO_ITEM ?? 0)) / f.QTDE_ITEM) ==
+								((((pedidoNFItem.VALOR_ITEM ?? 0) + (pedidoNFItem.VALOR_ACRESCIMO_ITEM ?? 0)) - (pedidoNFItem.VALOR_DESCONTO_ITEM ?? 0)) / pedidoNFItem.QTDE_ITEM)));
 							if (notaItem == null) {
 								CONST_COL_NEGATIVO--;
 								sequenciaItem++;
@@ -91,6 +91,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 						// non-productive line therefore merges with an earlier line of the same
 						// item.
 						notaItem = notaItemsCol.FirstOrDefault(f => f.ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL);
+						if (notaItem == null) {
+							CONST_COL_NEGATIVO--;
+							sequenciaItem++;
+						}
 					}
 
 					if (notaItem == null) {
