@@ -41,7 +41,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
                     var valor_mercadoria = Convert.ToDecimal(notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Sum(x => x.VALOR_ITEM.GetValueOrDefault()));
 
-                    // Base for freight and for the invoice-level discount/surcharge shares:
+                    // Base for the invoice-level discount/surcharge shares:
                     // original item value plus positive expense and surcharges, minus positive
                     // discounts. It includes each item's previous expense and NF
                     // surcharge/discount, so repeated calls can shift the base.
@@ -81,10 +81,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                             if (notaFiscal.VALOR_FRETE == null)
                                 notaFiscal.VALOR_FRETE = 0;
 
-                            // Freight uses valor_total as divisor while insurance and expenses use
-                            // the merchandise sum. Example: item 100 less 10 discount, freight 50,
-                            // total 300 gives 90*50/300 = 15,00.
-                            item.VALOR_FRETE = Convert.ToDecimal(Util.FormataValor(((((item.VALOR_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0)) * (notaFiscal.VALOR_FRETE ?? 0)) / (valor_total > 0 ? valor_total : 1)), 2).Replace(".", ","));
+                            // Freight, insurance and expenses use the merchandise sum as divisor.
+                            // Example: item 100 less 10 discount, freight 50, merchandise 300
+                            // gives 90*50/300 = 15,00.
+                            item.VALOR_FRETE = Convert.ToDecimal(Util.FormataValor(((((item.VALOR_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0)) * (notaFiscal.VALOR_FRETE ?? 0)) / (valor_mercadoria > 0 ? valor_mercadoria : 1)), 2).Replace(".", ","));
                             item.VALOR_SEGURO = Convert.ToDecimal(Util.FormataValor(((((item.VALOR_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0)) * (notaFiscal.VALOR_SEGURO ?? 0)) / (valor_mercadoria > 0 ? valor_mercadoria : 1)), 2).Replace(".", ","));
                             item.VALOR_DESPESA = Convert.ToDecimal(Util.FormataValor(((((item.VALOR_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0)) * (notaFiscal.VALOR_DESPESA ?? 0)) / (valor_mercadoria > 0 ? valor_mercadoria : 1)), 2).Replace(".", ","));
 
@@ -154,10 +154,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                     }
 
                     // When any of that tax was summed, it is appended to the invoice observation
-                    // with '.' as decimal separator, and OBS_SISTEMA is cleared.
+                    // with '.' as decimal separator, in place of the one an earlier call appended,
+                    // and OBS_SISTEMA is cleared.
                     if(valor_total_ipi > 0)
                     {
-                        notaFiscal.OBS_NOTA_FISCAL = notaFiscal.OBS_NOTA_FISCAL + " .Valor do IPI devolvido: " + valor_total_ipi.ToString().Replace(",", ".");
+                        notaFiscal.OBS_NOTA_FISCAL = System.Text.RegularExpressions.Regex.Replace(notaFiscal.OBS_NOTA_FISCAL ?? string.Empty, @" \.Valor do IPI devolvido: [0-9.]*", string.Empty) + " .Valor do IPI devolvido: " + valor_total_ipi.ToString().Replace(",", ".");
                         notaFiscal.OBS_SISTEMA = string.Empty;
                     }
 
@@ -225,10 +226,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
             #region Atribui valor total ao cabeçalho
 
-            // Runs even when the item list is null, so a null list throws here despite the null
-            // check above.
+            // Runs even when the item list is null; a null list then contributes no item value.
             notaFiscal.VALOR_TOTAL_NF =
-                (Convert.ToDecimal(notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(f => f.INDICA_TOTAL_NF).Sum(x => x.VALOR_ITEM.GetValueOrDefault())) +
+                (Convert.ToDecimal(notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA?.Where(f => f.INDICA_TOTAL_NF).Sum(x => x.VALOR_ITEM.GetValueOrDefault()) ?? 0) +
                  Convert.ToDecimal(notaFiscal.VALOR_IMPOSTO_AGREGADO.GetValueOrDefault(0)) + Convert.ToDecimal(notaFiscal.VALOR_FRETE.GetValueOrDefault(0)) +
                  Convert.ToDecimal(notaFiscal.VALOR_SEGURO.GetValueOrDefault(0)) + Convert.ToDecimal(notaFiscal.VALOR_DESPESA.GetValueOrDefault(0)) +
                  Convert.ToDecimal(notaFiscal.VALOR_ACRESCIMO_ITEM.GetValueOrDefault(0)) + Convert.ToDecimal(notaFiscal.VALOR_ACRESCIMO_NF.GetValueOrDefault(0)) -
@@ -236,7 +236,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
             // Each item passes through UtilsNotaFiscal.ValorTotalFiscal, which receives and
             // returns the running total; item order therefore feeds the result.
-            if (notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Any())
+            if (notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA != null && notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Any())
             {
                 foreach (var item in notaFiscal.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA)
                     notaFiscal.VALOR_TOTAL_NF = UtilsNotaFiscal.ValorTotalFiscal(item, notaFiscal.VALOR_TOTAL_NF, repositorioNotaFiscal, notaFiscal.LX_ORIGEM_NF);
