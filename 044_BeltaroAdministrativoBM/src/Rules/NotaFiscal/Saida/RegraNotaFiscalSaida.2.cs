@@ -358,7 +358,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                 novaHeaderNF.EntregaCnpjCpf = novaHeaderNF.TerceiroCnpjCpf;
                 novaHeaderNF.EntregaEndLogradouro = novaHeaderNF.TerceiroEndLogradouro;
                 novaHeaderNF.EntregaEndNumero = novaHeaderNF.TerceiroEndNumero;
-                novaHeaderNF.EntregaEndComplemento = novaHeaderNF.TerceiroEndNumero;
+                novaHeaderNF.EntregaEndComplemento = novaHeaderNF.TerceiroEndComplemento;
                 novaHeaderNF.EntregaEndBairro = novaHeaderNF.TerceiroEndBairro;
                 novaHeaderNF.EntregaEndDescMunicipio = novaHeaderNF.TerceiroEndDescMunicipio;
                 novaHeaderNF.EntregaEndCodMunicipioIBGE = novaHeaderNF.TerceiroEndCodMunicipioIBGE;
