@@ -206,7 +206,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         var romaneioItem = new List<GERA_ROMANEIO_ITEM>();
                         // Only lines with at least one SKU link produce stock items. Unlinked
                         // lines add no value to the document.
-                        foreach (var itemNotaSaida in notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(f => f.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA.Any(g => g.EX_ID_SKU.HasValue)))
+                        foreach (var itemNotaSaida in notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(f => f.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA != null && f.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA.Any(g => g.EX_ID_SKU.HasValue)))
                         {
                             // The line's net value is built in steps: item value plus item
                             // surcharge, plus the invoice-level surcharge, plus expenses, minus
@@ -312,7 +312,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
                                 romaneioSaidaLista.Add(romaneioSaida);
 
-                                foreach (var item in notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA) 
+                                foreach (var item in notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(f => f.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA != null))
                                 {
                                     foreach (var romaneio in item.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA)
                                     {
