@@ -236,7 +236,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
                         // There is one note-level line for each distinct combination of branch,
                         // cost centre and account across all item shares.
-                        var query = nota.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA)
+                        var query = nota.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA)
                             .GroupBy(g => new { g.ID_FILIAL_PFJ, g.ID_CENTRO_RESULTADO, g.ID_CONTA_FINANCEIRA })
                             .Select(s => new
                             {
@@ -259,6 +259,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                             };
 
                             var queryCombinada = nota.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA
+                                .Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null)
                                 .SelectMany(x => x.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA);
 
                             if (queryCombinada != null && queryCombinada.Any())
