@@ -23,11 +23,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
             // Lista de Classif Fiscal retornado da LCF_IMPOSTO_EMBUTIDO
             List<LCF_IMPOSTO_EMBUTIDO> listaAliqEmbutidos = repositorioNotaFiscal.GetImpostoEmbutido(lClassif, (short)novaHeaderNF.ParamIdUfFilial.Value);
 
-            // Keeps rates whose validity starts on or after the issue date. The loop below adds,
+            // Keeps rates whose validity starts on the issue date. The loop below adds,
             // per classification, the latest rate starting on or before it, and the union merges
             // both sets.
             List<LCF_IMPOSTO_EMBUTIDO> listaAliqEmbutidosNaData = listaAliqEmbutidos.Where(w => lClassif.Contains(w.ID_CLASSIF_FISCAL.Value)
-                       & w.DATA_INICIO_VIGENCIA >= novaHeaderNF.DataEmissao).Distinct().ToList();
+                       & w.DATA_INICIO_VIGENCIA == novaHeaderNF.DataEmissao).Distinct().ToList();
 
             List<LCF_IMPOSTO_EMBUTIDO> listaAliqEmbutidosAtual = new List<LCF_IMPOSTO_EMBUTIDO>();
             foreach (short classif in lClassif)
