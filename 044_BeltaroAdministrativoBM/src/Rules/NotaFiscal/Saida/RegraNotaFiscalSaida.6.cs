@@ -28,10 +28,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
             //NT_2023_004
             bool ntEmissaoAtiva = headerNF._ruleNotaTecnica.habilita_NT_2023_004;
-            // The NT 2023_004 emission rules are switched off when the header's FilialEndSiglaUf
-            // is not in the participating UF list. This reads the header as passed in, because
+            // The NT 2023_004 emission rules are switched off when the branch UF
+            // is not in the participating UF list. This reads the UF from the branch PFJ, because
             // FilialEndSiglaUf is only assigned further down.
-            if (!headerNF._ruleNotaTecnica.ufs_participantes_NT_2023_004.Contains(headerNF.FilialEndSiglaUf) && headerNF._ruleNotaTecnica.habilita_NT_2023_004)
+            if (!headerNF._ruleNotaTecnica.ufs_participantes_NT_2023_004.Contains(nota.TBC_FILIAL.TBC_PFJ.UF) && headerNF._ruleNotaTecnica.habilita_NT_2023_004)
             {
                 ntEmissaoAtiva = false;
             }
