@@ -110,7 +110,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 
 
                     // Preenche os parametros de peso do volume da nota fiscal.
-                    volume.PesoBruto = pesoBruto + (nota.PESO_BRUTO ?? 0);
+                    volume.PesoBruto = pesoBruto > 0 ? pesoBruto : (nota.PESO_BRUTO ?? 0);
                     volume.PesoLiquido = pesoLiquido;
                     volume.VolumeLacre_LISTA = new List<VolumeLacre>();
 
