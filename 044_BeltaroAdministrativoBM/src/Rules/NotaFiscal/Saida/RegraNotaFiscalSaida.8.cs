@@ -150,9 +150,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         if (itemNotaSaida.EX_ID_ITEM_FISCAL != null && (itemNotaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA == null || !itemNotaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_ROMANEIO_LISTA.Any()) &&
                             (lstRomaneioItemOrigem != null && lstRomaneioItemOrigem.Any()))
                         {
-                            var idsSkus = itemFiscalAuxiliar.SKU_LISTA;
+                            // An item that already had its fiscal id skipped the lookup above, so its
+                            // auxiliary record is read here by that id.
+                            var itemFiscalAuxRomaneio = itemFiscalAuxiliar ?? VerificacaoItemFiscal.VerificaItemFiscalPorIDItemFiscal(itemNotaSaida.EX_ID_ITEM_FISCAL.Value);
+                            var idsSkus = itemFiscalAuxRomaneio != null ? itemFiscalAuxRomaneio.SKU_LISTA : null;
 
-                            var lstRomaneioItemRetorno = lstRomaneioItemOrigem.Where(f => idsSkus.Contains(f.ID_SKU)).ToList();
+                            var lstRomaneioItemRetorno = lstRomaneioItemOrigem.Where(f => idsSkus != null && idsSkus.Contains(f.ID_SKU)).ToList();
 
                             //FAZ O SEGUINTE PARA VALIDAR, CASO FORÇADO SE VALOR E QUANTIDADE FOR A MESMA
                             if (itemNotaSaida.QTDE_ITEM == lstRomaneioItemRetorno.Sum(f => f.QTDE_ROMANEIO_ITEM) && itemNotaSaida.VALOR_ITEM_ORIGINAL == lstRomaneioItemRetorno.Sum(f => (f.VALOR_ROMANEIO_ITEM ?? 0) - (f.VALOR_DESCONTO_ITEM ?? 0) + (f.VALOR_ACRESCIMO_ITEM ?? 0)))
