@@ -57,7 +57,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
             string infCNPJ = null;
             string infidCadIntTran = null;
 
-            notaSaida.LX_INDICADOR_PRESENCA = Convert.ToInt16(Beltaro.Business.Common.Xml.GetConteudoTag(txtXML, "indPres"));
+            if (!string.IsNullOrEmpty(Beltaro.Business.Common.Xml.GetConteudoTag(txtXML, "indPres")))
+                notaSaida.LX_INDICADOR_PRESENCA = Convert.ToInt16(Beltaro.Business.Common.Xml.GetConteudoTag(txtXML, "indPres"));
 
             // The intermediary's CNPJ and registration id stay null when infIntermed is absent or
             // the tags are empty.
