@@ -33,14 +33,21 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
             this.repositorioSerie = new RepositorioSerie(contexto);
         }
 
+        private BeltaroAdministrativo CriaContexto()
+        {
+            var novo = new BeltaroAdministrativo();
+            if (novo.IdBeltaro == 0 && ConfigurationSettings.AppSettings["IdBeltaroTest"] != null)
+                novo.SetIdBeltaroToTest();
+            return novo;
+        }
+
         public MVD_DOCUMENTO_SERIE_FILIAL GetNumeroESeriePorFilialETipoDocumento(int idFilialPfj, Int16 idDocumentoTipo, Int32 idModeloFiscal)
         {
             lock (syncLock)
             {
-                // Disposing the shared contexto here means each RegraSerie instance supports only
-                // one call to any member that uses contexto. A second call works on a disposed
-                // context.
-                using (contexto)
+                // Each call works on its own context, built like the shared contexto and disposed
+                // when the call ends, so the instance supports any number of calls.
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -96,7 +103,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -113,7 +120,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -150,7 +157,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -166,7 +173,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -187,7 +194,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     SerieSequencial retorno = null;
 
@@ -225,7 +232,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
 
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     SerieSequencial retorno = null;
 
@@ -234,8 +241,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
                     {
                         List<MVD_DOCUMENTO_SERIE_FILIAL> lDocSerie = new List<MVD_DOCUMENTO_SERIE_FILIAL>();
 
-                        // Uses the repository created by the constructor or by an earlier call,
-                        // which may hold a context other than contexto.
+                        // Uses a repository on this call's context.
+                        repositorioSerie = new RepositorioSerie(contexto);
                         lDocSerie = repositorioSerie.GetDocumentosSerieFilial(filial.ID_PFJ, idModeloFiscal, idLoja);
 
                         if (lDocSerie != null)
@@ -270,7 +277,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -311,7 +318,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -363,7 +370,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -389,7 +396,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
 
         /// <summary>
         /// Runs without taking syncLock and without disposing contexto, unlike the other members,
-        /// so it can overlap with a locked call that is using the same shared context.
+        /// which each use and dispose a context of their own.
         /// </summary>
         public long? GetProximoNFNumeroEspelho(int idPfjEmissor)
         {
@@ -420,10 +427,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
                 if (numeroMaxItem != null)
                 {
                     Random rn = new Random();
-                    // Random.Next has an exclusive upper bound, so the result falls between the
-                    // highest existing number and 99999998. It is not checked again for
+                    // Random.Next has an exclusive upper bound, so the result falls above the
+                    // highest existing number and at most 99999998. It is not checked again for
                     // collisions, and the cast to int overflows if NF_NUMERO exceeds int.MaxValue.
-                    numeroNfEspelho = rn.Next((int)numeroMaxItem.NF_NUMERO.Value, 99999999);
+                    numeroNfEspelho = rn.Next((int)numeroMaxItem.NF_NUMERO.Value + 1, 99999999);
                 }
             }
 
@@ -437,7 +444,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
@@ -489,7 +496,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
         {
             lock (syncLock)
             {
-                using (contexto)
+                using (var contexto = CriaContexto())
                 {
                     repositorioSerie = new RepositorioSerie(contexto);
 
