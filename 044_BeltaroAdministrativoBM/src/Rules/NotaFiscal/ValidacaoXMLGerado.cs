@@ -118,11 +118,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     var nsmgr = new XmlNamespaceManager(xmlDoc.NameTable);
                     nsmgr.AddNamespace("nfe", xname);
                     var node = xmlDoc.SelectNodes("//nfe:imposto/nfe:ICMS/nfe:ICMS90", nsmgr);
-                    // posNoXML counts only ICMS90 groups that reach RemoveTagsImposto, so it stays
-                    // aligned with the group indexes only while earlier groups are not skipped.
+                    // posNoXML counts every ICMS90 group, skipped or not, so it stays aligned
+                    // with the group indexes used by RemoveTagsImposto.
                     int posNoXML = 0;
                     foreach (XmlNode elem in node)
                     {
+                        int posAtual = posNoXML++;
                         string valortagvBC = "0.00";
                         string valorvICMS = "0.00";
                         string valorpICMS = "0.00";
@@ -145,8 +146,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                             // Removes vBC, pICMS and vICMS from the ICMS90 group at this index.
                             // The values read just above are not used here.
-                            xmlGerado = RemoveTagsImposto(xmlGerado, nomeTagICMS, posNoXML);
-                            posNoXML++;
+                            xmlGerado = RemoveTagsImposto(xmlGerado, nomeTagICMS, posAtual);
                         }
                     }
                 }
