@@ -148,7 +148,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     if (!possuiISSQN)
                     {
                         //remove tags de ISSQN dos itens e do emitente caso não tenha endereço complementado
-                        foreach (XElement e in infNfe.Elements().ToList().Elements())
+                        foreach (XElement e in infNfe.Elements().ToList().Elements().ToList())
                         {
                             // Scans the grandchildren of infNfe, so IM or CNAE are removed from
                             // any direct child group, not only from emit.
@@ -296,7 +296,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         /// <returns>Chave da nf</returns>
         public string CriaChaveNf(HeaderNF nf)
         {
-            string chaveGeradaNfe = string.Empty;
+            string chaveGeradaNfe = Chave;
             // Year is reduced to its last two digits and month to a number, e.g. an issue in
             // 2024-03 gives 24 and 3. NumeroNf.Value throws when the number is null.
             ChaveNotaFiscal.IChaveNotaFiscal chaveNf = new ChaveNotaFiscal.ChaveNotaFiscal(nf.FilialCodigoUFIBGE, nf.CodigoModeloFiscal, nf.NumeroNf.Value, nf.SerieNf, nf.FilialCnpjCpf, Convert.ToInt32(Convert.ToDateTime(nf.DataEmissao).Year.ToString().Substring(2,2)), Convert.ToInt32(Convert.ToDateTime(nf.DataEmissao).Month.ToString().PadLeft(2, '0')), Convert.ToInt32(nf.TipoEmissaoNfe));
