@@ -10,7 +10,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
     [XmlType("InfAdicProd")]
     public class InfAdicProd
     {
-        [XmlElement("InfAdProd")]
+        [XmlElement("infAdProd")]
         public string InfAdProd { get; set; }
     }
 }
