@@ -15,6 +15,7 @@ namespace Beltaro.Administrativo.BM
         /// <summary>
         /// ID da XmlNF
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID XmlNF")]
         public Int32 ID_XmlNF { get; set; }
