@@ -15,6 +15,7 @@ namespace Beltaro.Administrativo.BM
         /// <summary>
         /// ID da XmlNFRetorno
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID XmlNFRetorno")]
         public Int32 ID_XmlNFRetorno { get; set; }
