@@ -281,7 +281,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
 			        CodSku = grupo.Max(f=> f.sku.CodSku),
 			        DescSku = grupo.Max(f => f.sku.DescSku),
 					idColetaItem = grupo.Max(f => f.itemColeta == null? (int?) null : f.itemColeta.ID_COLETA_ITEM),
-			        QtdeColetada = grupo.Sum(f => (f.itemColeta != null ? f.itemColeta.QTDE_COLETADA : 0 ))
+			        QtdeColetada = grupo.Max(f => (f.itemColeta != null ? f.itemColeta.QTDE_COLETADA : 0 ))
 					+ grupo.Sum(f=> f.arq.QtdeColetada)
 			    });
 
@@ -491,6 +491,8 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
             var skuCorrompidos = skuQtde.Where(f => f.ProblemaComConversao).Select(f => f.CodSku).ToList();
             PreencheMensagemErro(skuCorrompidos, "Os produtos a seguir não foram importados pois estão corrompidos no arquivo", ref mensagemRetorno, ref geraArquivoTexto);
 
+            var skuQtdeAgrupado = skuQtde.GroupBy(f => f.CodSku).Select(g => new { CodSku = g.Key, Qtde = g.Sum(f => f.Qtde) }).ToList();
+
             // Returns and return transfers skip pricing. Their items are written with value 0.
             if (tipoRelacao != tipoDevolucao && tipoRelacao != tipoDevolucaoTransferencia)
             {
@@ -534,7 +536,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                     qtdeImportados += skusAImportar.Where(f => f.CodSku.Trim() == item.Campo1.Trim()).Count();
                 }
 
-                var registrosAlterar = skuQtde.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
+                var registrosAlterar = skuQtdeAgrupado.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
                 Join(skusAImportar, d => d.CodSku, sku => sku.CodSku, (d, sku) => new { d, sku }).
                 Join(itensDoRomaneioExistente, a => a.sku.IdSku, itemExistente => itemExistente.ID_SKU, (a, itemExistente) => new DadosSku()
                 {
@@ -552,7 +554,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                     .ToList();
 
                 this._registrosIncluir =
-                    skuQtde.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
+                    skuQtdeAgrupado.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
                     Join(skusAImportar, d => d.CodSku, sku => sku.CodSku, (d, sku) => new { d, sku }).Join(precos, a => a.sku.IdSku, preco => preco.IdSku, (a, preco) => new { a.d, a.sku, preco })
                     .Where(a => !itensDoRomaneioExistente.Select(f => f.ID_SKU).Contains(a.sku.IdSku))
                     .Select(m => new DadosSku()
@@ -574,7 +576,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                     qtdeImportados += skusAImportar.Where(f => f.CodSku.Trim() == item.Campo1.Trim()).Count();
                 }
                 var registrosAlterar =
-                    skuQtde.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
+                    skuQtdeAgrupado.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
                 Join(skusAImportar, d => d.CodSku, sku => sku.CodSku, (d, sku) => new { d, sku }).Join(itensDoRomaneioExistente, a => a.sku.IdSku, itemExistente => itemExistente.ID_SKU, (a, itemExistente) => new DadosSku()
                 {
                     Sku = a.sku,
@@ -592,7 +594,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                     .ToList();
 
                 this._registrosIncluir =
-                    skuQtde.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
+                    skuQtdeAgrupado.Where(f => skusAImportar.Any(s => s.CodSku == f.CodSku)).
                     Join(skusAImportar, d => d.CodSku, sku => sku.CodSku, (d, sku) => new { d, sku }).Where(a => !itensDoRomaneioExistente.Select(f => f.ID_SKU).Contains(a.sku.IdSku)).Select(m => new DadosSku()
                     {
                         Sku = m.sku,
@@ -697,6 +699,13 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
             var codBarrasPesqauisa = listaSkuQtdeSKUNaoEncontrados.Select(s => s.CodigoBarras).ToList();
 
             var codBarrasLocalizados = _bm.PRD_SKU_CODIGO_BARRA.Where(x => codBarrasPesqauisa.Contains(x.CODIGO_BARRA)).ToList();
+
+            foreach (var etiqueta in listaSkuQtdeSKUNaoEncontrados)
+            {
+                var codBarraLocalizado = codBarrasLocalizados.FirstOrDefault(c => c.CODIGO_BARRA == etiqueta.CodigoBarras);
+                if (codBarraLocalizado != null)
+                    etiqueta.IdSku = codBarraLocalizado.ID_SKU;
+            }
 
             // The barcode message is raised only when none of the searched barcodes were found. A
             // partial match raises no message.
