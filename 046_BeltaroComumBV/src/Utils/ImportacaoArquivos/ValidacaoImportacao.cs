@@ -114,8 +114,9 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
 
                 string[] formats = { "dd-MM-yyyy", "dd/MM/yyyy", "yyyy-MM-dd", "yyyy/MM/dd"};
                 string newFormat = "yyyy-MM-dd";
-                DateTime.TryParseExact(value, formats, System.Globalization.CultureInfo.InvariantCulture,
-                                     System.Globalization.DateTimeStyles.None, out data);
+                if (!DateTime.TryParseExact(value, formats, System.Globalization.CultureInfo.InvariantCulture,
+                                     System.Globalization.DateTimeStyles.None, out data))
+                    throw new BeltaroComumBVException("Data inválida: " + value);
                 string newdata = data.ToString(newFormat);
 
                 return newdata;
@@ -135,8 +136,9 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
                 value = Regex.Replace(value, @"[^\u0000-\u007F]", string.Empty);
 
                 string[] formats = { "dd-MM-yyyy", "dd/MM/yyyy", "yyyy-MM-dd", "yyyy/MM/dd" };
-                DateTime.TryParseExact(value, formats, System.Globalization.CultureInfo.InvariantCulture,
-                                     System.Globalization.DateTimeStyles.None, out data);
+                if (!DateTime.TryParseExact(value, formats, System.Globalization.CultureInfo.InvariantCulture,
+                                     System.Globalization.DateTimeStyles.None, out data))
+                    throw new BeltaroComumBVException("Data inválida: " + value);
 
                 return data;
             }
