@@ -28,6 +28,7 @@ namespace Beltaro.Federado.BM
                 .Where(c => c.State == EntityState.Added
                     && c.Entity.IsTypeOf("LCF_CLASSIFICACAO_FISCAL"));
 
+            int offset = 0;
             foreach (var row in classfiscal)
             {
                 BeltaroFederado model = context as BeltaroFederado;
@@ -35,9 +36,9 @@ namespace Beltaro.Federado.BM
                     .OrderByDescending(r => r)
                     .FirstOrDefault();
                 var classificacao = row.Entity as LCF_CLASSIFICACAO_FISCAL;
-                // The key is the highest stored id plus one, so a first row on an empty table gets
+                // The keys follow the highest stored id, so a first row on an empty table gets
                 // 1.
-                classificacao.ID_CLASSIF_FISCAL = (short)(id_max + 1);
+                classificacao.ID_CLASSIF_FISCAL = (short)(id_max + 1 + offset++);
             }
 
             var _impostoRegra = context.ChangeTracker
@@ -55,15 +56,22 @@ namespace Beltaro.Federado.BM
             var _regraCfop = context.ChangeTracker
                 .Entries()
                 .Where(c => c.State == EntityState.Added
-                    && c.IsTypeOf("LCF_REGRA_CFOP"));
+                    && c.Entity.IsTypeOf("LCF_REGRA_CFOP"));
 
+            int offsetCfop = 0;
             foreach (var row in _regraCfop)
             {
                 LCF_REGRA_CFOP _cfopRegra = row.Entity as LCF_REGRA_CFOP;
+                // A rule sent with its own key keeps it; one sent without (0, or a temporary
+                // negative key) gets the next key after the highest stored id.
+                if (_cfopRegra.ID_REGRA_CFOP > 0)
+                    continue;
                 // The maximum is read through a separate context instance.
                 BeltaroFederado model = new BeltaroFederado();
-                var id = model.LCF_REGRA_CFOP.Max(f => f.ID_REGRA_CFOP);
-                _cfopRegra.ID_REGRA_CFOP = id++;
+                var id = model.LCF_REGRA_CFOP.Select(f => f.ID_REGRA_CFOP)
+                    .OrderByDescending(f => f)
+                    .FirstOrDefault();
+                _cfopRegra.ID_REGRA_CFOP = id + 1 + offsetCfop++;
             }
             return true;
         }
