@@ -31,7 +31,7 @@ namespace Beltaro.Federado.BM
 		/// </summary>
 		public static IQueryable<W_GEO_ENDERECO> GetQuery(DbContext ctx)
 		{
-			return GetQueryByParam(ctx, "");
+			return GetQueryByParam(ctx, "").AsNoTracking();
 		}
 		
 		#endregion
