@@ -22,11 +22,11 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
 
         /// <summary>
         /// The serialized name is fixed as PorcDescontoVencto and EmitDefaultValue is true, so a
-        /// null value is still written out and not left out of the payload. The XmlAttribute form
-        /// means the value travels as an attribute, which a null decimal cannot fill.
+        /// null value is still written out and not left out of the payload. The XmlElement form
+        /// means the value travels as an element, which is written as nil when the decimal is null.
         /// </summary>
         [DataMember(Name = "PorcDescontoVencto", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [EditableAttribute(true)]
         [Display(Name = @"Desconto Vencimento", Description = @"", Order = 24, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
 
