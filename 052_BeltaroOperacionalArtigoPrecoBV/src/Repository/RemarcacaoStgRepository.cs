@@ -62,15 +62,21 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
         }
 
         /// <summary>
-        /// Detaches the cached copy first; otherwise the context would hand back the tracked entity
-        /// with its stale values instead of what the procedure wrote.
+        /// Detaches the cached copy and its items first; otherwise the context would hand back the
+        /// tracked entities with their stale values instead of what the procedure wrote.
         /// </summary>
         public PRD_REMARCACAO_STG RecarregarPorId(int idRemarcacaoStg)
         {
             var entityCache = DbContext.PRD_REMARCACAO_STG.Local.FirstOrDefault(e => e.ID_REMARCACAO_STG == idRemarcacaoStg);
 
             if (entityCache != null)
+            {
+                if (entityCache.PRD_SKU_REMARCACAO_STG_LISTA != null)
+                    foreach (var sku in entityCache.PRD_SKU_REMARCACAO_STG_LISTA.ToList())
+                        DbContext.Entry(sku).State = EntityState.Detached;
+
                 DbContext.Entry(entityCache).State = EntityState.Detached;
+            }
 
             return ObterRemarcacaoStgPorIdComItens(idRemarcacaoStg);
         }
