@@ -1310,7 +1310,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco
         }
 
         /// <summary>
-        /// skip and take are not applied here; paging is left to the caller of the returned query.
+        /// Rows are ordered by batch id before skip and take are applied, so pages are stable.
         /// </summary>
         [PrdRemarcacaoStgQueryCustomAuthorizationAuto()]
         [IgnoreAttribute]
@@ -1380,7 +1380,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco
 
             var entity01 = PrdRemarcacaoStg.OnSearchingReplacement(this.DbContext, metaExpression, objectParameters, entitySearch).Select<PrdRemarcacaoStg, PrdRemarcacaoStg>(entity0 => entity0); 
 
-            return entity01;
+            return entity01.OrderBy(row => row.IdRemarcacaoStg).Skip<PrdRemarcacaoStg>(skip).Take<PrdRemarcacaoStg>(take);
         }
 
         [PrdSkuRemarcacaoStgQueryCustomAuthorizationAuto()]
