@@ -71,14 +71,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
                 // Rows with an empty first cell are dropped, and a sheet with no columns yields
                 // nothing. Each kept cell is followed by ';', so a 3-column row "A,B,C" becomes
                 // "A;B;C;". The first line kept is the header that ReadCSV discards.
-                List<string> lista = result.Tables[0].AsEnumerable().Where(w => w.Table.Columns.Count > 0 ? !String.IsNullOrEmpty(w.Field<String>("Column1")) : false).Select(r => (r.Table.Columns.Count > 0 ? r.Field<String>("Column1") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 1 ? r.Field<String>("Column2") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 2 ? r.Field<String>("Column3") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 3 ? r.Field<String>("Column4") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 4 ? r.Field<String>("Column5") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 5 ? r.Field<String>("Column6") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 6 ? r.Field<String>("Column7") + ";" : "")
-                                                                                            + (r.Table.Columns.Count > 49 ? r.Field<String>("Column50") + ";" : "")).ToList();
+                List<string> lista = result.Tables[0].AsEnumerable().Where(w => w.Table.Columns.Count > 0 ? !String.IsNullOrEmpty(Convert.ToString(w["Column1"])) : false).Select(r => (r.Table.Columns.Count > 0 ? Convert.ToString(r["Column1"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 1 ? Convert.ToString(r["Column2"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 2 ? Convert.ToString(r["Column3"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 3 ? Convert.ToString(r["Column4"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 4 ? Convert.ToString(r["Column5"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 5 ? Convert.ToString(r["Column6"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 6 ? Convert.ToString(r["Column7"]) + ";" : "")
+                                                                                            + (r.Table.Columns.Count > 49 ? Convert.ToString(r["Column50"]) + ";" : "")).ToList();
                 string csv = string.Join("\r\n", lista);
 
                 Stream streamCsv = csv.ConvertToStream();
