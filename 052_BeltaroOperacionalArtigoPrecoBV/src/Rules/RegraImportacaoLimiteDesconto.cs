@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
 			filiais = bm.Database.SqlQuery<TBC_FILIAL_X>($"SELECT ID_BELTARO, ID_GPECON, ID_FILIAL_PFJ, CODIGO_FILIAL, NOME_FILIAL FROM LX_TBC.TBC_FILIAL WITH (NOLOCK) where id_beltaro = {idBeltaro} AND ID_GPECON = {idGpeconUsuario} AND INATIVO = 0").ToList();
 			lojas = bm.Database.SqlQuery<LJV_LOJA_OP_VENDA_TAB_PRECO>($"SELECT DESC_LOJA, COD_LOJA, ID_FILIAL_PFJ, ID_GPECON, ID_LOJA, ID_BELTARO, ID_BANDEIRA_REDE FROM LX_LJV.LJV_LOJA WITH (NOLOCK) where id_beltaro = {idBeltaro} AND INATIVO = 0 AND ID_BANDEIRA_REDE IS NOT NULL").ToList();
 			// idBandeiraRede was already reduced to numbers by ApenasIds.
-			operacoesVenda = bm.Database.SqlQuery<LJV_OPERACAO_VENDA_X>($"SELECT * FROM LX_LJV.LJV_OPERACAO_VENDA WITH (NOLOCK) WHERE ID_BANDEIRA_REDE = {idBandeiraRede}").ToList();
+			operacoesVenda = bm.Database.SqlQuery<LJV_OPERACAO_VENDA_X>($"SELECT * FROM LX_LJV.LJV_OPERACAO_VENDA WITH (NOLOCK) WHERE ID_BANDEIRA_REDE IN ({idBandeiraRede})").ToList();
 			// Grouped by every column, with the smallest id kept for each group.
 			operacaoVendaLoja = bm.Database.SqlQuery<LJV_OPERACAO_VENDA_LOJA>($"SELECT ID_BELTARO, ID_GPECON, ID_OPERACAO_VENDA, ID_LOJA, LIMITE_DESCONTO, LIMITE_DESCONTO_GERENTE, DESCONTO_OPERACAO, MIN(ID_OPERACAO_VENDA_LOJA) ID_OPERACAO_VENDA_LOJA FROM LX_LJV.LJV_OPERACAO_VENDA_LOJA WITH (NOLOCK) GROUP BY ID_BELTARO, ID_GPECON, ID_OPERACAO_VENDA, ID_LOJA, LIMITE_DESCONTO, LIMITE_DESCONTO_GERENTE, DESCONTO_OPERACAO").ToList();
 		}
@@ -156,8 +156,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
 				{
 					// The key is "system||group||operation||store". It must match the format built
 					// in the lookup below exactly, or every row would be treated as new.
-					var cacheOperacaoVendaPkCodigo = operacaoVendaLoja.ToDictionary(
-						item => $"{item.ID_BELTARO}||{item.ID_GPECON}||{item.ID_OPERACAO_VENDA}||{item?.ID_LOJA}", item => item.ID_OPERACAO_VENDA_LOJA);
+					var cacheOperacaoVendaPkCodigo = operacaoVendaLoja.GroupBy(
+						item => $"{item.ID_BELTARO}||{item.ID_GPECON}||{item.ID_OPERACAO_VENDA}||{item?.ID_LOJA}").ToDictionary(grp => grp.Key, grp => grp.Min(item => item.ID_OPERACAO_VENDA_LOJA));
 					var negativeIndex = 0;
 					decimal defaultValue = 0;
 					List<LJV_OPERACAO_VENDA_LOJA> dbDataList = new List<LJV_OPERACAO_VENDA_LOJA>();
