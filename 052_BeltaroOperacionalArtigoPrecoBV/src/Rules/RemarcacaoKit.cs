@@ -236,6 +236,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
                         {
                             decimal fatorNegativo = 0;
                             bool encontrouFatorNegativo = false;
+                            PRD_SKU_REMARCACAO itemResto = null;
+                            PRD_SKU_EMBALAGEM embalagemResto = null;
 
                             foreach (var item in itensRemarcacao_new.Where(x => x.PRD_ARTIGO.LX_INDICADOR_MERCADORIA != "K"))
                             {
@@ -245,13 +247,16 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
                                 var preco = Math.Round(ratearPorEmbalagem * fator, 2);
                                 // With the 0.01 remainder, each item's share rounds to 0.00. The
                                 // first item whose remainder per unit is not zero after rounding
-                                // also takes the whole remainder, giving 33.34 + 33.33 + 33.33 =
-                                // 100.00.
+                                // also takes, per unit, what is left of the remainder after the
+                                // shares, giving 33.34 + 33.33 + 33.33 = 100.00.
                                 if (Math.Round(ratearPorEmbalagem / (skuEmbalagem.QTDE * 1 / 1), 2) != 0)
                                 {
+                                    fatorNegativo = fatorNegativo + (preco * skuEmbalagem.QTDE);
                                     if (!encontrouFatorNegativo)
                                     {
-                                        item.PRECO = item.PRECO + preco + totalRateado;
+                                        item.PRECO = item.PRECO + preco;
+                                        itemResto = item;
+                                        embalagemResto = skuEmbalagem;
                                         encontrouFatorNegativo = true;
                                     }
                                     else
@@ -264,6 +269,11 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
                                     item.PRECO = item.PRECO + preco;
                                     fatorNegativo = fatorNegativo + (preco * skuEmbalagem.QTDE);
                                 }
+                            }
+
+                            if (itemResto != null)
+                            {
+                                itemResto.PRECO = itemResto.PRECO + Math.Round((totalRateado - fatorNegativo) / embalagemResto.QTDE, 2);
                             }
 
                             var somaPrecoItens = 0M;
