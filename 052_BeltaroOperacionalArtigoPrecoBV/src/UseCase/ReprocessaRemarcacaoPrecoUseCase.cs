@@ -200,6 +200,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
         {
             // The link to the generated price change is dropped so that the procedure generates it
             // again.
+            var idRemarcacaoAnterior = stg.ID_REMARCACAO;
             stg.ID_REMARCACAO = null;
             stg.LOG_ERRO = null;
             foreach (var sku in stg.PRD_SKU_REMARCACAO_STG_LISTA)
@@ -215,6 +216,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
             }
             catch (Exception ex)
             {
+                stg.ID_REMARCACAO = idRemarcacaoAnterior;
                 RestaurarEstadoEmErroExecucao(stg, snapshotHeader, itensErroSnapshot);
                 var baseEx = ex.GetBaseException();
                 throw new Exception("Falha ao executar a procedure de remarcação: " + baseEx.Message, baseEx);
@@ -307,12 +309,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
             }
             catch (Exception ex)
             {
-                // On failure the original header is restored and the failed items are added back
-                // as new rows from the snapshot, so they get new IDs. The new batch is then
-                // deleted.
+                // On failure the original header is restored and the failed items no longer in
+                // the batch are added back as new rows from the snapshot, so they get new IDs.
+                // The new batch is then deleted.
                 stg.STATUS_PROCESSAMENTO = snapshotHeader.Status;
                 stg.LOG_ERRO = snapshotHeader.LogErro;
-                foreach (var snap in itensErroSnapshot)
+                foreach (var snap in itensErroSnapshot
+                    .Where(s => !stg.PRD_SKU_REMARCACAO_STG_LISTA.Any(x => x.ID_PRD_SKU_REMARCACAO_STG == s.IdPrdSkuRemarcacaoStg))
+                    .ToList())
                 {
                     stg.PRD_SKU_REMARCACAO_STG_LISTA.Add(new PRD_SKU_REMARCACAO_STG
                     {
