@@ -226,7 +226,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                             _itemFiscalCache = lItensFiscalCache.Where(w => w.gtin == _gtin).FirstOrDefault();
 
                         if (_itemFiscalCache == null)
+                        {
                            _itemFiscalCache = VerificaItemFiscal(contexoBeltaroAdm, _codigoItemFiscal, (eanDuplicadoEmProdutos ? null : _gtin), cnpjFornecedor);
+                           if (_itemFiscalCache != null)
+                               _itemFiscalCache.gtin = _gtin;
+                        }
 
                         if (_itemFiscalCache != null && _itemFiscalCache.PRD_ITEM_FISCAL_AUX != null)
                             cacheProduto.Add(_itemFiscalCache);
