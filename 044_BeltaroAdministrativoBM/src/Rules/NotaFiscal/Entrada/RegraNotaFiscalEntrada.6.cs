@@ -29,9 +29,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
             LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM lnfni_adicao = null;
             CultureInfo ci = new CultureInfo("en-US");
-            // This sets the culture for the whole calling thread, not only this method, so later
-            // parsing and formatting on the same thread also use en-US rules.
+            // This sets the culture of the calling thread for the parsing below; the previous
+            // culture is restored when the method ends.
+            var culturaAnterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = ci;
+            try
+            {
 
             XmlDocument xdDet = new XmlDocument();
             // The det node is reloaded into its own document so that GetElementsByTagName only
@@ -323,6 +326,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 }// foreeach det
 
             return lnfni_adicaoCollection;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culturaAnterior;
+            }
         }
 
         /// <summary>
