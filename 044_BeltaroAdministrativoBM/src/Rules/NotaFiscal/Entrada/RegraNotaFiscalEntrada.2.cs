@@ -74,9 +74,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 cnpjIntermediador = !string.IsNullOrEmpty(Xml.GetConteudoTag(infIntermed.OuterXml, "idCadIntTran")) ? Xml.GetConteudoTag(infIntermed.OuterXml, "idCadIntTran") : null;
             }
 
-            // Convert.ToInt16 throws when indPres is not numeric; the same tag is assigned again
-            // later.
-            short? indicadorPresencaDestinatario = notaEntrada.LX_INDICADOR_PRESENCA = Convert.ToInt16(Xml.GetConteudoTag(xmlOriginal, "indPres"));
+            // indPres is optional in the XML: when it is absent the indicator is left unset.
+            short? indicadorPresencaDestinatario = null;
+            if (!string.IsNullOrEmpty(Xml.GetConteudoTag(xmlOriginal, "indPres")))
+                indicadorPresencaDestinatario = notaEntrada.LX_INDICADOR_PRESENCA = Convert.ToInt16(Xml.GetConteudoTag(xmlOriginal, "indPres"));
 
             // Both checks run before any recipient lookup or registration, so a misconfigured
             // branch never creates a party record.
@@ -329,7 +330,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             }
 
             notaEntrada.LX_FINALIDADE_EMISSAO_NF = Convert.ToInt16(Xml.GetConteudoTag(xmlOriginal, "finNFe"));
-            notaEntrada.LX_INDICADOR_PRESENCA = Convert.ToInt16(Xml.GetConteudoTag(xmlOriginal, "indPres"));
+            if (!string.IsNullOrEmpty(Xml.GetConteudoTag(xmlOriginal, "indPres")))
+                notaEntrada.LX_INDICADOR_PRESENCA = Convert.ToInt16(Xml.GetConteudoTag(xmlOriginal, "indPres"));
 
             // Version 4 moved indPag into the pag group; version 3 keeps it in ide. Other versions
             // leave the payment indicator unset.
