@@ -422,11 +422,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                 // value read above is not applied anywhere here.
                                 novoST.LX_ORIGEM_ENTRADA = System.Convert.ToInt16(LX_ORIGEM_ENTRADA.Padrao.Value);
 
-                                // The external key for a new balance is built from the person code
-                                // of the branch's PFJ. The lookup above builds it from
-                                // CODIGO_FILIAL, so both must give the same text for the balance
-                                // to be found on the next invoice.
-                                lstSaldoStInt.Add(new LNF_NOTA_FISCAL_ST_SALDO_INTEGRACAO { LX_STATUS_INTEGRACAO_FISCAL = lxStatusIntegracao, CHAVE_EXTERNA = item.COD_ITEM_FISCAL.TrimEnd() + "_" + nota.TBC_FILIAL.TBC_PFJ.CODIGO_PFJ.TrimEnd() + "_" + lxTipoMetodo.ToString() });
+                                // The external key for a new balance is built from the branch code,
+                                // as the lookup above builds it, so the balance is found on the
+                                // next invoice.
+                                lstSaldoStInt.Add(new LNF_NOTA_FISCAL_ST_SALDO_INTEGRACAO { LX_STATUS_INTEGRACAO_FISCAL = lxStatusIntegracao, CHAVE_EXTERNA = item.COD_ITEM_FISCAL.TrimEnd() + "_" + nota.TBC_FILIAL.CODIGO_FILIAL.TrimEnd() + "_" + lxTipoMetodo.ToString() });
 
                                 // The integration row is attached through the navigation list, so
                                 // Entity Framework inserts it together with the balance.
