@@ -35,7 +35,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     // Any item allocation whose percentage is not exactly 100 means the user split
                     // items across cost centres by hand. For example, 60 and 40 on one item
                     // selects the manual path.
-                    if (notaEntrada.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA).Where(w => w.PERCENTUAL_RATEIO_ITEM != 100).Count() > 0)
+                    if (notaEntrada.LNF_NOTA_FISCAL_ITEM_ENTRADA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA).Where(w => w.PERCENTUAL_RATEIO_ITEM != 100).Count() > 0)
                         indicaRateioManual = false;
                 }
 
@@ -76,7 +76,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             {
                 if (notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).Any())
                 {
-                    if (notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA).Where(w => w.PERCENTUAL_RATEIO_ITEM != 100).Count() > 0)
+                    if (notaSaida.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.Where(w => w.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA != null).SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA).Where(w => w.PERCENTUAL_RATEIO_ITEM != 100).Count() > 0)
                         indicaRateioManual = false;
                 }
 
