@@ -84,13 +84,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                             if ((nf.LX_ORIGEM_NF == Convert.ToByte(LX_ORIGEM_NF.ImportadoViaPedidoNF.Value) && !itensNFE.Any(f => f.EX_ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL)) || nf.LX_ORIGEM_NF != Convert.ToByte(LX_ORIGEM_NF.ImportadoViaPedidoNF.Value))
                             {
                                 // A produtivo line merges into an earlier line with the same
-                                // EX_ID_ITEM_FISCAL when the plain unit values match or the second
-                                // expression matches. Division binds tighter than + and -, so the
-                                // second test divides only the discount by the quantity: value
-                                // 100, surcharge 0, discount 10, quantity 2 gives 100 + 0 - 5 =
-                                // 95, not 45. A zero QTDE_ITEM on either side takes part in the
-                                // division.
-                                notaitem = itensNFE.FirstOrDefault(f => f.EX_ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL && ((f.VALOR_ITEM ?? 0) / f.QTDE_ITEM == (item.VALOR_ITEM ?? 0) / item.QTDE_ITEM || (f.VALOR_ITEM ?? 0) + (f.VALOR_ACRESCIMO_ITEM ?? 0) - (f.VALOR_DESCONTO_ITEM ?? 0) / f.QTDE_ITEM == (item.VALOR_ITEM ?? 0) + (item.VALOR_ACRESCIMO_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0) / item.QTDE_ITEM));
+                                // EX_ID_ITEM_FISCAL when the plain unit values match or the net unit
+                                // values (value plus surcharge less discount, over the quantity)
+                                // match. A zero QTDE_ITEM on either side takes part in the division.
+                                notaitem = itensNFE.FirstOrDefault(f => f.EX_ID_ITEM_FISCAL == itemFiscal.ID_ITEM_FISCAL && ((f.VALOR_ITEM ?? 0) / f.QTDE_ITEM == (item.VALOR_ITEM ?? 0) / item.QTDE_ITEM || ((f.VALOR_ITEM ?? 0) + (f.VALOR_ACRESCIMO_ITEM ?? 0) - (f.VALOR_DESCONTO_ITEM ?? 0)) / f.QTDE_ITEM == ((item.VALOR_ITEM ?? 0) + (item.VALOR_ACRESCIMO_ITEM ?? 0) - (item.VALOR_DESCONTO_ITEM ?? 0)) / item.QTDE_ITEM));
 
                                 if (notaitem == null)
                                 {
