@@ -208,7 +208,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
             {
                 // The regular rate is first rounded to 4 decimals through FormataValor and then
                 // parsed back. The value used is therefore the same one written to pAliqEfetReg*.
-                decimal decAliqProdRegular = decimal.TryParse(imposto.AliquotaRegular.Value.FormataValor(4)?.Replace(".", ","), out decimal valor) ? valor : 0;
+                decimal decAliqProdRegular = decimal.TryParse(imposto.AliquotaRegular.Value.FormataValor(4), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal valor) ? valor : 0;
 
                 return decAliqProdRegular * (imposto.BaseImpostoRegular ?? 0) != 0
                     ? (decAliqProdRegular * (imposto.BaseImpostoRegular ?? 0)) / 100
