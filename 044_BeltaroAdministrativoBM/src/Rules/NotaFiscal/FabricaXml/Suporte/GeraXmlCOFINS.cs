@@ -51,7 +51,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte
                     // Quantity-based groups write the quantity with 4 decimals and money values
                     // with 2.
                     qtde.qBCProd = Util.FormataValor(this.item.QtdeComercial, 4);
-                    qtde.vAliqProd = Util.FormataValor(this.impostoCalculado.Aliquota, 2);
+                    qtde.vAliqProd = Util.FormataValor(this.impostoCalculado.ValorAliquota, 2);
                     qtde.vCOFINS = Util.FormataValor(this.impostoCalculado.ValorImposto, 2);
                     cofins.COFINSQtde = qtde;
                     break;
