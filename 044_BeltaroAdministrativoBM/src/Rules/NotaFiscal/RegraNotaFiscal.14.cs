@@ -17,13 +17,15 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
     {
         private DadosNF ValidaPedidoNF(PedidoNF nf, bool eOperacaoSaida, bool utilizaSequencialNotaExistente)
         {
-            // Both model fields empty means model 55 is assumed; when only one is filled, the
-            // other stays as given and the key check below still tests either one.
+            // Both model fields empty means model 55 is assumed; a model given only by its code
+            // takes the id of that code, as the invoice built from the order does.
             if (nf.ID_MODELO_FISCAL.IsNullOrEmpty() && nf.COD_MODELO_FISCAL.IsNullOrEmpty())
             {
                 nf.COD_MODELO_FISCAL = "55";
                 nf.ID_MODELO_FISCAL = 1055;
             }
+            else if (nf.ID_MODELO_FISCAL.IsNullOrEmpty())
+                nf.ID_MODELO_FISCAL = repositorioNotaFiscal.GetModeloFiscal(nf.COD_MODELO_FISCAL)?.ID_MODELO_FISCAL;
 
             // Spaces are stripped before the length check, so a key typed in groups is accepted if
             // it has 44 characters once the spaces are gone.
