@@ -24,8 +24,8 @@ namespace Beltaro.Business.Common
 
         /// <summary>
         /// A number written as text (an NF-e tag value "10.50" or a pt-BR "10,50": the last dot or comma is the decimal
-        /// separator, NF-e values carry no thousands separator) formatted as the decimal overload does; null or blank
-        /// text gives null.
+        /// separator, NF-e values carry no thousands separator) formatted as the decimal overload does, keeping the
+        /// text's decimal separator (the pt-BR callers read "10,50" back); null or blank text gives null.
         /// </summary>
         public static string FormataValor(string valor, int casasDecimais)
         {
@@ -33,9 +33,11 @@ namespace Beltaro.Business.Common
                 return null;
             var text = valor.Trim();
             var separador = text.LastIndexOfAny(new[] { '.', ',' });
+            var virgula = separador >= 0 && text[separador] == ',';
             if (separador >= 0)
                 text = text.Substring(0, separador).Replace(".", string.Empty).Replace(",", string.Empty) + "." + text.Substring(separador + 1);
-            return FormataValor(decimal.Parse(text, NumberStyles.Number, CultureInfo.InvariantCulture), casasDecimais);
+            var formatado = FormataValor(decimal.Parse(text, NumberStyles.Number, CultureInfo.InvariantCulture), casasDecimais);
+            return virgula ? formatado.Replace(".", ",") : formatado;
         }
 
         /// <summary>
