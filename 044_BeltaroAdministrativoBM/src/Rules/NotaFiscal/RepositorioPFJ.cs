@@ -1451,7 +1451,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 
                         // When the street changes, the other address fields are replaced even if
                         // empty, so parts of the old address do not remain.
-                        bool atualizaEnderecoCompleto = transportadora.TBC_PFJ.LOGRADOURO != tbcTransportadora.TBC_PFJ.LOGRADOURO;
+                        bool atualizaEnderecoCompleto = !tbcTransportadora.TBC_PFJ.LOGRADOURO.IsNullOrEmpty() && transportadora.TBC_PFJ.LOGRADOURO != tbcTransportadora.TBC_PFJ.LOGRADOURO;
 
                         if (!tbcTransportadora.TBC_PFJ.LOGRADOURO.IsNullOrEmpty() || atualizaEnderecoCompleto) transportadora.TBC_PFJ.LOGRADOURO = tbcTransportadora.TBC_PFJ.LOGRADOURO;
                         if (!tbcTransportadora.TBC_PFJ.NUMERO.IsNullOrEmpty() || atualizaEnderecoCompleto) transportadora.TBC_PFJ.NUMERO = tbcTransportadora.TBC_PFJ.NUMERO;
