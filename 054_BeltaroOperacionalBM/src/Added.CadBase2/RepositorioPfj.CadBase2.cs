@@ -78,6 +78,8 @@ namespace Beltaro.Operacional.BM.Rules.Pfj
                     pfj.UF = endereco.UF;
                     pfj.ID_UF = endereco.ID_UF;
                     pfj.ID_PAIS = endereco.ID_PAIS;
+                    pfj.ID_CEP = endereco.ID_CEP;
+                    pfj.CEP = endereco.CEP;
                     pfj.PAIS = endereco.PAIS;
                     pfj.OBS_ENDERECO = endereco.OBS_ENDERECO;
                     pfj.INSCR_ESTADUAL = endereco.INSCR_ESTADUAL;
