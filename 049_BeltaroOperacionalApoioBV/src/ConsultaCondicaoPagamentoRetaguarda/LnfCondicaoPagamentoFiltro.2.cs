@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
         /// no pick list.
         /// </summary>
         [DataMember(EmitDefaultValue=true, Name="DataAtivar")]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name="Data Ativação", Description="", AutoGenerateField=true, GroupName="", Order=1)]
         [FunctionalPoint("Precision[10:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNu" +
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
         /// members is not caught at compile time.
         /// </summary>
         [DataMember(EmitDefaultValue=true, Name="DataAtivarCondicaoPagamento")]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name="Data Ativação", Description="", AutoGenerateField=true, GroupName="", Order=2)]
         [FunctionalPoint("Precision[10:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNu" +

@@ -74,7 +74,7 @@
 			[DataMember(Name = "ValorMaximo", EmitDefaultValue = true)]
 			[Display(Name = "Máximo", Description = "", Order = 30, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 			[Editable(true)]
-			[XmlAttribute]
+			[XmlElement]
 			
             public System.Nullable<decimal> ValorMaximo
             {

@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
         [Editable(true)]
         [Display(Name = @"Reparcelar Acima", Description = @"", Order = 33, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [DataMember(Name = @"ValorReparcelarAcima", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement]
         public decimal? ValorReparcelarAcima
         {
             // Returns the stored nullable amount as is; null means no threshold was set, and the

@@ -11,7 +11,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
     public partial class LnfCondicaoPagamentoFiltro
     {
         [DataMember(Name="DataCriacao", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.LNF_CONDICAO_PAGAMENTO.DATA_CRIACAO];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Data Criação", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="DataDesativar", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.DATA_DESATIVAR];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Data Desativação Filtro", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -171,7 +171,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="IdFilialPfj", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.ID_FILIAL_PFJ];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Id Filial", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="IdGpecon", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.ID_GPECON_FILTRO];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Id Grupo Econômico", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="IdLoja", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.ID_LOJA];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Id Loja", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -231,7 +231,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="IdMoedaIndicador", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.LNF_CONDICAO_PAGAMENTO.ID_MOEDA_INDICADOR];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Código da Moeda", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -271,7 +271,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="ParcelasSugestao", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.LNF_CONDICAO_PAGAMENTO.PARCELAS_SUGESTAO];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Parcelas Sugestão", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -291,7 +291,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="ToleranciaVencimento", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.LNF_CONDICAO_PAGAMENTO.TOLERANCIA_VENCIMENTO];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Tolerância Vencimento", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             }
         }
         [DataMember(Name="ValorReparcelarAbaixo", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO_FILTRO.LNF_CONDICAO_PAGAMENTO.VALOR_REPARCELAR_ABAIXO];IsMeasure[false]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = @"Valor Reparcelar Abaixo", Description = @"", Order = 1, AutoGenerateField = true, GroupName= @"", ResourceType = null)]
