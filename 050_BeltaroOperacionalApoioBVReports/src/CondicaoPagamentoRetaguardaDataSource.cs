@@ -53,8 +53,9 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
                 {
                     string parameter = item.Value.Split('.').GetValue(1).ToString();
                     // Throws if the named parameter is absent (a null value gives empty text, a
-                    // multi-value one its values joined with ","); the filter object itself is
-                    // changed, so the substitution persists on later calls.
+                    // multi-value one its values joined with ","); only the copies that
+                    // GetReportFilters returns are changed, so a later render reads the parameter
+                    // again.
                     object parameterValue = report.Parameters[parameter].Value;
                     item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
