@@ -34,6 +34,7 @@ namespace Comum.BV.Tests
                 var sku = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "E88-M", DESC_SKU = "Bermuda M", ID_ARTIGO = artigo.ID_ARTIGO, INDICA_SKU_VENDA = true });
                 db.SaveChanges();
                 db.PRD_SKU_CODIGO_BARRA.Add(new PRD_SKU_CODIGO_BARRA { ID_BELTARO = 1, ID_SKU = sku.ID_SKU, CODIGO_BARRA = "7898800000017", LX_TIPO_CODIGO_BARRA = 1 });
+                db.PRD_SKU_CODIGO_BARRA.Add(new PRD_SKU_CODIGO_BARRA { ID_BELTARO = 2, ID_SKU = sku.ID_SKU, CODIGO_BARRA = "7898800000024", LX_TIPO_CODIGO_BARRA = 1 });
                 db.SaveChanges();
                 idSku = sku.ID_SKU;
             }
@@ -45,17 +46,21 @@ namespace Comum.BV.Tests
         [Test]
         public void ALabelRowGivenByItsBarcodeIsImportedWithTheBarcodesSku()
         {
-            var form = new MultipartFormDataContent();
-            var file = new ByteArrayContent(Encoding.UTF8.GetBytes("SKU;BARRA;QTDE\r\n;7898800000017;3\r\n"));
-            file.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "\"etiquetas.csv\"", FileName = "\"etiquetas.csv\"" };
-            form.Add(file);
-            using (var response = host.Send(HttpMethod.Post, "BeltaroComumBVImportacaoArquivo/ImportaArquivoGenerico?tipoArquivo=15&salvaDadosNoServidor=false", "ana", "pw1", form))
+            // The import reads the barcodes after an await: each call must still see only its user's tenant.
+            for (var call = 0; call < 3; call++)
             {
-                var body = response.Content.ReadAsStringAsync().Result;
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
-                var retorno = JObject.Parse(body);
-                Assert.IsTrue((bool)retorno["Sucesso"], (string)retorno["Mensagem"]);
-                Assert.AreEqual(new[] { idSku + ":3" }, retorno["ListaDadosArquivo"].Select(i => (int)i["IdSku"] + ":" + (string)i["Quantidade"]).ToArray());
+                var form = new MultipartFormDataContent();
+                var file = new ByteArrayContent(Encoding.UTF8.GetBytes("SKU;BARRA;QTDE\r\n;7898800000017;3\r\n;7898800000024;5\r\n"));
+                file.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "\"etiquetas.csv\"", FileName = "\"etiquetas.csv\"" };
+                form.Add(file);
+                using (var response = host.Send(HttpMethod.Post, "BeltaroComumBVImportacaoArquivo/ImportaArquivoGenerico?tipoArquivo=15&salvaDadosNoServidor=false", "ana", "pw1", form))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                    var retorno = JObject.Parse(body);
+                    Assert.IsTrue((bool)retorno["Sucesso"], (string)retorno["Mensagem"]);
+                    Assert.AreEqual(new[] { idSku + ":3" }, retorno["ListaDadosArquivo"].Select(i => (int)i["IdSku"] + ":" + (string)i["Quantidade"]).ToArray());
+                }
             }
         }
     }
