@@ -48,7 +48,7 @@ namespace Adm.NF.Tests
                 var total = Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory.total.Gettotal(nf, infNFe, Ns);
 
                 CollectionAssert.AreEqual(new[] { "ICMSTot", "ISSQNtot" }, total.Elements().Select(e => e.Name.LocalName).ToArray());
-                Assert.AreEqual("20.00", total.Descendants().First(e => e.Name.LocalName == "vProd").Value);
+                Assert.AreEqual("20.00", Tag(total, "vProd"));
             }
             finally
             {
