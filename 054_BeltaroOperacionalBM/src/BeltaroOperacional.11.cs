@@ -298,8 +298,10 @@ namespace Beltaro.Operacional.BM
                 if (_pRD_REMARCACAO_FILIAL == null)
                 {
                     _pRD_REMARCACAO_FILIAL = new ExtendedDbSet<PRD_REMARCACAO_FILIAL>(this);
-                    // Filtering starts at the group condition. No tenant condition is attached to
-                    // this set, so tenant scoping rests on the group and branch conditions alone.
+                    // Filtering starts at the tenant condition, followed by the group and branch
+                    // conditions.
+                    if (IdBeltaro > 0)
+                        _pRD_REMARCACAO_FILIAL.SetFilter(e => e.PRD_REMARCACAO.ID_BELTARO == _idBeltaro);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
                         _pRD_REMARCACAO_FILIAL.SetFilter(e => IdGpeconList.Contains(e.TBC_FILIAL.ID_GPECON));
@@ -529,8 +531,10 @@ namespace Beltaro.Operacional.BM
                 if (_lJV_PEDIDO_LOG == null)
                 {
                     _lJV_PEDIDO_LOG = new ExtendedDbSet<LJV_PEDIDO_LOG>(this);
-                    // No tenant condition is attached here. Log rows are narrowed only through the
-                    // group and branch of their parent LJV_PEDIDO.
+                    // Log rows are narrowed through the tenant, group and branch of their parent
+                    // LJV_PEDIDO.
+                    if (IdBeltaro > 0)
+                        _lJV_PEDIDO_LOG.SetFilter(e => e.LJV_PEDIDO.ID_BELTARO == _idBeltaro);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
                         _lJV_PEDIDO_LOG.SetFilter(e => IdGpeconList.Contains(e.LJV_PEDIDO.ID_GPECON));
