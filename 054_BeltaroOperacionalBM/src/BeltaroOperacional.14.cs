@@ -221,6 +221,7 @@ namespace Beltaro.Operacional.BM
 				if (this._pRD_SKU_REMARCACAO_STG == null)
 				{
 					this._pRD_SKU_REMARCACAO_STG = new ExtendedDbSet<PRD_SKU_REMARCACAO_STG>(this);
+					if (this.IdBeltaro > 0) this._pRD_SKU_REMARCACAO_STG.SetFilter(e => e.PRD_REMARCACAO_STG.ID_BELTARO == this._idBeltaro, true);
 					// Group scoping here goes through the parent PRD_REMARCACAO_STG row, using the
 					// same list-or-single rule as the other sets.
 					if (this.IdGpeconList != null && this.IdGpeconList.Count() > 1)
