@@ -130,6 +130,8 @@ namespace Beltaro.Operacional.BM
                 if (_sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM == null)
                 {
                     _sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM = new ExtendedDbSet<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>(this);
+                    if (IdBeltaro > 0)
+                        _sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM.SetFilter(e => e.STK_ROMANEIO_AJUSTE_INTEGRACAO.ID_BELTARO == _idBeltaro, true);
                     // The economic group list is used only when it holds more than one id. With
                     // exactly one entry, the code falls through to the single-id branch below,
                     // which compares against _idGpecon and does not read the list. Items have no
