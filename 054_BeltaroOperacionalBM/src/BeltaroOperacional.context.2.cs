@@ -206,9 +206,10 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._lJV_COMISSAO_REGRA_META_SUPERAR == null)
                 {
-                    // No SetFilter call is made here. Queries on this set see rows of every
-                    // tenant, group and branch.
+                    // Like the other commission rule sets, only the tenant filter is set here.
+                    // Queries on this set see rows of every group and branch.
                     this._lJV_COMISSAO_REGRA_META_SUPERAR = new ExtendedDbSet<LJV_COMISSAO_REGRA_META_SUPERAR>(this);
+                    if (this.IdBeltaro > 0) this._lJV_COMISSAO_REGRA_META_SUPERAR.SetFilter(e => e.LJV_COMISSAO_REGRA_BASE.ID_BELTARO == this._idBeltaro);
                 }
                 return this._lJV_COMISSAO_REGRA_META_SUPERAR;
             }
