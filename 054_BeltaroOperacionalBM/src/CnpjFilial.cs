@@ -14,6 +14,7 @@ namespace Beltaro.Operacional.BM
         /// <summary>
         /// ID para ListaCNPJFilial
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID ListaCnpjFilial")]
         public int IdCnpjFilial { get; set; }
