@@ -14,6 +14,7 @@ namespace Beltaro.Operacional.BM
         /// <summary>
         /// ID para ListaCNPJMatriz
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID ListaCnpjMatriz")]
         public int IdCnpjMatriz { get; set; }
