@@ -15,6 +15,7 @@ namespace Beltaro.Operacional.BM
         /// <summary>
         /// ID para identificar a Tabela ConciliacaoVenda.
         /// </summary>
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID ConciliacaoVendas")]
         public int IdDataConciliacoes { get; set; }
