@@ -10,6 +10,7 @@ namespace Beltaro.Operacional.BM
     /// </summary>
     public class Endereco
     {
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID Endereco")]
         public int IdPfjEndereco { get; set; }
