@@ -16,6 +16,7 @@ namespace Beltaro.Operacional.BM
         public int ID_BELTARO { get; set; }
 
         #region PK Ljv_Contagem
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "Id Ljv Contagem")]
         public int ID_INVENTARIO_SETOR { get; set; }
