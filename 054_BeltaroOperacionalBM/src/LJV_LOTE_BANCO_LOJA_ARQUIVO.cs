@@ -30,6 +30,7 @@ namespace Beltaro.Operacional.BM
             NUMERO_LOTE_ATUAL = 0;
             // Requested batch number, also starting at 0 to match the column default.
             NUMERO_LOTE_SOLICITADO = 0;
+            LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP_LISTA = new HashSet<LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP>();
         }
 
         #region SQL
