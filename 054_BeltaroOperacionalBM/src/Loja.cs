@@ -5,8 +5,8 @@ using System.Data.Entity.ModelConfiguration;
 namespace Beltaro.Operacional.BM
 {
     /// <summary>
-    /// Store record exchanged with outside systems; it carries no Table or Key attribute, so it
-    /// depends on Entity Framework's naming conventions.
+    /// Store record exchanged with outside systems; it carries no Table attribute, so its table
+    /// name follows Entity Framework's naming conventions, and LojaConfiguration names its key.
     /// </summary>
     public class Loja
     {
@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.BM
 
         public LojaConfiguration()
         {
-
+            HasKey(l => l.IdLoja);
         }
     }
 }
