@@ -10,6 +10,7 @@ namespace Beltaro.Operacional.BM
     public class LojaRetorno
     {
 
+        [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Display(Name = "ID FilialRetorno")]
         public int IdLojaRetorno { get; set; }
