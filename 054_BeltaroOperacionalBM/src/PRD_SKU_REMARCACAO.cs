@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM
 
             Property(p => p.PRECO_ORIGINAL).HasPrecision(15,3); 
 
-            Property(p => p.FATOR_PRECO_TABELA).IsOptional(); 
+            Property(p => p.FATOR_PRECO_TABELA).IsOptional().HasPrecision(13,10); 
 
             Property(p => p.MARKUP).HasPrecision(8,2); 
 
