@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.Rules.Compras
                             if ((condicaoPagamento.DIA_FIXO_2 ?? 0) == 0 && (condicaoPagamento.DIA_FIXO_1 ?? 0) > 0)
                                 diaFixoDefinido = condicaoPagamento.DIA_FIXO_1 ?? 0;
                             else
-                            if (diferenca1 < diferenca2)
+                            if ((condicaoPagamento.DIA_FIXO_1 ?? 0) > 0 && diferenca1 < diferenca2)
                                 diaFixoDefinido = condicaoPagamento.DIA_FIXO_1 ?? 0;
                             else
                                 diaFixoDefinido = condicaoPagamento.DIA_FIXO_2 ?? 0;
@@ -185,7 +185,7 @@ namespace Beltaro.Operacional.BM.Rules.Compras
                         }
 
                         //ajuste do dia da semana
-                        if (condicaoPagamento.DIA_FIXO_SEMANA_1 != 0 || condicaoPagamento.DIA_FIXO_SEMANA_2 != 0)
+                        if ((condicaoPagamento.DIA_FIXO_SEMANA_1 ?? 0) != 0 || (condicaoPagamento.DIA_FIXO_SEMANA_2 ?? 0) != 0)
                         {
                             var diferenca1 = 0;
                             var diferenca2 = 0;
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.BM.Rules.Compras
                             if ((condicaoPagamento.DIA_FIXO_SEMANA_2 ?? 0) <= 0 && (condicaoPagamento.DIA_FIXO_SEMANA_1 ?? 0) > 0)
                                 diaSemanaDefinidoFixo = diaSemana1;
                             else
-                            if (diferenca1 < diferenca2)
+                            if ((condicaoPagamento.DIA_FIXO_SEMANA_1 ?? 0) > 0 && diferenca1 < diferenca2)
                                 diaSemanaDefinidoFixo = diaSemana1;
                             else
                                 diaSemanaDefinidoFixo = diaSemana2;
