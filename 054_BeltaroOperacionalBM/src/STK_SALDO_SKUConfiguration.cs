@@ -18,9 +18,9 @@ namespace Beltaro.Operacional.BM
             this.Property(p => p.QTDE_ENTRADA_PENDENTE).HasPrecision(15, 5);
             this.Property(p => p.QTDE_SAIDA_PENDENTE).HasPrecision(15, 5);
             this.Property(p => p.SALDO_TERCEIRO).HasPrecision(15, 5).IsOptional();
-            // Scale 0 here, so the blocked balance holds only whole numbers, while the third-party
-            // balance keeps 5 decimals.
-            this.Property(p => p.SALDO_BLOQUEADO).HasPrecision(15, 0).IsOptional();
+            // Scale 5 here, so the blocked balance keeps 5 decimals, like the third-party
+            // balance.
+            this.Property(p => p.SALDO_BLOQUEADO).HasPrecision(15, 5).IsOptional();
         }
     }
     #endregion
