@@ -15,10 +15,12 @@ namespace Beltaro.Operacional.BM
     public class V_ATENDIMENTO_ITEM_PEDIDO : IBeltaro, IGpecon
     {
         #pragma warning disable CS1591
+        [Key()]
         [Column("ID_BELTARO", Order = 0, TypeName = "int")]
         [Required()]
         [Precision(10)]
         public int ID_BELTARO { get; set; }
+        [Key()]
         [Column("ID_GPECON", Order = 1, TypeName = "int")]
         [Required()]
         [Precision(10)]
@@ -28,8 +30,8 @@ namespace Beltaro.Operacional.BM
         [Scale(3)]
         public DateTime? DATA { get; set; }
         /// <summary>
-        /// This is the only key column, so Entity Framework identifies each materialised row by
-        /// ID_LOJA alone. Any other key mapping has to be set here, not in the database, because
+        /// With ID_BELTARO, ID_GPECON, ID_LJV_CANAL_VENDA and ID_SKU this forms the key, so Entity
+        /// Framework identifies each materialised row by those columns together. Any other key mapping has to be set here, not in the database, because
         /// the view declares none.
         /// </summary>
         [Key()]
@@ -53,6 +55,7 @@ namespace Beltaro.Operacional.BM
         [Column("ID_BANDEIRA_REDE", Order = 6, TypeName = "int")]
         [Precision(10)]
         public int? ID_BANDEIRA_REDE { get; set; }
+        [Key()]
         [Column("ID_LJV_CANAL_VENDA", Order = 7, TypeName = "int")]
         [Required()]
         [Precision(10)]
@@ -65,6 +68,7 @@ namespace Beltaro.Operacional.BM
         [Required(AllowEmptyStrings=true)]
         [MaxLength(60)]
         public string DESC_CANAL_VENDA { get; set; }
+        [Key()]
         [Column("ID_SKU", Order = 10, TypeName = "int")]
         [Required()]
         [Precision(10)]
