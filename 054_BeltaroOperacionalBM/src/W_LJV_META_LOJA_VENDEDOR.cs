@@ -12,8 +12,8 @@ namespace Beltaro.Operacional.BM
 	public  partial class W_LJV_META_LOJA_VENDEDOR : IBeltaro, IGpecon
 	{
 		/// <summary>
-		/// The body is empty because this view declares no composed key; ID_VENDEDOR is its only
-		/// [Key] and is never generated here.
+		/// The body is empty because this view's composed [Key] columns are all read from the view
+		/// and are never generated here.
 		/// </summary>
 		public void RefreshComposedKeys()
 		 {
@@ -60,6 +60,7 @@ namespace Beltaro.Operacional.BM
 		///</summary>
 		[Display(Name="Id Ljv Meta Cenario")]
 		[BeltaroPublicationFieldAttribute(LookUpInfo = "int#ID_META_CENARIO#true##0:0##Id Ljv Meta Cenario#2#true#::LJV_META_CENARIO##false#false##LJV_META_CENARIO#Beltaro.Operacional.BM#IQueryable#")]
+		[Key]
 		[Column("LJV_META_CENARIO.ID_META_CENARIO",Order = 2 , TypeName = "int"),Required()]   
 		public Int32  ID_META_CENARIO {  get; set; }
 	
@@ -81,6 +82,7 @@ namespace Beltaro.Operacional.BM
 		///</summary>
 		[Display(Name="Id Ljv Meta Chave")]
 		[BeltaroPublicationFieldAttribute(LookUpInfo = "int#ID_META_PERIODO#true##0:0##Id Ljv Meta Chave#1#true#::LJV_META_PERIODO##false#false##LJV_META_PERIODO#Beltaro.Operacional.BM#IQueryable#")]
+		[Key]
 		[Column("LJV_META_PERIODO.ID_META_PERIODO",Order = 4 , TypeName = "int"),Required()]   
 		public Int32  ID_META_PERIODO {  get; set; }
 	
@@ -132,6 +134,7 @@ namespace Beltaro.Operacional.BM
 		///  <para>Apelido: ID_LOJA</para> 
 		///</summary>
 		[BeltaroPublicationFieldAttribute(LookUpInfo = "int#ID_LOJA#false##0:0###3#true#::LJV_META_VALOR##false#false##LJV_META_VALOR#Beltaro.Operacional.BM#IQueryable#")]
+		[Key]
 		[Column("LJV_META_VALOR.ID_LOJA",Order = 9 , TypeName = "int"),Required()]   
 		public Int32  ID_LOJA {  get; set; }
 	
@@ -216,6 +219,7 @@ namespace Beltaro.Operacional.BM
 		[PrecisionAttribute(23)]
 		[ScaleAttribute(3)]
 		[BeltaroPublicationFieldAttribute(LookUpInfo = "DateTime#DATA_META#false##23:3###4#true#::LJV_META_VALOR##false#false##LJV_META_VALOR#Beltaro.Operacional.BM#IQueryable#")]
+		[Key]
 		[Column("LJV_META_VALOR.DATA_META",Order = 17 , TypeName = "date"),Required()]   
 		public DateTime  DATA_META {  get; set; }
 	
