@@ -14,8 +14,8 @@ namespace Beltaro.Operacional.BM
 	public partial class W_PRD_ARTIGO_GRADE
 	{
 		/// <summary>
-		/// Does no work: the only key is ID_ARTIGO, a plain column with nothing to rebuild from
-		/// other fields.
+		/// Does no work: the keys ID_ARTIGO and POSICAO are plain columns with nothing to rebuild
+		/// from other fields.
 		/// </summary>
 		public void RefreshComposedKeys()  {
 		}
@@ -56,6 +56,7 @@ namespace Beltaro.Operacional.BM
 		/// Gets/sets POSICAO.
 		/// </summary>
 		// <datasource>PRD_GRADE_POSICAO.POSICAO</datasource>
+		[global::System.ComponentModel.DataAnnotations.Key]
 		[global::System.ComponentModel.DataAnnotations.Schema.Column("PRD_GRADE_POSICAO.POSICAO", TypeName = "tinyint", Order = 2)]
 		[global::System.ComponentModel.DataAnnotations.Required]
 		[Beltaro.Tools.Precision(3)]
@@ -95,8 +96,8 @@ namespace Beltaro.Operacional.BM
 		/// <summary>
 		/// The column names keep the source table prefix (for example
 		/// "PRD_GRADE_POSICAO.ID_ATRIBUTO"), so the view must expose columns with exactly these
-		/// dotted names or the query fails. ID_ARTIGO is the only [Key], so Entity Framework tells
-		/// rows apart by the article id alone, not by grid position.
+		/// dotted names or the query fails. ID_ARTIGO and POSICAO form the [Key], so the feed tells
+		/// rows apart, and orders its pages, by article id and grid position.
 		/// </summary>
 		[global::System.ComponentModel.DataAnnotations.Schema.Column("PRD_GRADE_POSICAO.ID_ATRIBUTO", TypeName = "int", Order = 6)]
 		[global::System.ComponentModel.DataAnnotations.Required]
