@@ -138,10 +138,10 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
                     {
                         var linhaSeparada = line.Split(new[] { ';' });
                         var codSku = linhaSeparada[0];
-                        var quantidadeEmPlanilha = linhaSeparada[codLojaPosicao];
+                        var quantidadeEmPlanilha = linhaSeparada.Length > codLojaPosicao ? linhaSeparada[codLojaPosicao] : string.Empty;
                         // Rows with an empty SKU or an empty quantity for this store are skipped,
                         // so a store only gets the SKUs it actually ordered.
-                        if (!string.IsNullOrEmpty(linhaSeparada[0]) && !string.IsNullOrEmpty(linhaSeparada[codLojaPosicao]))
+                        if (!string.IsNullOrEmpty(linhaSeparada[0]) && !string.IsNullOrEmpty(quantidadeEmPlanilha))
                         {
                             var pedidoItem = new GalralioPedidoItem(true)
                             {
@@ -240,18 +240,21 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
                         string line;
                         while ((line = reader.ReadLine()) != null)
                         {
+                            // A blank line, such as a trailing one, holds no SKU for any store.
+                            if (string.IsNullOrWhiteSpace(line))
+                                continue;
 
                             var linhaSeparada = line.Split(new[] { ';' });
 
-                            // Every data line adds one entry to every store returned by
-                            // AddPedidoLote, including empty quantities; the lines are not
-                            // filtered here.
+                            // Every other data line adds one entry to every store returned by
+                            // AddPedidoLote, including empty or missing quantities; the lines are
+                            // not filtered here.
                             foreach (LojaPosicaoAux item in z.Item1)
                             {
                                 var itens = new List<ItemPedidoLoteAux>();
                                 var itemPedidoLote = new ItemPedidoLoteAux();
                                 itemPedidoLote.CodSku = linhaSeparada[0];
-                                itemPedidoLote.Quantidade = linhaSeparada[item.PosicaoColunaDaLoja];
+                                itemPedidoLote.Quantidade = linhaSeparada.Length > item.PosicaoColunaDaLoja ? linhaSeparada[item.PosicaoColunaDaLoja] : string.Empty;
 
                                 itens.Add(itemPedidoLote);
                                 if (item.Itens == null)
