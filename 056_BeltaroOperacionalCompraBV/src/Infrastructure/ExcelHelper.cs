@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -73,6 +74,10 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 									{
 										var cell = (Cell)reader.LoadCurrentElement();
 										var cellValue = GetCellValue(stringTable, cell);
+										// A number cell holds the raw value, always written with a
+										// dot; a text cell holds what was typed, in the server's
+										// culture.
+										var cultura = cell.DataType == null || cell.DataType.Value == CellValues.Number ? CultureInfo.InvariantCulture : CultureInfo.CurrentCulture;
 
 										
 
@@ -100,21 +105,21 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 												break;
 
 											case "B":
-												pedidoItem.QtdePedido += GetQuantidade(cellValue, pedidoItem.CodSku);
+												pedidoItem.QtdePedido += GetQuantidade(cellValue, pedidoItem.CodSku, cultura);
 												break;
 
 											case "C":
 												if (string.IsNullOrWhiteSpace(cellValue))
 													pedidoItem.DataEntregaLimite = data.DataEntregaLimite;
 												else
-													pedidoItem.DataEntregaLimite = GetDataEntrega(cellValue, pedidoItem.CodSku, "limite");
+													pedidoItem.DataEntregaLimite = GetDataEntrega(cellValue, pedidoItem.CodSku, "limite", cultura);
 												break;
 
 											case "D":
 												if (string.IsNullOrWhiteSpace(cellValue))
 													pedidoItem.DataEntregaPrevista = data.DataEntregaPrevista;
 												else
-													pedidoItem.DataEntregaPrevista = GetDataEntrega(cellValue, pedidoItem.CodSku, "prevista");
+													pedidoItem.DataEntregaPrevista = GetDataEntrega(cellValue, pedidoItem.CodSku, "prevista", cultura);
 												break;
 
 											case "E":
@@ -123,7 +128,7 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 												if (string.IsNullOrWhiteSpace(cellValue))
 													pedidoItem.DataEntregaOriginal = data.DataEntregaPrevista;
 												else
-													pedidoItem.DataEntregaOriginal = GetDataEntrega(cellValue, pedidoItem.CodSku, "original");
+													pedidoItem.DataEntregaOriginal = GetDataEntrega(cellValue, pedidoItem.CodSku, "original", cultura);
 												break;
 										}
 										}
@@ -145,13 +150,13 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 			return result;
 		}
 
-		private static DateTime GetDataEntrega(string value, string codigoSku, string tipoDeEntrega)
+		private static DateTime GetDataEntrega(string value, string codigoSku, string tipoDeEntrega, IFormatProvider cultura)
 		{
 			DateTime date = DateTime.Now;
 			double _value = 0;
 			// Numeric cells are Excel OLE Automation dates, for example 45000 gives 2023-03-15.
 			// Text is parsed with the current culture.
-			if (double.TryParse(value, out _value))
+			if (double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, cultura, out _value))
 				return DateTime.FromOADate(_value);
 			else
 			{
@@ -163,11 +168,11 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 
 
 		}
-		private static decimal GetQuantidade(string value, string codigoSku)
+		private static decimal GetQuantidade(string value, string codigoSku, IFormatProvider cultura)
 		{
 			decimal quantidade = default(decimal);
 
-			if (!decimal.TryParse(value, out quantidade))
+			if (!decimal.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, cultura, out quantidade))
 				throw new Exception(string.Format("Nao conseguiu converter a quantidade para o SKU {0}.", codigoSku));
 
 
