@@ -1817,15 +1817,14 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
                 // Each filter column accepts the first requested id or null, and null acts as
                 // "any". For example, with branch list [5, 7], a row for branch 5 passes and a row
                 // with no branch passes, but a row for branch 7 is rejected. The supplier, SKU and
-                // store lists are dereferenced with First for every row checked. When a branch
-                // filter is present, all four lists must be supplied, otherwise a
-                // NullReferenceException is thrown as soon as any row is tested. An empty result
+                // store lists are dereferenced with First for every row checked. A supplier, SKU
+                // or store list that was not supplied does not restrict the rows. An empty result
                 // list never runs these lambdas.
                 searchDefinition = queryResult
                     .Where(p => (p.IdFilialPfj ?? 0) == idsFilialPfj.First() || p.IdFilialPfj == null)
-                    .Where(p => (p.IdFornecedor ?? 0) == idsFornecedor.First() || p.IdFornecedor == null)
-                    .Where(p => (p.IdSku ?? 0) == idsSku.First() || p.IdSku == null)
-                    .Where(p => (p.IdLoja ?? 0) == idsLoja.First() || p.IdLoja == null)
+                    .Where(p => idsFornecedor == null || (p.IdFornecedor ?? 0) == idsFornecedor.First() || p.IdFornecedor == null)
+                    .Where(p => idsSku == null || (p.IdSku ?? 0) == idsSku.First() || p.IdSku == null)
+                    .Where(p => idsLoja == null || (p.IdLoja ?? 0) == idsLoja.First() || p.IdLoja == null)
                     .AsQueryable();
             }
 		}
