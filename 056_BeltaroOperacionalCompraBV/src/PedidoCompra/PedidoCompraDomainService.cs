@@ -108,6 +108,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             this.connectionString = connectionString;
             this.Headers = headers;
             this._dbContext = dataContext;
+            if (dataContext != null)
+                _hasGpeconControl = (!dataContext.IsUserMultiGpecon || dataContext.IdGpecon != dataContext.IdBeltaro) && dataContext.IdGpecon > 0;
 
 			var catalogo = Beltaro.Business.Tools.ExtensionLoader.LoadUserExtension(Assembly.GetExecutingAssembly(),"Beltaro.Operacional.Compra.BV.Extension.dll");
 			if (catalogo.Count() > 0)
