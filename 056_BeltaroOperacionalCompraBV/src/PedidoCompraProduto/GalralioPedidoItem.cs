@@ -417,7 +417,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                 // works on the term and filter columns together. ToList runs the join in the
                 // database, and the matching that follows runs in memory. A filter column that is
                 // null accepts any request value. A non-null column must equal the first id of the
-                // matching request list, so for IdFilialPfj "3,7" only 3 is compared.
+                // matching request list, so for IdFilialPfj "3,7" only 3 is compared. A store,
+                // supplier or product list that was not sent does not restrict its column.
                 var searchDefinitionList = model.LNF_CONDICAO_PAGAMENTO.Where(sqlFilter, objectParameters.ToArray()).Join(model.LNF_CONDICAO_PAGAMENTO_FILTRO,
                     condicaoPagamento => condicaoPagamento.ID_CONDICAO_PAGAMENTO,
                     condicaoPagamentoFiltro => condicaoPagamentoFiltro.ID_CONDICAO_PAGAMENTO,
@@ -432,9 +433,9 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                         IdSku = condicaoPagamentoFiltro.ID_SKU,
                     }).Distinct().ToList()
                     .Where(p => (p.IdFilialPfj == null || p.IdFilialPfj == idsFilialPfj.FirstOrDefault()) &&
-                                            (p.IdFornecedor == null || p.IdFornecedor == idsFornecedor.FirstOrDefault()) &&
-                                            (p.IdSku == null || p.IdSku == idsSku.FirstOrDefault()) &&
-                                            (p.IdLoja == null || p.IdLoja == idsLoja.FirstOrDefault()));
+                                            (p.IdFornecedor == null || idsFornecedor == null || p.IdFornecedor == idsFornecedor.FirstOrDefault()) &&
+                                            (p.IdSku == null || idsSku == null || p.IdSku == idsSku.FirstOrDefault()) &&
+                                            (p.IdLoja == null || idsLoja == null || p.IdLoja == idsLoja.FirstOrDefault()));
                 searchDefinition = searchDefinitionList.AsQueryable();
             }
         }
