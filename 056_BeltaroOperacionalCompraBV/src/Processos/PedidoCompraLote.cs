@@ -92,9 +92,9 @@ namespace Beltaro.Operacional.Compra.BV.Processos
         {
             //variavel contexto
             BeltaroOperacional contexto = new BeltaroOperacional();
-            // Any exception ends the whole run silently; rows already saved keep their state, and
-            // a row whose pending flag was cleared before the exception stays not pending with no
-            // error flag or LOG entry.
+            // An exception while processing a row marks that row as an error with the message in
+            // LOG and the run goes on with the next row; an exception outside the rows ends the
+            // run silently.
             try
             {
                 // Only pending rows without errors are processed, which excludes rows created for
@@ -107,6 +107,8 @@ namespace Beltaro.Operacional.Compra.BV.Processos
 
                 foreach (var item in t1)
                 {
+                    try
+                    {
                     // Re-reads the row from the database to check it is still pending and
                     // error-free, so a row already taken since the list was loaded is skipped.
                     var popl = (from pedLote in contexto.GALRALIO_PEDIDO_LOTE
@@ -197,6 +199,22 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                     contexto.GALRALIO_PEDIDO_LOTE.Attach(item);
                     contexto.Entry(item).State = System.Data.Entity.EntityState.Modified;
                     contexto.SaveChanges();
+                    }
+                    catch (Exception e)
+                    {
+                        contexto.Entry(item).State = System.Data.Entity.EntityState.Detached;
+                        using (var contextoErro = new BeltaroOperacional())
+                        {
+                            var registro = contextoErro.GALRALIO_PEDIDO_LOTE.Find(item.ID_GALRALIO_PEDIDO_LOTE);
+                            if (registro != null)
+                            {
+                                registro.INDICA_ERRO = true;
+                                registro.INDICA_PENDENTE = false;
+                                registro.LOG += " - Houve um erro ao processar o pedido da Loja: " + registro.COD_LOJA + " - " + e.Message + " \r\n ";
+                                contextoErro.SaveChanges();
+                            }
+                        }
+                    }
                 }
             }
             catch (Exception)
