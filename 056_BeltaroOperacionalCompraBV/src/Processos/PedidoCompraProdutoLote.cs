@@ -142,6 +142,8 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                 .Select(n => new { pedidoLote = n, itensPedidoLote = n.GALRALIO_PEDIDO_LOTE_ITEM_LISTA }).Select(n => n.pedidoLote).ToList();
                 foreach (var pedidoLote in pedidosLoteItens)
                 {
+                    try
+                    {
                     var pedidoLoteAtual = bm.GALRALIO_PEDIDO_LOTE.Where(x => x.INDICA_PENDENTE == true && x.INDICA_ERRO == false
                     && x.ID_GALRALIO_PEDIDO_LOTE == pedidoLote.ID_GALRALIO_PEDIDO_LOTE).FirstOrDefault();
                     if (pedidoLoteAtual == null) { continue; }
@@ -201,6 +203,24 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                     bm.GALRALIO_PEDIDO_LOTE.Attach(pedidoLote);
                     bm.Entry(pedidoLote).State = EntityState.Modified;
                     bm.SaveChanges();
+                    }
+                    catch (Exception exLote)
+                    {
+                        // The lot is marked as an error with the message in LOG, as the order batch
+                        // (PedidoCompraLote) does, and the run goes on with the next lot.
+                        bm.Entry(pedidoLote).State = EntityState.Detached;
+                        using (var bmErro = new BeltaroOperacional())
+                        {
+                            var registro = bmErro.GALRALIO_PEDIDO_LOTE.Find(pedidoLote.ID_GALRALIO_PEDIDO_LOTE);
+                            if (registro != null)
+                            {
+                                registro.INDICA_ERRO = true;
+                                registro.INDICA_PENDENTE = false;
+                                registro.LOG += " - Houve um erro ao processar o pedido da Loja: " + registro.COD_LOJA + " - " + exLote.Message + " \r\n ";
+                                bmErro.SaveChanges();
+                            }
+                        }
+                    }
                 }
             }
             catch (Exception ex) { }
@@ -274,14 +294,16 @@ namespace Beltaro.Operacional.Compra.BV.Processos
              )
              select new LookUpLnfCondicaoPagamento
              {
-                 IdCondicaoPagamento = condicaoPagamento.ID_CONDICAO_PAGAMENTO
+                 IdCondicaoPagamento = condicaoPagamento.ID_CONDICAO_PAGAMENTO,
+                 DataAtivar = condicaoPagamentoFiltro.DATA_ATIVAR
              }).Distinct().ToList()
              .GroupBy(sr => new { sr.IdCondicaoPagamento, sr.CodigoCondPagto, sr.DescCondicaoPgto })
              .Select(lst => new LookUpLnfCondicaoPagamento
              {
                  IdCondicaoPagamento = lst.Key.IdCondicaoPagamento,
                  CodigoCondPagto = lst.Key.CodigoCondPagto,
-                 DescCondicaoPgto = lst.Key.DescCondicaoPgto
+                 DescCondicaoPgto = lst.Key.DescCondicaoPgto,
+                 DataAtivar = lst.Max(x => x.DataAtivar)
              });
 
             #endregion
