@@ -1679,9 +1679,16 @@ if (anyChangeSetAdjusted) changeSet = new ChangeSet(changeSet.ChangeSetEntries.W
 		}
 
         
+		[StkLojaSortimentoQueryCustomAuthorizationAutoAttribute]
         [Ignore]
 		public Int32 GetStkLojaSortimentoCounting(String serializedEntitySearch)
 		{
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetStkLojaSortimentoCounting"))
+            {
+                AuthorizationResult result = new StkLojaSortimentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
+                IsSecure = true;
+            } 
             // The count uses the same exclusion and key replacement as the paged query, but
             // without the JSON filter or the business filter.
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
