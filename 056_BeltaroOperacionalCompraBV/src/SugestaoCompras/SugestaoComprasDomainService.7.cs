@@ -66,7 +66,10 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
             // search alongside the built predicate.
             var customQuery = StkLojaSortimentoSku.OnSearchingReplacement(this.DbContext, eSqlWhere, eSqlWhereParameters, entitySearch)
                 .Select(entity0 => 
-                    entity0                );
+                    entity0                )
+                .OrderBy(entity0 => entity0.IdLojaSortimentoSku)
+                .Skip(skip)
+                .Take(take);
             return customQuery;
         }
 
