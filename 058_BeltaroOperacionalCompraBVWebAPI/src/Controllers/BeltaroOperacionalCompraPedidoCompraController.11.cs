@@ -45,9 +45,9 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                           Solicitante = l.Solicitante.ToString(),
                           Empresa = l.Empresa,
                           Comprador = l.Comprador,
-                          CompraMinima = l.Previsao.ToShortDateString(),
-                          Previsao = l.Previsao.ToShortDateString(),
-                          DataEntradaFaturamento = l.DataLancamento.ToShortDateString(),
+                          CompraMinima = l.Previsao,
+                          Previsao = l.Previsao,
+                          DataEntradaFaturamento = l.DataLancamento,
                           Pedido = l.Pedido,
                           Usuario = l.IDMaxLog.ToString()
                       };
@@ -60,7 +60,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public object DetalharPedido(int Id)
         {
             // Returns the view with the PedidoCompra link fields included for Breeze expansion.
-            return VW_Beltaro_PedidoCompra.CreateLinqUsingInclude(Context.VW_Beltaro_PedidoCompra, PedidoCompra.PedidoCompraLinksFields);
+            return VW_Beltaro_PedidoCompra.CreateLinqUsingInclude(Context.VW_Beltaro_PedidoCompra.Where(x => x.Id == Id), PedidoCompra.PedidoCompraLinksFields);
         }
 
         /// <summary>
@@ -119,9 +119,9 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
             var itembase = itens.Where(x => x.IdDocumento == iddoc && x.IdSKU == sku).FirstOrDefault();
 
             // The returned ids are joined with line breaks into one string. The result is empty
-            // when no item of that order matches the SKU.
-            var itensTodos = (from i in itens
-                              where (i.IdDocumento == iddoc)
+            // when no item of another order matches the SKU.
+            var itensTodos = (from i in Context.VW_Beltaro_PedidoCompraProduto
+                              where (i.IdDocumento != iddoc)
                               && i.IdSKU == sku
                               select i.IdDocumento).ToArray();
 
@@ -196,7 +196,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                 // charge.
                 if (r.Tipo == 1)
                 {
-                    ret.Add(new { r.Id, r.Codigo, r.Descricao, Qtde = 1, Vencimentos = new[] { new { Id = r.Id, Parcela = 1, DiasVencimento = 0, Data = dataAtual, Valor = ValorTotal, Encargo = 0, Total = 0 } } });
+                    ret.Add(new { r.Id, r.Codigo, r.Descricao, Qtde = 1, Vencimentos = new[] { new { Id = r.Id, Parcela = 1, DiasVencimento = 0, Data = dataAtual, Valor = ValorTotal, Encargo = 0, Total = ValorTotal } } });
                 }
                 else if (r.Tipo == 2)
                 {
@@ -239,7 +239,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                                 diaSelecionado = r.DiaFixo1;
                             else
                             {
-                                if (diferenca1 < diferenca2)
+                                if (r.DiaFixo1 > 0 && diferenca1 < diferenca2)
                                     diaSelecionado = r.DiaFixo1;
                                 else
                                     diaSelecionado = r.DiaFixo2;
@@ -303,7 +303,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                                 diaSelecionado = diasSelecionado1;
                             else
                             {
-                                if (diferenca1 < diferenca2)
+                                if (r.DiaFixoSemana1 > 0 && diferenca1 < diferenca2)
                                     diaSelecionado = diasSelecionado1;
                                 else
                                     diaSelecionado = diasSelecionado2;
@@ -519,7 +519,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                     {
                         foreach (var s in ret)
                         {
-                            dCustoS = GeralValoresProduto(ipcp.IdSKU, default(decimal), funcResult(s), s.EMPRESAID);
+                            dCustoS = GeralValoresProduto(ipcp.IdSKU, default(decimal), s.LOJAID, s.EMPRESAID);
                             break;
                         }
                     }
@@ -534,7 +534,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                     ModeloRepositorioCompraProduto mreponr = new ModeloRepositorioCompraProduto();
                     var rc = mreponr.ObterConsultaSKUsPedidosNotasPlus(ipcp.IdSKU).FirstOrDefault();
 
-                    if ((ipcp.IdSKU.Equals(rc.Item) || rc.Item == null) && opercao.EmpresaId > 0)
+                    if (rc != null && (ipcp.IdSKU.Equals(rc.Item) || rc.Item == null) && opercao.EmpresaId > 0)
                     {
                         if (opercao != null)
                         {
