@@ -64,8 +64,8 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 
             queryCondicao.Foreach(r =>
             {
-                // Type 1 is a single payment today for the full amount with no charge; Encargo and
-                // Total are both 0.
+                // Type 1 is a single payment today for the full amount with no charge; Encargo is 0
+                // and Total is the full amount.
                 if (r.Tipo == 1)
                 {
                     ret.Add(new
@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                               Data = dataAtual,
                               Valor = ValorTotal,
                               Encargo = 0,
-                              Total = 0
+                              Total = ValorTotal
                             }
                         }
                     });
