@@ -48,8 +48,8 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
            
             BeltaroOperacional honcUltimasCompras = new BeltaroOperacional();
 
-            // FirstOrDefault yields null for an unknown SKU, and the return block below reads its
-            // fields.
+            // FirstOrDefault yields null for an unknown SKU; the return block then gives null for
+            // its fields.
             PRD_SKU_PRODUTO SkuProduto = (from o in honcUltimasCompras.PRD_SKU_PRODUTO where o.ID_SKU == idskuParam select o).FirstOrDefault();
 			
             // Domain values are converted to int before the queries so they compare directly with
@@ -88,8 +88,8 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 				TotalSaidas			        = totalSaidasRomaneio,
 				totalMenosRetorno	        = totalMenosRetorno,
 				pedidoCompra                = resultado,
-				QtdeMultipla                = SkuProduto.QTDE_MULTIPLO_COMPRA,
-				QtdeEmbalagem	            = SkuProduto.QTDE_LOTE_ECONOMICO_COMPRA
+				QtdeMultipla                = SkuProduto != null ? (object)SkuProduto.QTDE_MULTIPLO_COMPRA : null,
+				QtdeEmbalagem	            = SkuProduto != null ? (object)SkuProduto.QTDE_LOTE_ECONOMICO_COMPRA : null
 			});
 		}
     }
