@@ -81,7 +81,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                 Data = dataAtual,
                 Valor = ValorTotal,
                 Encargo = 0,
-                Total = 0
+                Total = ValorTotal
               }
             }
           });
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
               if (r.DiaFixo2 == 0 && r.DiaFixo1 > 0) diasParcela = r.DiaFixo1;
               else
               {
-                if (diasFaltantes1 < diasFaltantes2)
+                if (r.DiaFixo1 > 0 && diasFaltantes1 < diasFaltantes2)
                   diasParcela = r.DiaFixo1;
                 else
                   diasParcela = r.DiaFixo2;
@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
               if (r.DiaFixoSemana2 <= 0 && r.DiaFixoSemana1 > 0) diaParcela = diaSemanaSemana1;
               else
               {
-                if (DiaFixoSemana1 < DiaFixoSemana2)
+                if (r.DiaFixoSemana1 > 0 && DiaFixoSemana1 < DiaFixoSemana2)
                   diaParcela = diaSemanaSemana1;
                 else diaParcela = diaSemanaSemana2;
               }
