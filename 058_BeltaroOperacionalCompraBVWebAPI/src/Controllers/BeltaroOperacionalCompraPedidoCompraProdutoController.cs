@@ -73,8 +73,8 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                 QtdeReservada = qtdeLibPed,
                 QtdeRetornada = qtdeRetEntrada,
                 QtdePendente = qtdeReservada,
-                multiplo = preco.QTDE_MULTIPLO_COMPRA,
-                lote = preco.QTDE_LOTE_ECONOMICO_COMPRA,
+                multiplo = preco?.QTDE_MULTIPLO_COMPRA,
+                lote = preco?.QTDE_LOTE_ECONOMICO_COMPRA,
 
 
             };
