@@ -25,14 +25,14 @@ namespace Beltaro.Operacional.Estoque.BV.Helper
             {
                 // Left join so that shipment items with no request still produce a group for their
                 // SKU. Item2 is the sum of QTDE_REQUISICAO over the SKU's joined rows, with nulls
-                // skipped by Sum. It is 0 when the group's first row has no request or a null
+                // skipped by Sum. It is 0 when no row of the group has a request with a non-null
                 // quantity. Example: SKU 7 whose first item has requests of 2 and 3 gives (7, 5).
                 List<Tuple<int, decimal?>> groupcon = (from c in listaRomaneioItem
                                                        join r in listConsignados on c.ID_STK_ROMANEIO_ITEM equals r.ID_STK_ROMANEIO_ITEM into r2
                                                        from regs in r2.DefaultIfEmpty()
                                                        group regs by c.ID_SKU into gcon
                                                        select new Tuple<int, decimal?>(gcon.Key,
-                                                           gcon == null || gcon.FirstOrDefault() == null || gcon.FirstOrDefault().QTDE_REQUISICAO == null ? 0 :
+                                                           gcon == null ? 0 :
                                                            gcon.Sum(x => x?.QTDE_REQUISICAO)
                                                        )
                                     ).ToList();
