@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
 											                    WHERE ID_NOTA_FISCAL_SAIDA = @NFSAIDA);
 
                     DELETE FROM [LX_LNF].[LNF_NOTA_FISCAL_SAIDA_PARCELA] 
-                          WHERE ID_NOTA_FISCAL_FATURA IN (SELECT ID_NOTA_FISCAL_SAIDA 
+                          WHERE ID_NOTA_FISCAL_FATURA IN (SELECT ID_NOTA_FISCAL_FATURA 
 									                        FROM LX_LNF.LNF_NOTA_FISCAL_SAIDA_FATURA 
 									                       WHERE ID_NOTA_FISCAL_SAIDA = @NFSAIDA);
 
