@@ -40,9 +40,8 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
             try
             {
                 #region cmdExecute
-                // The filter parameters are not used by this query; every active store and active
-                // SKU is listed. TOTAL_RECORDS is computed before OFFSET, so each row holds the
-                // count of the unpaged set.
+                // Null filters match every active store and active SKU. TOTAL_RECORDS is computed
+                // before OFFSET, so each row holds the count of the unpaged set.
                 string cmd = string.Format(@"select
 	                    GPECON.ID_GPECON
 	                    , LJ.COD_LOJA
@@ -65,7 +64,12 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
 	                        on SKU.ID_BELTARO = STK.ID_BELTARO and SKU.ID_SKU = STK.ID_SKU
                         Where LJ.INATIVO = 0
                         and SKU.INATIVO = 0
-                        ORDER BY DATA_ENVIO
+                        and LJ.ID_BELTARO = ISNULL(@ID_BELTARO, LJ.ID_BELTARO)
+                        and GPECON.ID_GPECON = ISNULL(@ID_GPECON, GPECON.ID_GPECON)
+                        and STK.ID_SKU = ISNULL(@ID_SKU, STK.ID_SKU)
+                        and STK.ID_STK_DEPOSITO = ISNULL(@ID_DEPOSITO, STK.ID_STK_DEPOSITO)
+                        and LJ.COD_LOJA = ISNULL(@COD_LOJA, LJ.COD_LOJA)
+                        ORDER BY LJ.ID_BELTARO, LJ.COD_LOJA, STK.ID_STK_DEPOSITO, STK.ID_SKU, LJ.ID_LOJA, STK.ID_STK_SALDO_SKU
                         {0}
                         
                 ", paginacao);
@@ -74,6 +78,12 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
                 using (SqlConnection Conn = new SqlConnection(GetSqlConnection()))
                 using (SqlCommand Comm = new SqlCommand(cmd, Conn))
                 {
+                    Comm.Parameters.Add("@ID_BELTARO", SqlDbType.Int).Value = (object)idBeltaro ?? DBNull.Value;
+                    Comm.Parameters.Add("@ID_GPECON", SqlDbType.Int).Value = (object)idGpecon ?? DBNull.Value;
+                    Comm.Parameters.Add("@ID_SKU", SqlDbType.Int).Value = (object)idSku ?? DBNull.Value;
+                    Comm.Parameters.Add("@ID_DEPOSITO", SqlDbType.Int).Value = (object)idDeposito ?? DBNull.Value;
+                    Comm.Parameters.Add("@COD_LOJA", SqlDbType.VarChar, 8000).Value = (object)codLoja ?? DBNull.Value;
+
                     Conn.Open();
 
                     SqlDataReader myReader = Comm.ExecuteReader();
