@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
         {
             // The filter is built as an expression and translated to SQL, so it must use members
             // Entity Framework can translate.
-            return _dbContext.Set<T>().Where(predicate).AsEnumerable();
+            return DbContext.Set<T>().Where(predicate).AsEnumerable();
         }
 
         /// <summary>
