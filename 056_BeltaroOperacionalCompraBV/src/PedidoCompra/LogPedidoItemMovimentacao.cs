@@ -29,7 +29,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// Data/Hora
         /// </summary>
         [DataMember(Name="DataHoraLog", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Beltaro.Tools.FunctionalPoint("Precision[10:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[dd/MM/yyyy HH:mm:ss];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[ADT_LOG_OCORRENCIA_DETALHE.ADT_LOG_OCORRENCIA.DATA_HORA_LOG];IsMeasure[false]")]
         [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="ADT_LOG_OCORRENCIA_DETALHE.ADT_LOG_OCORRENCIA.DATA_HORA_LOG")]
         [Editable(true)]
