@@ -18,9 +18,8 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A service passed earlier through Authorize is therefore kept. The service comes
-            // from this check's own context; without a context (as from Authorize) the one
-            // Authorize stored is used.
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
 
             // IsSecure short-circuits everything else: no headers are read and
@@ -42,8 +41,8 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService domainService = null)
         {
             _domainService = domainService;
-            // Both arguments are null because the base method ignores principal, and the context
-            // is only needed when no service is stored.
+            // Both arguments are null because the base method ignores principal; without a
+            // context the service stored above is used.
             return this.IsAuthorized(null, null);
         }
 
