@@ -109,11 +109,13 @@ namespace Beltaro.Operacional.BM
         {
             get
             {
-                // This log set is created without any tenant, economic group or branch filter, so
-                // it returns rows from every tenant.
+                // This log set is limited to the tenant of its item's adjustment, with no economic
+                // group or branch filter.
                 if (_sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG == null)
                 {
                     _sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG = new ExtendedDbSet<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG>(this);
+                    if (IdBeltaro > 0)
+                        _sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG.SetFilter(e => e.STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM.STK_ROMANEIO_AJUSTE_INTEGRACAO.ID_BELTARO == _idBeltaro, true);
                 }
                 return _sTK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG;
             }
