@@ -318,9 +318,9 @@ namespace Beltaro.Operacional.BM
                 if (this._sTK_PAF_ECF_ESTOQUE_CONTROLE_ITENS == null)
                 {
                     this._sTK_PAF_ECF_ESTOQUE_CONTROLE_ITENS = new ExtendedDbSet<STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS>(this);
-                    // This set gets no ID_BELTARO filter of its own. Its group and branch limits
-                    // both go through the parent STK_PAF_ECF_ESTOQUE_CONTROLE row. When neither
-                    // limit applies, the set is returned with no filter at all.
+                    // This set has no ID_BELTARO of its own. Its tenant, group and branch limits
+                    // all go through the parent STK_PAF_ECF_ESTOQUE_CONTROLE row.
+                    if (this.IdBeltaro > 0) this._sTK_PAF_ECF_ESTOQUE_CONTROLE_ITENS.SetFilter(e => e.STK_PAF_ECF_ESTOQUE_CONTROLE.ID_BELTARO == this._idBeltaro);
                     if (this.IdGpeconList != null && this.IdGpeconList.Count() > 1)
                     {
                         this._sTK_PAF_ECF_ESTOQUE_CONTROLE_ITENS.SetFilter(e => this.IdGpeconList.Contains((int)e.STK_PAF_ECF_ESTOQUE_CONTROLE.ID_GPECON));
