@@ -320,8 +320,8 @@ namespace Beltaro.Operacional.BM
         }
 
         /// <summary>
-        /// Exchanged or returned items, with no tenant filter; group and branch come from the
-        /// parent service record.
+        /// Exchanged or returned items; tenant, group and branch come from the parent service
+        /// record.
         /// </summary>
         public ExtendedDbSet<LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO> LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO
         {
@@ -330,6 +330,8 @@ namespace Beltaro.Operacional.BM
                 if (_lJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO == null)
                 {
                     _lJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO = new ExtendedDbSet<LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO>(this);
+                    if (IdBeltaro > 0)
+                        _lJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO.SetFilter(e => e.LJV_ATENDIMENTO.ID_BELTARO == _idBeltaro);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
                         _lJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO.SetFilter(e => IdGpeconList.Contains((int)e.LJV_ATENDIMENTO.ID_GPECON));
