@@ -120,15 +120,13 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                             if (r.DiaFixo2 > 0)
                                 valorSubtracao2 = ((r.DiaFixo2 - dataTemporaria.Day) < 0) ? -1 * (r.DiaFixo2 - dataTemporaria.Day) : r.DiaFixo2 - dataTemporaria.Day;
 
-                            // With only DiaFixo1 set it is used directly; otherwise the closer by
-                            // absolute day difference wins, a tie picking DiaFixo2, and a zero
-                            // DiaFixo1 with DiaFixo2 set gives distance 0 and picks DiaFixo1,
-                            // which then fails the selecionado check.
+                            // With only one fixed day set it is used directly; otherwise the
+                            // closer by absolute day difference wins, a tie picking DiaFixo2.
                             if (r.DiaFixo2 == 0 && r.DiaFixo1 > 0)
                                 selecionado = r.DiaFixo1;
                             else
                             {
-                                if (valorSubtracao1 < valorSubtracao2)
+                                if (r.DiaFixo1 > 0 && valorSubtracao1 < valorSubtracao2)
                                     selecionado = r.DiaFixo1;
                                 else
                                     selecionado = r.DiaFixo2;
