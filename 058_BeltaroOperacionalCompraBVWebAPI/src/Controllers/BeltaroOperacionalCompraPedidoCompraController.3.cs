@@ -196,7 +196,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
                                 diaSemanaSelecionado = diaSemana1;
                             else
                             {
-                                if (valorSubtracao1 < valorSubtracao2)
+                                if (r.DiaFixoSemana1 > 0 && valorSubtracao1 < valorSubtracao2)
                                     diaSemanaSelecionado = diaSemana1;
                                 else
                                     diaSemanaSelecionado = diaSemana2;
