@@ -133,6 +133,13 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
         [System.ServiceModel.DomainServices.Server.Ignore()]
         public int GetSkuFiltroCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetSkuFiltroCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new SkuFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // With no filter, the count covers every STK_LOJA_SORTIMENTO_SKU row.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             String eSqlWhere = string.Empty;
