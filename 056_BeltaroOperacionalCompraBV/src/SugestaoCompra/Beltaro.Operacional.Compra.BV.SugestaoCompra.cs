@@ -1669,13 +1669,12 @@ if (anyChangeSetAdjusted) changeSet = new ChangeSet(changeSet.ChangeSetEntries.W
 											DescartarPedPostPrazo = (Boolean)false, 
 											DiasAtrasoPedido = (Int32)0, 
 											DiasEntregaPedido = (Int32)0
-										}).Skip(skip).Take(take);
+										});
             
-            // The business filter is added after Skip and Take, so it narrows an already cut page
-            // and can return fewer than take rows.
+            // The business filter narrows the sorted query before the page is taken.
             SetStkLojaSortimentoBusinessFilter(ref query, entitySearchList);
 			
-			return query;
+			return query.Skip(skip).Take(take);
 		}
 
         
