@@ -301,22 +301,22 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                                 && (condicaoPagamentoFiltro.DATA_DESATIVAR >= dataPedido || condicaoPagamentoFiltro.DATA_DESATIVAR == null)
                                 select new LookUpLnfCondicaoPagamento
                                 {
-                                    // Only IdCondicaoPagamento is projected, so CodigoCondPagto
-                                    // and DescCondicaoPgto keep their defaults and the grouping
-                                    // effectively groups by id alone.
-                                    IdCondicaoPagamento = condicaoPagamento.ID_CONDICAO_PAGAMENTO
+                                    // Only the id and the filter's activation date are projected,
+                                    // so CodigoCondPagto and DescCondicaoPgto keep their defaults
+                                    // and the grouping effectively groups by id alone.
+                                    IdCondicaoPagamento = condicaoPagamento.ID_CONDICAO_PAGAMENTO,
+                                    DataAtivar = condicaoPagamentoFiltro.DATA_ATIVAR
                                 }).Distinct().ToList().GroupBy(sr => new { sr.IdCondicaoPagamento, sr.CodigoCondPagto, sr.DescCondicaoPgto },
                                 (key, lst) => new LookUpLnfCondicaoPagamento
                                 {
                                     IdCondicaoPagamento = key.IdCondicaoPagamento,
                                     CodigoCondPagto = key.CodigoCondPagto,
-                                    DescCondicaoPgto = key.DescCondicaoPgto
+                                    DescCondicaoPgto = key.DescCondicaoPgto,
+                                    DataAtivar = lst.Max(x => x.DataAtivar)
                                 });
 
                 var orderCondPg = condPgto.Distinct().ToList();
-                // DataAtivar is never set in the projection, so every element has the same value;
-                // OrderByDescending is a stable sort and leaves the order from the grouping
-                // unchanged.
+                // The condition whose filter was activated last comes first.
                 var a = orderCondPg.OrderByDescending(r => r.DataAtivar);
 
                 List<int> IdsCondicoesPagamento = new List<int>();
