@@ -56,9 +56,9 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
 
                         linha++;
 
-                        // A data line with fewer than two fields throws IndexOutOfRangeException
-                        // here, and values[2] below needs a third field.
-                        if (!string.IsNullOrEmpty(values[0]) && !string.IsNullOrEmpty(values[1]))
+                        // A data line without a quantity is skipped, and one without a price
+                        // takes a price of zero.
+                        if (!string.IsNullOrEmpty(values[0]) && values.Length > 1 && !string.IsNullOrEmpty(values[1]))
                         {
                             var pedidoItem = new GalralioPedidoItem(true)
                             {
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Compra.BV.Infrastructure
                                 IdPedidoStatus = data.IdPedidoStatus,
                                 CodSku = values[0],
                                 QtdePedido = GetQuantidade(values[1], values[0]),
-                                PrecoUnitarioBruto =   decimal.TryParse(values[2], out PrecoUnitarioBruto) ? PrecoUnitarioBruto : 0.00M
+                                PrecoUnitarioBruto =   values.Length > 2 && decimal.TryParse(values[2], out PrecoUnitarioBruto) ? PrecoUnitarioBruto : 0.00M
                             };
                                result.Add(pedidoItem);
 
