@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.BM
             Property(p => p.MARKUP_PADRAO).HasPrecision(8,2); 
 
             // Keeps the nullable factor optional in the model.
-            Property(p => p.FATOR_PRECO_TAB_ORIGEM).IsOptional(); 
+            Property(p => p.FATOR_PRECO_TAB_ORIGEM).IsOptional().HasPrecision(13,10); 
         }
     }
 }

@@ -109,7 +109,7 @@ namespace Beltaro.Operacional.BM
         { 
             // Matches the nullable decimal so that null stays a stored value and is not treated as
             // a required column.
-            Property(p => p.FATOR_PRECO_TABELA).IsOptional(); 
+            Property(p => p.FATOR_PRECO_TABELA).IsOptional().HasPrecision(13,10); 
 
             // Without this, EF6 maps decimal to numeric(18,2). (8,2) caps the markup at 999999.99.
             Property(p => p.MARKUP_PADRAO).HasPrecision(8,2); 
