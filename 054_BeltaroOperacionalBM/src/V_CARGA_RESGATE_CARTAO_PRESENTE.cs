@@ -6,8 +6,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Beltaro.Operacional.BM
 {
     /// <summary>
-    /// Read-only view of gift card loads and redemptions. It has no audit and keys only on
-    /// ID_ATENDIMENTO, so rows that share an ID_ATENDIMENTO map to one tracked entity.
+    /// Read-only view of gift card loads and redemptions. It has no audit and keys on
+    /// ID_ATENDIMENTO and LX_TIPO_OPERACAO, so a sale's load and its redemption are two rows.
     /// </summary>
     [Audit(AuditType.No)]
     [Table("V_CARGA_RESGATE_CARTAO_PRESENTE", Schema = "LX_LJV")]
@@ -118,6 +118,7 @@ namespace Beltaro.Operacional.BM
         /// Operation type code paired with the OPERACAO text. The mapping between them is not in
         /// this model.
         /// </summary>
+        [Key]
         [Column("LX_TIPO_OPERACAO", Order = 19, TypeName = "int")]
         [Required]
         [Precision(10)]

@@ -18,8 +18,8 @@ using Beltaro.Tools;
     {
     	
     				/// <summary>
-    				/// This key is assigned by the application, not by an identity column, so
-    				/// duplicates fail on insert.
+    				/// With ID_LOJA and DATA_ATENDIMENTO this forms the key, one row per store and
+    				/// day; the values are assigned by the application, not by an identity column.
     				/// </summary>
     				[Key]
 		[Column("ID_BELTARO", Order = 0, TypeName = "int")]
@@ -49,6 +49,7 @@ using Beltaro.Tools;
 		
 		
     				
+		[Key]
 		[Column("ID_LOJA", Order = 3, TypeName = "int")]
 		[Required]
 		[Precision(10)]
@@ -74,6 +75,7 @@ using Beltaro.Tools;
 		/// <summary>
 		/// The value is stored as SQL datetime, which has 3-millisecond resolution.
 		/// </summary>
+		[Key]
 		[Column("DATA_ATENDIMENTO", Order = 5, TypeName = "datetime")]
 		[Required]
 		[Precision(23)]
