@@ -99,12 +99,14 @@ namespace Beltaro.Administrativo.BM
     }
 
     /// <summary>
-    /// The attributes above carry the whole mapping; the context registers this configuration with the others.
+    /// The attributes above carry the mapping but for the rate's precision, which EF reads only from
+    /// here; the context registers this configuration with the others.
     /// </summary>
     public class LCF_IMPOSTOConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<LCF_IMPOSTO>
     {
         public LCF_IMPOSTOConfiguration()
         {
+            Property(p => p.ALIQUOTA).HasPrecision(8,5).IsOptional();
         }
     }
 }
