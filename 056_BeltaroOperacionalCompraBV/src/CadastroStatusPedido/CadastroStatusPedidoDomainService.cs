@@ -952,6 +952,13 @@ namespace Beltaro.Operacional.Compra.BV.CadastroStatusPedido
         [Ignore]
         public int GetGalralioPedidoStatusCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetGalralioPedidoStatusCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new GalralioPedidoStatusQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // The count uses only the serialized filter and takes no JSON expression, so it can
             // differ from a paged query that was given one.
             List<EntitySearch> searchFilter = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -468,6 +468,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         [Ignore]
         public int GetLogPedidoItemCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoItemCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // A null or empty search string counts every row, because the predicate falls back to
             // "true".
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -501,6 +508,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         [Ignore]
         public int GetLogPedidoItemMovimentacaoCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoItemMovimentacaoCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoItemMovimentacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // A null or empty search string counts every row.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string queryExpression = String.Empty;

@@ -22,6 +22,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         [Ignore()]
         public int GetLogPedidoCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // A null or empty string gives an empty filter list, so all rows are counted.
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string query = string.Empty;
@@ -58,6 +65,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         [Ignore()]
         public int GetLogPedidoMovimentacaoCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoMovimentacaoCounting")))
+            {
+                System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoMovimentacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
             // A null or empty string gives an empty filter list, so all rows are counted.
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string query = string.Empty;

@@ -350,6 +350,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		[Ignore]
 		public int GetLogPedidoItemCounting(string serializedEntitySearch)
 		{
+			if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoItemCounting")))
+			{
+				System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+					throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+				this.IsSecure = true;
+			}
 			var _listEntitySearch = (serializedEntitySearch.IsNullOrEmpty()) 
 				? new List<EntitySearch>() 
 				: SerializationManager< List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -372,6 +379,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		[Ignore]
 		public int GetLogPedidoItemMovimentacaoCounting(string serializedEntitySearch)
 		{
+			if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoItemMovimentacaoCounting")))
+			{
+				System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoItemMovimentacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+					throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+				this.IsSecure = true;
+			}
 			var _listEntitySearch = (serializedEntitySearch.IsNullOrEmpty()) 
 				? new List<EntitySearch>() 
 				: SerializationManager< List<EntitySearch>>.StringToObject(serializedEntitySearch);

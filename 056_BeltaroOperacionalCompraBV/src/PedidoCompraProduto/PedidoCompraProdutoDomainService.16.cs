@@ -29,6 +29,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		[Ignore]
 		public int GetLogPedidoCounting(string serializedEntitySearch)
 		{
+			if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoCounting")))
+			{
+				System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+					throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+				this.IsSecure = true;
+			}
 			List<EntitySearch> _eEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string strLinqExpressionWhereSql = string.Empty;
 			var listaParametros = new List<ObjectParameter>();
@@ -65,6 +72,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 		[Ignore]
 		public int GetLogPedidoMovimentacaoCounting(string serializedEntitySearch)
 		{
+			if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLogPedidoMovimentacaoCounting")))
+			{
+				System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LogPedidoMovimentacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+					throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+				this.IsSecure = true;
+			}
 			List<EntitySearch> _eEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string strLinqExpressionWhereSql = string.Empty;
 			var listaParametros = new List<ObjectParameter>();
