@@ -166,11 +166,11 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
                              {
                                  IdCondicaoPagamento = el.Key.IdCondicaoPagamento,
                                  CodigoCondPagto = el.Key.CodigoCondPagto,
-                                 DescCondicaoPgto = el.Key.DescCondicaoPgto
+                                 DescCondicaoPgto = el.Key.DescCondicaoPgto,
+                                 DataAtivar = el.Max(x => x.DataAtivar)
                              };
 
-                // The projection fills only id, code and description, so DataAtivar is unset on
-                // every item and this ordering keeps the grouped order.
+                // The condition whose filter was activated last comes first.
                 var distinct = lstaux.Distinct().ToList();
                 var lst = distinct.OrderByDescending(r => r.DataAtivar);
 
