@@ -11,6 +11,25 @@ namespace Beltaro.Operacional.Compra.BV.Processos
     public partial class PedidoCompraLote
     {
         /// <summary>
+        /// Marks a lot whose processing failed as an error, no longer pending, with the message in
+        /// its LOG, through a context of its own.
+        /// </summary>
+        internal static void MarcaLoteComErro(int idLote, string mensagem)
+        {
+            using (var contextoErro = new BeltaroOperacional())
+            {
+                var registro = contextoErro.GALRALIO_PEDIDO_LOTE.Find(idLote);
+                if (registro != null)
+                {
+                    registro.INDICA_ERRO = true;
+                    registro.INDICA_PENDENTE = false;
+                    registro.LOG += " - Houve um erro ao processar o pedido da Loja: " + registro.COD_LOJA + " - " + mensagem + " \r\n ";
+                    contextoErro.SaveChanges();
+                }
+            }
+        }
+
+        /// <summary>
         /// Grava os pedidos do tipo lote
         /// </summary>
         /// <param name="listaLojas">Lista das lojas onde devem ser gerados os pedidos</param>
@@ -203,17 +222,7 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                     catch (Exception e)
                     {
                         contexto.Entry(item).State = System.Data.Entity.EntityState.Detached;
-                        using (var contextoErro = new BeltaroOperacional())
-                        {
-                            var registro = contextoErro.GALRALIO_PEDIDO_LOTE.Find(item.ID_GALRALIO_PEDIDO_LOTE);
-                            if (registro != null)
-                            {
-                                registro.INDICA_ERRO = true;
-                                registro.INDICA_PENDENTE = false;
-                                registro.LOG += " - Houve um erro ao processar o pedido da Loja: " + registro.COD_LOJA + " - " + e.Message + " \r\n ";
-                                contextoErro.SaveChanges();
-                            }
-                        }
+                        MarcaLoteComErro(item.ID_GALRALIO_PEDIDO_LOTE, e.Message);
                     }
                 }
             }

@@ -209,17 +209,7 @@ namespace Beltaro.Operacional.Compra.BV.Processos
                         // The lot is marked as an error with the message in LOG, as the order batch
                         // (PedidoCompraLote) does, and the run goes on with the next lot.
                         bm.Entry(pedidoLote).State = EntityState.Detached;
-                        using (var bmErro = new BeltaroOperacional())
-                        {
-                            var registro = bmErro.GALRALIO_PEDIDO_LOTE.Find(pedidoLote.ID_GALRALIO_PEDIDO_LOTE);
-                            if (registro != null)
-                            {
-                                registro.INDICA_ERRO = true;
-                                registro.INDICA_PENDENTE = false;
-                                registro.LOG += " - Houve um erro ao processar o pedido da Loja: " + registro.COD_LOJA + " - " + exLote.Message + " \r\n ";
-                                bmErro.SaveChanges();
-                            }
-                        }
+                        PedidoCompraLote.MarcaLoteComErro(pedidoLote.ID_GALRALIO_PEDIDO_LOTE, exLote.Message);
                     }
                 }
             }
