@@ -10,7 +10,7 @@ using NUnit.Framework;
 
 namespace Operacional.BM.Tests
 {
-    /// <summary>Issue 90 (H): the feed's views answer each row of the view, not copies of the first row that shares the store id.</summary>
+    /// <summary>Issue 90 (H, I): the feed's views answer each row of the view, not copies of the first row that shares its id.</summary>
     [TestFixture]
     public class Issue90HTests
     {
@@ -76,6 +76,48 @@ namespace Operacional.BM.Tests
             var rows = Get("FeedOperacionalBM/V_ATENDIMENTO_ITEM_PEDIDO(20)");
 
             CollectionAssert.AreEquivalent(new[] { "S101:3", "S102:4" }, rows.Select(r => (string)r["COD_SKU"] + ":" + (decimal)r["QTDE_PEDIDO"]));
+        }
+
+        /// <summary>A sale that loads one gift card and pays with another is a load row and a redemption row.</summary>
+        [Test]
+        public void GiftCardViewListsTheLoadAndTheRedemptionOfASale()
+        {
+            using (var context = new BeltaroOperacional())
+            {
+                foreach (var (tipo, operacao, carga, resgate) in new[] { (1, "CARGA CARTAO PRESENTE", (decimal?)50m, (decimal?)null), (2, "RESGATE CARTAO PRESENTE", null, 30m) })
+                    context.V_CARGA_RESGATE_CARTAO_PRESENTE.Add(new V_CARGA_RESGATE_CARTAO_PRESENTE
+                    {
+                        ID_ATENDIMENTO = 900, ID_BELTARO = 1, ID_GPECON = 1, DESC_GRUPO_ECONOMICO = "Grupo", ID_LOJA = 10, COD_LOJA = "L10", DESC_LOJA = "Loja 10",
+                        DATA_ATENDIMENTO = new DateTime(2026, 3, 2), COD_TERMINAL = "T1", DESC_TERMINAL = "Caixa 1", NUMERO_ATENDIMENTO = "000900",
+                        LX_TIPO_OPERACAO = tipo, OPERACAO = operacao, VALOR_CARGA = carga, VALOR_RESGATE = resgate
+                    });
+                context.SaveChanges();
+            }
+
+            var rows = Get("FeedOperacionalBM/V_CARGA_RESGATE_CARTAO_PRESENTE(900)");
+
+            CollectionAssert.AreEquivalent(new[] { "CARGA CARTAO PRESENTE:50:", "RESGATE CARTAO PRESENTE::30" },
+                rows.Select(r => (string)r["OPERACAO"] + ":" + (decimal?)r["VALOR_CARGA"] + ":" + (decimal?)r["VALOR_RESGATE"]));
+        }
+
+        /// <summary>The results of two stores on one day, and of one store on two days, are three rows of the tenant.</summary>
+        [Test]
+        public void StoreResultViewListsEachStoreAndDay()
+        {
+            using (var context = new BeltaroOperacional())
+            {
+                foreach (var (loja, dia, valor) in new[] { (31, 2, 100m), (32, 2, 200m), (31, 3, 300m) })
+                    context.W_LJV_META_REALIZADO_LOJA.Add(new W_LJV_META_REALIZADO_LOJA
+                    {
+                        ID_BELTARO = 1, ID_GPECON = 1, ID_LOJA = loja, COD_LOJA = "L" + loja, DATA_ATENDIMENTO = new DateTime(2026, 3, dia), VALOR_TOTAL = valor
+                    });
+                context.SaveChanges();
+            }
+
+            var rows = Get("FeedOperacionalBM/W_LJV_META_REALIZADO_LOJA?$top=2").Concat(Get("FeedOperacionalBM/W_LJV_META_REALIZADO_LOJA?$skip=2&$top=2"));
+
+            CollectionAssert.AreEquivalent(new[] { "31:2:100", "32:2:200", "31:3:300" },
+                rows.Select(r => (int)r["ID_LOJA"] + ":" + ((DateTime)r["DATA_ATENDIMENTO"]).Day + ":" + (decimal)r["VALOR_TOTAL"]));
         }
     }
 }
