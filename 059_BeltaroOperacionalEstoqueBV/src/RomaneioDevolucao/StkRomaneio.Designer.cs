@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
                     romaneioItemList.Add(romaneioItem);
 
-                    nfItem.PedidoNFItemRomaneio_LISTA = romaneioItemList;
+                    nfItem.PedidoNFItemRomaneio_LISTA = new List<Beltaro.Administrativo.BM.PedidoNFItemRomaneio>() { romaneioItem };
 
                     itens.Add(nfItem);
                 }
