@@ -34,6 +34,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
             // Every entry in the change set is projected as a relation, together with its original
             // copy and operation, so that earlier and current quantities can be compared.
             var itens = changeSet.GetEntries()
+                .Where(f => f.Entity is StkRomaneioItemRelacao)
                 .Select(f => new
                 {
                     Item = f.Entity as StkRomaneioItemRelacao,
@@ -237,6 +238,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
                 var msgMaior = Resource1.STK_MSG_BeforeSave_ItensSeremDevolvidosEstaoMaiorQueDisponivel;
 
                 var itensRelacionados = changeSet.GetEntries()
+                    .Where(f => f.Entity is StkRomaneioItemRelacao)
                     .Select(f => new
                                      {
                                          Entry = f,
@@ -258,8 +260,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
                         // The related IDs are passed as positional store-query parameters; the
                         // placeholder list is built as "{0}, {1}, ..." so that no value is written
                         // into the SQL text.
-                        var parametros = romaneios.Where(id => id != null).Cast<object>().ToArray();
-                        var ids = string.Join(", ", parametros.Select((id, i) => "{" + i + "}").ToArray());
+                        var parametros = itensRelacionados.Select(f => f.Item.IdStkDeposito_Retorno).Where(id => id != null).Distinct().Cast<object>().ToArray();
+                        var ids = parametros.Length == 0 ? "NULL" : string.Join(", ", parametros.Select((id, i) => "{" + i + "}").ToArray());
 
                         var registroInventarioAberto = this.ObjectContext.ExecuteStoreQuery<int>("SELECT DISTINCT count(*) as IDS_STK_DEPOSITO FROM STK_INVENTARIO WHERE FLG_STATUS in ('A', 'T') AND FLG_ATIVO = 'S' AND ID_STK_DEPOSITO IN (" + ids + ")", parametros).FirstOrDefault();
 
