@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                     }
                 }
                 else
-                    mensagem.Append("O item: " + items?.First()?.CodSku + " " + items?.First()?.DescSku + " vai ficar com o estoque negativo! \n");
+                    mensagem.Append("O item: " + items.First(x => x.CodDeposito == dep.CodDeposito).CodSku + " " + items.First(x => x.CodDeposito == dep.CodDeposito).DescSku + " vai ficar com o estoque negativo! \n");
 
                 // Each depot contributes its header followed by its message; both builders are
                 // cleared so the next depot starts empty.
@@ -280,10 +280,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                                     {
                                         // SQL Server numbers 2601 and 2627 are duplicate-key
                                         // violations, reported as an existing invoice; other
-                                        // SqlException numbers leave MensagemErro unchanged.
+                                        // SqlException numbers are reported as a generic error.
                                         if (ex.Number == 2601 || ex.Number == 2627)
                                         {
                                             this.MensagemErro = "Essa nota ja existe";
+                                        }
+                                        else
+                                        {
+                                            this.MensagemErro = "Ocorreu um erro ao autorizar a nota: " + ex.Message.ToString();
                                         }
                                     }
                                     catch (Exception ex)
