@@ -154,10 +154,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                         List<StkRomaneioItem> lstForErrors = new List<StkRomaneioItem>();
                         foreach (var deposito in grupoPorDepositoItens)
                         {
-                            // Only persisted items' SKUs are looked up, yet the loop below visits
-                            // every item of the warehouse, so a new item's SKU finds no balance
-                            // row and is reported with quantity 0.
-                            var itemsRomaneio = (from x in StkRomaneioItemList where x.IdStkRomaneioItem != 0 select x).ToList().Select(s => s.IdSku);
+                            // Every item's SKU is looked up, so the loop below, which visits every
+                            // item of the warehouse, finds the balance row of new items too.
+                            var itemsRomaneio = (from x in StkRomaneioItemList select x).ToList().Select(s => s.IdSku);
 
                             var queryStkDeposito = (from d in contentBeltaroOperational.STK_DEPOSITO
                                                    join s in contentBeltaroOperational.STK_SALDO_SKU on d.ID_STK_DEPOSITO equals s.ID_STK_DEPOSITO
