@@ -192,9 +192,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                         {
                             //inserir um item novo
                             var novoItem = new StkRomaneioItem();
-                            // The copy also carries over the source item's relation list. The new
-                            // item's quantity below is worked out separately from that list.
+                            // The copy also carries over the source item's relation list, so the
+                            // new item's list is cleared; it starts with no relations of its own.
                             novoItem.CopyInstanceFrom(item);
+                            novoItem.StkRomaneioItemRelacaoList = new List<StkRomaneioItemRelacao>();
                             idInserirItensBase--;
 
                             novoItem.IdStkRomaneio = IdStkRomaneio;
