@@ -53,7 +53,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 															{
 																CNPJ_CPF = f.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.TBC_PFJ.CNPJ_CPF,
 																QtdeDisponivel = (f.QTDE_ROMANEIO_ITEM - (f.QTDE_ROMANEIO_ITEM_RETORNADO ?? 0))
-															}).Distinct();
+															});
 
 			if (notasItemRomaneio.Any())
 			{
