@@ -268,8 +268,8 @@ namespace Beltaro.Operacional.Estoque.BV.Rules
                         {
                             var romItem = new PedidoNFItemRomaneio
                             {
-                                ID_PedidoNFRomaneio = itemOrig.ID_PedidoNFRomaneio * -1,
-                                ID_PedidoNFItemRomaneio = itemOrig.ID_PedidoNFItemRomaneio * -1,
+                                ID_PedidoNFRomaneio = itemOrig.ID_PedidoNFRomaneio,
+                                ID_PedidoNFItemRomaneio = itemOrig.ID_PedidoNFItemRomaneio,
                                 EX_ID_STK_ROMANEIO_ITEM = itemOrig.EX_ID_STK_ROMANEIO_ITEM,
                                 EX_ID_SKU = item.IdSku,
                                 ID_PedidoNFItem = notaEntradaItem.ID_PedidoNFItem,
@@ -527,6 +527,8 @@ namespace Beltaro.Operacional.Estoque.BV.Rules
                 }
             }
             //Transporte
+            if (romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA != null)
+            {
             notaEntrada.CNPJ_TRANSPORTADORA = romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.CNPJ_CPF != null ? romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.CNPJ_CPF.Trim() : "";
             notaEntrada.RNTC_TRANSPORTADORA = romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.RNTC_TRANSPORTADORA != null ? romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.RNTC_TRANSPORTADORA.Trim() : "";
             notaEntrada.TransportadoraNomeFantasiaApelido = romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.NOME_FANTASIA_APELIDO;
@@ -551,6 +553,7 @@ namespace Beltaro.Operacional.Estoque.BV.Rules
             notaEntrada.TransportadoraEndTelefone = (romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.DDD_FIXO ?? "").Trim() + (romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.FONE_FIXO ?? "").Trim();
             notaEntrada.TransportadoraIdIndicadorFiscalPfj = romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.ID_INDICADOR_FISCAL_PFJ;
             notaEntrada.TransportadoraIdRegimeTributario = romaneio.STK_ROMANEIO_NF_LISTA.TBC_TRANSPORTADORA.TBC_PFJ.ID_REGIME_TRIBUTARIO;
+            }
             // Empty dispatch and loading places are sent as null, not as an empty string.
             notaEntrada.LocalDespacho = !string.IsNullOrEmpty(romaneio.STK_ROMANEIO_NF_LISTA.LOCAL_DESPACHO) ? romaneio.STK_ROMANEIO_NF_LISTA.LOCAL_DESPACHO : null;
             notaEntrada.LocalEmbarque = !string.IsNullOrEmpty(romaneio.STK_ROMANEIO_NF_LISTA.LOCAL_EMBARQUE) ? romaneio.STK_ROMANEIO_NF_LISTA.LOCAL_EMBARQUE : null;
@@ -631,8 +634,8 @@ namespace Beltaro.Operacional.Estoque.BV.Rules
                         {
                             var romItem = new PedidoNFItemRomaneio
                             {
-                                ID_PedidoNFRomaneio = itemOrig.ID_PedidoNFRomaneio * -1,
-                                ID_PedidoNFItemRomaneio = itemOrig.ID_PedidoNFItemRomaneio * -1,
+                                ID_PedidoNFRomaneio = itemOrig.ID_PedidoNFRomaneio,
+                                ID_PedidoNFItemRomaneio = itemOrig.ID_PedidoNFItemRomaneio,
                                 EX_ID_STK_ROMANEIO_ITEM = itemOrig.EX_ID_STK_ROMANEIO_ITEM,
                                 EX_ID_SKU = item.ID_SKU,
                                 ID_PedidoNFItem = notaEntradaItem.ID_PedidoNFItem,
