@@ -125,8 +125,8 @@ namespace Beltaro.Operacional.Estoque.BV.UseCase
             
 
             // The search runs only with a valid branch, a non-empty SKU list and a start date;
-            // validation errors are still reported below even when the search also ran.
-            if (request.Data != null && request.Data.IdFilial > 0 && request.Data.SaldoSku != null && request.Data.SaldoSku.Count > 0 && dataInicio!= DateTime.MinValue)
+            // it is skipped when validation reports any error, and those errors are reported below.
+            if (err.Count == 0 && request.Data != null && request.Data.IdFilial > 0 && request.Data.SaldoSku != null && request.Data.SaldoSku.Count > 0 && dataInicio!= DateTime.MinValue)
             {
                 try
                 {
@@ -348,9 +348,9 @@ namespace Beltaro.Operacional.Estoque.BV.UseCase
                 {
                     throw ex;
                 }
-                // The third tuple element is the saved list, which is null when no SKU was fully
+                // The third tuple element is the saved list, which is empty when no SKU was fully
                 // covered or when the save was skipped.
-                return AgrupaSkuESomaSaldo(reqConfirmada, listRomaneioPDVNF, reservaPDV);
+                return AgrupaSkuESomaSaldo(reqConfirmada, listRomaneioPDVNF, reservaPDV ?? new List<STK_REQUISICAO_CONSIGNACAO_PDV>());
 
             }
             else
@@ -386,7 +386,7 @@ namespace Beltaro.Operacional.Estoque.BV.UseCase
 
             var result =
                 new Tuple<List<STK_ROMANEIO_ITEM>, List<STK_ROMANEIO_NF>,
-                    List<STK_REQUISICAO_CONSIGNACAO_PDV>>(listRomaneioItem, romaneiosNf, listSkus);
+                    List<STK_REQUISICAO_CONSIGNACAO_PDV>>(listRomaneioItem, romaneiosNf, reqConsignado);
             return result;
         }
 
