@@ -511,7 +511,7 @@ namespace Beltaro.Operacional.Estoque.BV.UseCase
                         }
                         catch (Exception)
                         {
-                            idsAtendimentoItemConvertidos.Add(new Tuple<string, long, FieldErrorData>(id, idLong, new FieldErrorData() { ErrorMessage = "Erro Converter guid " + id, FieldName = "idAtendimento" }));
+                            idsAtendimentoItemConvertidos.Add(new Tuple<string, long, FieldErrorData>(id, 0, new FieldErrorData() { ErrorMessage = "Erro Converter guid " + id, FieldName = "idAtendimento" }));
                         }
                     }
                 }
