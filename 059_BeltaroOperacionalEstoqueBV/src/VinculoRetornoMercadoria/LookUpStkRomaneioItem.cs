@@ -10,8 +10,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria {
 
 
 /// <summary>
-/// Only IdStkRomaneio carries [Key], so two records with the same packing list id count as one
-/// entity even when their SKUs differ. IsReference=false serializes each instance by value, without
+/// IdStkRomaneio and CodSku together carry [Key], so records with the same packing list id but
+/// different SKUs count as separate entities. IsReference=false serializes each instance by value, without
 /// shared references.
 /// </summary>
 [Serializable()]
@@ -25,6 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria {
         private string _CodSku;
 			
 				[DataMember()]
+				[Key()]
 				[XmlAttributeAttribute()]
 				[EditableAttribute(true)]
 				[DisplayAttribute(Name = "Código do Produto (SKU)", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
