@@ -143,9 +143,9 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 
                 var ctx = conferenciaEntradaProdutosDomainService.GetEDM();
 
-                // This passes as long as at least one item in the list has status 3. Every item in
-                // the list is then set to Finalizada, whatever its own status was.
-                if(conferencias.Where(x => x.LxStatusConferencia == 3).Count() == 0)
+                // This passes only when every item in the list has status 3. Every item in the
+                // list is then set to Finalizada.
+                if(conferencias.Count() == 0 || conferencias.Where(x => x.LxStatusConferencia != 3).Count() > 0)
                     throw new Exception("Não é possível finalizar os Itens sem as Conferências estarem em Análise");
 
 
