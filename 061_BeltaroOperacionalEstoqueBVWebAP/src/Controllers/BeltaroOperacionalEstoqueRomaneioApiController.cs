@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [Route("ConsultarKardex")]
         [HttpGet]
         [BeltaroOperacionalEstoqueRomaneioControllerAuthorize]
-        public EstoqueKardexListResponse ConsultarKardex(EstoqueKardexRequest request)
+        public EstoqueKardexListResponse ConsultarKardex([FromUri] EstoqueKardexRequest request)
         {
             EstoqueKardexListResponse response = null;
             response = EstoqueKardexUseCase.ObterEstoqueKardex(request);
@@ -68,7 +68,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [Route("ConsultarDataUltimaRequisicao")]
         [HttpGet]
         [BeltaroOperacionalEstoqueRomaneioControllerAuthorize]
-        public EstoqueKardexGenericResponse<DateTime?> ConsultarDataUltimaRequisicao(EstoqueKardexRequest request)
+        public EstoqueKardexGenericResponse<DateTime?> ConsultarDataUltimaRequisicao([FromUri] EstoqueKardexRequest request)
         {
             // Returns whatever the use case builds; the nullable DateTime lets the response carry
             // "no request date" without a sentinel value.
