@@ -44,9 +44,12 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 			RomaneioSaidaService.IsSecure = true;
 
 			// Only manifests whose LxStatusRomaneio is 1 are picked up, so ids already finished or
-			// in any other status drop out silently. If none qualify, the list is empty and
-			// romaneios[0] below throws.
+			// in any other status drop out silently. If none qualify, a message is returned and
+			// nothing is issued.
 			List<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio> romaneios = RomaneioSaidaService.GetStkRomaneio().Where(f => idRomaneios.Contains(f.IdStkRomaneio) && f.LxStatusRomaneio == 1).ToList();
+
+			if (romaneios.Count == 0)
+				return "Nenhum romaneio disponível para emissão da nota fiscal.";
 
 			DateTime databaseDateTime = DateTime.Now;
 
