@@ -341,8 +341,10 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
             string serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> dicColumns = columns.ConvertToDictionary();
-            // Here the search is parsed unchanged. Names in it must already use the composition
-            // type.
+            // As in the Excel export, item or header entity names are renamed to the composition
+            // type before parsing.
+            entitySearch = entitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemParentComposition{");
+            entitySearch = entitySearch.Replace("StkRomaneio{", "StkRomaneioItemParentComposition{");
             string queryString = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioItemParentComposition), entitySearch);
             var entities = repository.Context.GetStkRomaneioItemParentCompositionByEntitySearchNoAssociations(queryString, entitySearch);
             // The report metadata is item metadata loaded with the first flag set, matching the
