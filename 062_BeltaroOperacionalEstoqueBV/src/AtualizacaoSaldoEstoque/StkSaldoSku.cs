@@ -11,8 +11,8 @@ using System.Xml;
 namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
 {
 /// <summary>
-/// Data contract for one product's stock balance in one warehouse; every member is also an XML
-/// attribute, so values must stay simple scalars.
+/// Data contract for one product's stock balance in one warehouse; every member except the nullable
+/// ids is also an XML attribute, so values must stay simple scalars.
 /// </summary>
 [Serializable]
 [DataContract(IsReference=false, Name="StkSaldoSku")]
@@ -110,7 +110,7 @@ public string DescSku
     /// </summary>
     private int? _IdBandeiraRede;
     [DataMember(Name="IdBandeiraRede", EmitDefaultValue=true)]
-    [XmlAttribute()]
+    [XmlElement()]
 	[Editable(true)]
 	[Display(Name="Id Bandeira Rede", Description="", Order=5, AutoGenerateField=true, GroupName="", ResourceType = null)]
 	[BeltaroPublicationField(IsSuggestion = false, LookUpInfo="", EdmKey="STK_SALDO_SKU.STK_DEPOSITO.LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE")]
@@ -125,7 +125,7 @@ public int? IdBandeiraRede
     /// </summary>
     private int? _IdLoja;
     [DataMember(Name="IdLoja", EmitDefaultValue=true)]
-    [XmlAttribute()]
+    [XmlElement()]
 	[Editable(true)]
 	[Display(Name="Id Loja", Description="", Order=24, AutoGenerateField=true, GroupName="", ResourceType = null)]
 	[BeltaroPublicationField(IsSuggestion = false, LookUpInfo="Int32#IdLoja#true##12:0##Id Loja#2#false##::LookUpLjvLoja##false#true##LJV_LOJA#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#IQueryable#CodDepositoLoja,DescDepositoLoja,IdStkDepositoLoja[CodDepositoLoja,DescDepositoLoja,IdStkDepositoLoja]##true#false", EdmKey="STK_SALDO_SKU.STK_DEPOSITO.LJV_LOJA.ID_LOJA")]
