@@ -444,7 +444,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// it. It is null when no store is set.
         /// </summary>
         [DataMemberAttribute(Name="IdBandeiraRede", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE", LookUpInfo="", IsSuggestion=false)]
         [Editable(true)]
         [Display(Name="Id Bandeira Rede", Description="", Order=5, AutoGenerateField=true, GroupName="")]
@@ -534,7 +534,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// comes through the store, so it is null when no store is set.
         /// </summary>
         [DataMemberAttribute(Name="IdGpeconLoja", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON", LookUpInfo="Int32#IdGpeconLoja#true##12:0##Id Gpecon#6#false##::LookUpLjvLoja##f" +
             "alse#false#LJV_LOJA#LJV_LOJA#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#Desc" +
             "GrupoEconomicoLoja,IdGpeconLoja[DescGrupoEconomicoLoja,IdGpeconLoja]#CodLoja[Desc" +
@@ -565,7 +565,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// the store has no channel.
         /// </summary>
         [DataMemberAttribute(Name="IdLjvCanalVenda", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA", LookUpInfo="Int32#IdLjvCanalVenda#true##12:0##Id Ljv Canal Venda#7#false##::Loo" +
             "kUpLjvLoja##false#false#LJV_LOJA#LJV_LOJA#Beltaro.Operacional.Estoque.BV.Romaneio#IQu" +
             "eryable#DescGrupoEconomicoLoja,IdGpeconLoja[DescGrupoEconomicoLoja,IdGpeconLoja]#" +
@@ -596,7 +596,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// fields the store lookup fills (depot, channel, store group) may also be null.
         /// </summary>
         [DataMemberAttribute(Name="IdLoja", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.ID_LOJA", LookUpInfo="Int32#IdLoja#true##12:0##Id Loja#8#false##::LookUpLjvLoja##false#false#LJ" +
             "V_LOJA#LJV_LOJA#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#DescGrupoEconomic" +
             "oLoja,IdGpeconLoja[DescGrupoEconomicoLoja,IdGpeconLoja]#CodLoja[DescGrupoEconomicoLoja=DescGr" +
@@ -651,7 +651,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// forms and filled only by the store lookup.
         /// </summary>
         [DataMemberAttribute(Name="IdStkDeposito", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.STK_DEPOSITO.ID_STK_DEPOSITO", LookUpInfo="System.Nullable<Int32>#IdStkDeposito#true##12:0##Id Stk Deposito#14#false#" +
             "#::LookUpLjvLoja##false#false#LJV_LOJA#LJV_LOJA#Beltaro.Operacional.Estoque.BV.Romaneio" +
             "#IQueryable#DescGrupoEconomicoLoja,IdGpeconLoja[DescGrupoEconomicoLoja,IdGpeconLoj" +
@@ -711,7 +711,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// label.
         /// </summary>
         [DataMemberAttribute(Name="IdStkRomaneioOrigem", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.STK_ROMANEIO1.ID_STK_ROMANEIO", LookUpInfo="", IsSuggestion=false)]
         [Editable(true)]
         [Display(Name="Id Stk Romaneio", Description="", Order=3, AutoGenerateField=true, GroupName="")]
@@ -732,7 +732,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// DescTabelaPreco are left as they are by this class.
         /// </summary>
         [DataMemberAttribute(Name="IdTabPreco", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.PRD_TABELA_PRECO.ID_TAB_PRECO", LookUpInfo="System.Nullable<Int32>#IdTabPreco#true##12:0##Id Tab Preco#2#false##::LookU" +
             "pPrdTabelaPreco##false#false#PRD_TABELA_PRECO#PRD_TABELA_PRECO#Beltaro.Operacional.E" +
             "stoque.BV.Romaneio#IQueryable###true#false", IsSuggestion=false)]
@@ -755,7 +755,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// is null when there is no price table.
         /// </summary>
         [DataMemberAttribute(Name="Inativo", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.PRD_TABELA_PRECO.INATIVO", LookUpInfo="System.Nullable<Boolean>#Inativo#false##0:0##Inativo#3#false##::LookUpP" +
             "rdTabelaPreco##false#false#PRD_TABELA_PRECO#PRD_TABELA_PRECO#Beltaro.Operacional.Est" +
             "oque.BV.Romaneio#IQueryable###true#false", IsSuggestion=false)]
@@ -779,7 +779,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// meant.
         /// </summary>
         [DataMemberAttribute(Name="InativoLoja", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.LJV_LOJA.INATIVO", LookUpInfo="", IsSuggestion=false)]
         [Editable(true)]
         [Display(Name="Inativo", Description="", Order=25, AutoGenerateField=false, GroupName="")]
@@ -938,7 +938,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// null. Its lookup fills the origin fields from the STK_ROMANEIO1 alias of the same table.
         /// </summary>
         [DataMemberAttribute(Name="NumeroRomaneioOrigem", EmitDefaultValue=true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [BeltaroPublicationFieldAttribute(EdmKey="STK_ROMANEIO.STK_ROMANEIO1.NUMERO_ROMANEIO", LookUpInfo="Int32#NumeroRomaneioOrigem#false##12:0##Nº do Romaneio#1#true##::LookUpStkR" +
             "omaneioOrigem##false#true#STK_ROMANEIO1#STK_ROMANEIO#Beltaro.Operacional.Estoque.BV." +
             "Romaneio#IQueryable#CodigoFilial,NomeFilial[CodigoFilial,NomeFilial]##true#false", IsSuggestion=false)]
@@ -980,12 +980,13 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
         
         /// <summary>
-        /// This is the only member without XmlAttribute, because a collection cannot be written as
-        /// an XML attribute. It is typed as IEnumerable, so any sequence can be assigned, including
+        /// This member is left out of XML serialization, because the XML serializer cannot write an
+        /// interface-typed collection. It is typed as IEnumerable, so any sequence can be assigned, including
         /// a lazy query that runs again each time it is enumerated. It stays null until something
         /// assigns it, so callers must check for null before iterating.
         /// </summary>
         [DataMemberAttribute(Name="StkRomaneioItemList", EmitDefaultValue=true)]
+        [XmlIgnore()]
         public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneioItem> StkRomaneioItemList
         {
             get
