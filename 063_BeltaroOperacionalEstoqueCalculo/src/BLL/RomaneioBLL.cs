@@ -95,6 +95,8 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
 
                 ValidationProcessoCalculaEstoque(parametroModel);
 
+                filialLoja = ValidationFilialLoja(parametroModel);
+
                 try
                 {
                     var lstAtendimentoItemDAOModel = new List<AtendimentoItemDAOModel>();
@@ -136,6 +138,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                                                           .ToList()
                                                           .Foreach(itens =>
                                 {
+                                    SalvarPontoRomaneio(beltaroOperacionalEdm, transaction);
                                     try
                                     {
                                         var listAtendimentoItemDAOModel = FiltrarAtendimentos(itens.ToList(), false);
@@ -143,6 +146,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                                     }
                                     catch (Exception ex)
                                     {
+                                        DesfazerPontoRomaneio(beltaroOperacionalEdm, transaction);
                                         errorProcess.AppendLine(string.Format("{0}", ex.GetCompleteMessage()));
                                     }
 
@@ -160,6 +164,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                                                           .ToList()
                                                           .Foreach(itens =>
                                 {
+                                    SalvarPontoRomaneio(beltaroOperacionalEdm, transaction);
                                     try
                                     {
                                         var listAtendimentoItemDAOModel = FiltrarAtendimentos(itens.ToList(), true);
@@ -167,6 +172,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                                     }
                                     catch (Exception ex)
                                     {
+                                        DesfazerPontoRomaneio(beltaroOperacionalEdm, transaction);
                                         errorProcess.AppendLine(string.Format("{0}", ex.GetCompleteMessage()));
                                     }
                                 });
@@ -193,8 +199,8 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                                 #endregion
 
                                 // Commit happens only while the connection is still open. Failed
-                                // day groups were caught, so whatever the other groups wrote is
-                                // still committed.
+                                // day groups were caught and rolled back to their savepoint, so only
+                                // what the other groups wrote is committed.
                                 if (transaction.UnderlyingTransaction.Connection != null && transaction.UnderlyingTransaction.Connection.State == ConnectionState.Open)
                                     transaction.Commit();
 
@@ -460,6 +466,27 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
 
         #region Functions
 
+        /// <summary>
+        /// A savepoint before each day group, so a failed group can undo its own writes while the
+        /// other groups are kept. SQL Server names it through its transaction; other providers take
+        /// the standard SAVEPOINT statement on the same transaction.
+        /// </summary>
+        private void SalvarPontoRomaneio(BeltaroOperacional beltaroOperacionalEdm, DbContextTransaction transaction)
+        {
+            if (transaction.UnderlyingTransaction is SqlTransaction sqlTransaction)
+                sqlTransaction.Save("RomaneioDia");
+            else
+                beltaroOperacionalEdm.Database.ExecuteSqlCommand("SAVEPOINT RomaneioDia");
+        }
+
+        private void DesfazerPontoRomaneio(BeltaroOperacional beltaroOperacionalEdm, DbContextTransaction transaction)
+        {
+            if (transaction.UnderlyingTransaction is SqlTransaction sqlTransaction)
+                sqlTransaction.Rollback("RomaneioDia");
+            else
+                beltaroOperacionalEdm.Database.ExecuteSqlCommand("ROLLBACK TO SAVEPOINT RomaneioDia");
+        }
+
         private void ValidationParameters(ParametroModel parametroModel)
         {
             if (parametroModel == null)
@@ -521,6 +548,8 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                     {
                         parametroModel.idFilial = objResultado.IdFilialPfj;
                         parametroModel.idLoja = objResultado.IdLoja;
+                        parametroModel.codFilial = null;
+                        parametroModel.codLoja = null;
                         parametroModel.dataRomaneio = objResultado.DataHoraRomaneioInicio;
                         parametroModel.dataRomaneioFim = objResultado.DataHoraRomaneioFim;
                         parametroModel.totalAtendimentos = objResultado.TotalAtendimentos;
@@ -969,7 +998,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
                         TotalAtendimentosCancelados = pRomaneio.totalAtendimentosCancelados.Value,
                         StatusProcesso = pRomaneio.statusProcesso.Value
                     };
-                    estoqueCalculoDomainService.AddCustomChanges(objProcesso, null, ChangeOperation.Insert);
+                    estoqueCalculoDomainService.AddCustomChanges(objProcesso, null, pRomaneio.idEtlProcessoCalculaEstoque == -1 ? ChangeOperation.Insert : ChangeOperation.Update);
 
                     estoqueCalculoDomainService.SaveCustomChanges();
 
