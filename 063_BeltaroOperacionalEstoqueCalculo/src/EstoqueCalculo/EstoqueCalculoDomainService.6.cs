@@ -201,11 +201,11 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
                 if (!jResult.IsNullOrEmpty()) whereClause += (whereClause.IsNullOrEmpty() ? "" : " And ") + jResult;
             }
             if (whereClause.IsNullOrEmpty()) whereClause = "true";
-            query = DbContext.LJV_LOJA.Where(whereClause, objectParameters.ToArray()).OrderBy(entity0 => entity0.ID_LOJA).Select(entity0 => new LjvLoja { CodLoja = entity0.COD_LOJA, IdFilialPfj = entity0.ID_FILIAL_PFJ, IdGpecon = entity0.ID_GPECON, IdLoja = entity0.ID_LOJA, IdStkDeposito = entity0.ID_STK_DEPOSITO }).Skip<LjvLoja>(skip).Take<LjvLoja>(take);
-            // This is composed after Skip and Take, so any condition it adds narrows the current
-            // page rather than the full set. A page can then hold fewer than take rows, and
-            // GetLjvLojaCounting does not reflect those conditions.
+            query = DbContext.LJV_LOJA.Where(whereClause, objectParameters.ToArray()).OrderBy(entity0 => entity0.ID_LOJA).Select(entity0 => new LjvLoja { CodLoja = entity0.COD_LOJA, IdFilialPfj = entity0.ID_FILIAL_PFJ, IdGpecon = entity0.ID_GPECON, IdLoja = entity0.ID_LOJA, IdStkDeposito = entity0.ID_STK_DEPOSITO });
+            // This is composed before Skip and Take, so any condition it adds narrows the full
+            // set. GetLjvLojaCounting does not reflect those conditions.
             SetLjvLojaBusinessFilter(ref query, cEntitySearchList);
+            query = query.OrderBy(entity1 => entity1.IdLoja).Skip<LjvLoja>(skip).Take<LjvLoja>(take);
             return query;
         }
         /// <summary>
