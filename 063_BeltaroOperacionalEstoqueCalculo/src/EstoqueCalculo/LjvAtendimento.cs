@@ -154,7 +154,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         /// data contract.
         /// </summary>
         [DataMember(EmitDefaultValue = true, Name="IdFilialPfj")]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Id Filial Pfj", Order=2)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
