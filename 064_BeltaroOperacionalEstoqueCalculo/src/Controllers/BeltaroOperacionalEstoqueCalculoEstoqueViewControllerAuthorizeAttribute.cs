@@ -1,4 +1,6 @@
+using System;
 using System.Web.Http.Controllers;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 {
@@ -6,7 +8,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 	{
 		protected override bool IsAuthorized(HttpActionContext actionContext)
 		{
-			return true;
+			return BeltaroAutorization.CheckAuthorization(actionContext, String.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.Estoque.Calculo.BV", "BeltaroOperacionalEstoqueCalculoEstoqueView", actionContext.ActionDescriptor.ActionName));
 		}
 	}
 }
