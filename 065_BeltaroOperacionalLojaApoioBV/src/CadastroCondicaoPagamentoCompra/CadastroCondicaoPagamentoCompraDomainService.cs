@@ -1347,9 +1347,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 			if (context.IsNullOrEmpty())
 				context = "true";
 
-			// skip and take are not applied in this method, and the query is returned unpaged.
+			// The query is ordered by key so that skip and take return a stable page.
 			var query = LnfCondicaoPagamentoFiltro.OnSearchingReplacement(DbContext, context, parameters, serializedEntitySearchList);
-			var result1 = query.Select(entity0 => entity0);
+			var result1 = query.Select(entity0 => entity0).OrderBy(entity0 => entity0.IdCondicaoPagamentoFiltro).Skip(skip).Take(take);
 			return result1;
 		}
 		
