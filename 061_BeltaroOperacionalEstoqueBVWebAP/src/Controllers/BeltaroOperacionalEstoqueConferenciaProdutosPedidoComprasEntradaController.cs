@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
                     novaConferencia.DATA_CONFERENCIA = DateTime.Now;
                     novaConferencia.ID_BELTARO = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional").GetValueOrDefault(0);
                     novaConferencia.NOME_CONFERENTE = UserServiceHelper.GetCurrentUserName();
-                    novaConferencia.ID_SKU = idSku;
+                    novaConferencia.ID_SKU = itens.ID_SKU;
                     novaConferencia.ID_GALRALIO_PEDIDO = itens.ID_GALRALIO_PEDIDO;
                     novaConferencia.ID_GALRALIO_PEDIDO_CORRECAO = itens.ID_GALRALIO_PEDIDO;
                     novaConferencia.ID_GALRALIO_PEDIDO_ITEM = itens.ID_GALRALIO_PEDIDO_ITEM;
