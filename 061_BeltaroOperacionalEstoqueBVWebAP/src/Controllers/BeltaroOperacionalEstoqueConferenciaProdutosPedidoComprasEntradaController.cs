@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
                 var ds = new ConferenciaProdutosPedidoComprasEntradaDomainService();
                 BeltaroOperacional db = ds.GetEDM();
 
-                if (conferencias.Count(x => x.LxStatusConferencia == 3) == 0)
+                if (conferencias.Count() == 0 || conferencias.Count(x => x.LxStatusConferencia != 3) > 0)
                     throw new Exception("Não é possível finalizar os Itens sem as Conferências estarem em Análise");
 
                 foreach (var pedido in conferencias)
