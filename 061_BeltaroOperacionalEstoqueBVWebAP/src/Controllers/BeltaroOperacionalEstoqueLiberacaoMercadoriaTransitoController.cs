@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
                             admBM.AtualizaDataEntradaNotaFiscalEntrada(item.ExIdNotaFiscalEntrada.Value, item.DataStkMov);
                         }                            
                     }
-                    catch (Exception) { }
+                    catch (Exception) { throw; }
                 }
 
                 service.SaveCustomChanges();
