@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         }
         
         [Route("ConsultarKardex"), HttpGet, BeltaroOperacionalEstoqueRomaneioControllerAuthorize]
-        public EstoqueKardexListResponse ConsultarKardex(EstoqueKardexRequest request){
+        public EstoqueKardexListResponse ConsultarKardex([FromUri] EstoqueKardexRequest request){
             EstoqueKardexListResponse lResult = null;
             lResult = this.EstoqueKardexUseCase.ObterEstoqueKardex(request);
 
@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         }
 
         [Route("ConsultarDataUltimaRequisicao"), HttpGet, BeltaroOperacionalEstoqueRomaneioControllerAuthorize]
-        public EstoqueKardexGenericResponse<DateTime?> ConsultarDataUltimaRequisicao(EstoqueKardexRequest request)
+        public EstoqueKardexGenericResponse<DateTime?> ConsultarDataUltimaRequisicao([FromUri] EstoqueKardexRequest request)
         {
             return EstoqueKardexUseCase.ConsultarDataEstoqueKardex(request);
         }
