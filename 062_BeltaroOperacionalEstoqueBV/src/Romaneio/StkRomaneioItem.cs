@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// are nullable, so an item without a cost row carries nulls rather than zeros.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "CustoGerencial", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Custo Gerencial", Description = "", Order = 1, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_CUSTO.CUSTO_GERENCIAL", LookUpInfo = "System.Nullable<System.Decimal>#CustoGerencial#false##15:2##Custo Gerencial#0#true##::LookUpStkCusto##false#false#STK_CUSTO#STK_CUSTO#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable###true#false", IsSuggestion = false)]
@@ -204,7 +204,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// Average cost, read through the same STK_CUSTO path as the other costs.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "CustoMedio", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Custo Médio", Description = "", Order = 2, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_CUSTO.CUSTO_MEDIO", LookUpInfo = "System.Nullable<System.Decimal>#CustoMedio#false##15:2##Custo Medio#1#true##::LookUpStkCusto##false#false#STK_CUSTO#STK_CUSTO#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable###true#false", IsSuggestion = false)]
@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// Cost of the last entry, also read through STK_CUSTO.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "CustoUltimaEntrada", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Custo Última Entrada", Description = "", Order = 3, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_CUSTO.CUSTO_ULTIMA_ENTRADA", LookUpInfo = "System.Nullable<System.Decimal>#CustoUltimaEntrada#false##15:2##Custo Ultima Entrada#2#true##::LookUpStkCusto##false#false#STK_CUSTO#STK_CUSTO#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable###true#false", IsSuggestion = false)]
@@ -357,7 +357,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// is linked.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "IdStkCusto", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Custo", Description = "", Order = 5, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_CUSTO.ID_STK_CUSTO", LookUpInfo = "System.Nullable<Int64>#IdStkCusto#true##24:0##Id Stk Custo#3#true##::LookUpStkCusto##false#false#STK_CUSTO#STK_CUSTO#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable###true#false", IsSuggestion = false)]
@@ -400,7 +400,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// label.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "IdStkDepositoDestino", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Deposito", Description = "", Order = 9, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_DEPOSITO1.ID_STK_DEPOSITO", LookUpInfo = "Int32#IdStkDepositoDestino#true##12:0##Id Stk Deposito#3#false##::LookUpStkDepositoDestinoItem##false#true#STK_DEPOSITO1#STK_DEPOSITO#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#IdLoja[IdLoja]##true#false", IsSuggestion = false)]
@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "IdStkLocalizacao", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Localizacao", Description = "", Order = 6, AutoGenerateField = false, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_ROMANEIO_DETALHE_LISTA.STK_LOCALIZACAO.ID_STK_LOCALIZACAO", LookUpInfo = "System.Nullable<Int32>#IdStkLocalizacao#false##12:0##Id Stk Localizacao#3#false##::LookUpStkRomaneioDetalheLista##false#false#STK_ROMANEIO_DETALHE_LISTA#STK_ROMANEIO_DETALHE#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#CodStkLote,DescStkLote,IdStkLote[CodStkLote,DescStkLote,IdStkLote]#IdStkRomaneioItem[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];IdStkRomaneioItemDetalhe[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];NumeroSerie[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote]#true#false", IsSuggestion = false)]
@@ -442,7 +442,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// lookup.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "IdStkLote", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Lote", Description = "", Order = 5, AutoGenerateField = false, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_ROMANEIO_DETALHE_LISTA.STK_LOTE.ID_STK_LOTE", LookUpInfo = "System.Nullable<Int32>#IdStkLote#false##12:0##Id Stk Lote#4#false##::LookUpStkRomaneioDetalheLista##false#false#STK_ROMANEIO_DETALHE_LISTA#STK_ROMANEIO_DETALHE#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#CodStkLote,DescStkLote,IdStkLote[CodStkLote,DescStkLote,IdStkLote]#IdStkRomaneioItem[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];IdStkRomaneioItemDetalhe[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];NumeroSerie[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote]#true#false", IsSuggestion = false)]
@@ -508,7 +508,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// is nullable, so an item without a detail row leaves it null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "IdStkRomaneioItemDetalhe", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Stk Romaneio Item", Description = "", Order = 1, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.STK_ROMANEIO_DETALHE_LISTA.ID_STK_ROMANEIO_ITEM", LookUpInfo = "System.Nullable<Int64>#IdStkRomaneioItemDetalhe#true##24:0##Id Stk Romaneio Item#6#false##::LookUpStkRomaneioDetalheLista##false#false#STK_ROMANEIO_DETALHE_LISTA#STK_ROMANEIO_DETALHE#Beltaro.Operacional.Estoque.BV.Romaneio#IQueryable#CodStkLote,DescStkLote,IdStkLote[CodStkLote,DescStkLote,IdStkLote]#IdStkRomaneioItem[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];IdStkRomaneioItemDetalhe[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote];NumeroSerie[CodStkLote=CodStkLote,DescLocalizacao=DescLocalizacao,DescStkLote=DescStkLote,IdStkLocalizacao=IdStkLocalizacao,IdStkLote=IdStkLote]#true#false", IsSuggestion = false)]
@@ -656,7 +656,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// The line value is nullable. It is the dividend in the PrecoUnitario expression.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ValorRomaneioItem", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Valor", Description = "", Order = 5, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM", LookUpInfo = "", IsSuggestion = false)]
@@ -680,7 +680,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// the EdmKeys of ValorRomaneioItem and QtdeRomaneioItem if either column is renamed.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "PrecoUnitario", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Preço Unitário", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         [BeltaroPublicationField(EdmKey= "(STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM / (STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM == 0 ? 1 : STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM))", LookUpInfo = "", IsSuggestion = false)]
@@ -701,7 +701,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// AutoGenerateField is false, so it does not appear on generated screens.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ValorAcrescimoItem", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Valor de Acréscimo", Description = "", Order = 8, AutoGenerateField = false, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.VALOR_ACRESCIMO_ITEM", LookUpInfo = "", IsSuggestion = false)]
@@ -722,7 +722,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// generated screens.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ValorDescontoItem", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [Editable(true)]
         [Display(Name = "Valor de Desconto", Description = "", Order = 9, AutoGenerateField = false, GroupName = "")]
         [BeltaroPublicationField(EdmKey = "STK_ROMANEIO_ITEM.VALOR_DESCONTO_ITEM", LookUpInfo = "", IsSuggestion = false)]
