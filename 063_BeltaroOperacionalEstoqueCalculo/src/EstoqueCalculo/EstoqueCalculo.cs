@@ -348,7 +348,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         [DataMember(Name="DataAjuste", EmitDefaultValue=true)]
         [DisplayAttribute(Name="Data Ajuste", AutoGenerateField=true, Order=1, Description="", GroupName="", ResourceType=null)]
         [EditableAttribute(true)]
-        [XmlAttribute()]
+        [XmlElement()]
         public System.Nullable<DateTime> DataAjuste
         {
             get

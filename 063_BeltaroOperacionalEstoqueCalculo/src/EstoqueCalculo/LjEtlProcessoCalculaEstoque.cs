@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo {
 		[DataMember(Name = "DataHoraRomaneioFim", EmitDefaultValue = true)]
 		[Display(Name = "Data Hora Romaneio Fim", Description = "", Order = 4, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public DateTime? DataHoraRomaneioFim {
 			get {
 				return _DataHoraRomaneioFim;
@@ -165,7 +165,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo {
 		[DataMember(Name = "DataHoraRomaneioInicio", EmitDefaultValue = true)]
 		[Display(Name = "Data Hora Romaneio Início", Description = "", Order = 5, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public DateTime? DataHoraRomaneioInicio {
 			get {
 				return _DataHoraRomaneioInicio;
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo {
 		[DataMember(Name = "IdFilialPfj", EmitDefaultValue = true)]
 		[Display(Name = "Id Filial Pfj", Description = "", Order = 3, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public int? IdFilialPfj {
 			get {
 				return _IdFilialPfj;
@@ -260,7 +260,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo {
 		[DataMember(Name = "IdLoja", EmitDefaultValue = true)]
 		[Display(Name = "Id Loja", Description = "", Order = 24, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public int? IdLoja {
 			get {
 				return _IdLoja;

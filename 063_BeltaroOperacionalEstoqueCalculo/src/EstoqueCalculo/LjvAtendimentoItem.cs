@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
 
 
         [DataMember(EmitDefaultValue = true, Name="DescontoItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Desconto Item", Order=5)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -176,7 +176,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="PrecoBrutoItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Preco Bruto Item", Order=18)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -216,7 +216,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorAcrescimoSubtotalRateio")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Acrescimo Subtotal Rateio", Order=22)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -234,7 +234,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorDescontoSubtotalRateio")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Desconto Subtotal Rateio", Order=23)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Item", Order=24)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -270,7 +270,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorLiquidoPago")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Liquido Pago", Order=25)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="IdSku")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Id Sku", Order=6)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -306,7 +306,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="IdStkRomaneioItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Id Stk Romaneio Item", Order=1)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -328,7 +328,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         /// "0", which matches the nullable type.
         /// </summary>
         [DataMember(EmitDefaultValue = true, Name="IdEtlProcessoCalculaEstoque")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Id Etl Processo Calcula Estoque", Order=1)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "null")]
@@ -346,7 +346,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="IndicaBrinde")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="", Order=0)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]

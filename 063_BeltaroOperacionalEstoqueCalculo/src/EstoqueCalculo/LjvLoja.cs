@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
 			}
 		}
 		
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[System.Runtime.Serialization.DataMemberAttribute(Name="IdStkDeposito", EmitDefaultValue=true)]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Stk Deposito", GroupName="", ResourceType=null, Order=9, AutoGenerateField=true, Description="")]

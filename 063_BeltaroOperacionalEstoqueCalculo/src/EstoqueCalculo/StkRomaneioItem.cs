@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorAcrescimoItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Acrescimo Item", Order=8)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorDescontoItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Desconto Item", Order=10)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]
@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [DataMember(EmitDefaultValue = true, Name="ValorRomaneioItem")]
-        [XmlAttribute]
+        [XmlElement]
         [EditableAttribute(true)]
         [DisplayAttribute(AutoGenerateField=true, Description="", Name="Valor Romaneio Item", Order=6)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "0")]

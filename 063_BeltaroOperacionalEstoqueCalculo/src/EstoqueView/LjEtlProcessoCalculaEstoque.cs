@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView {
 		[DataMember(Name = "DataHoraRomaneioFim", EmitDefaultValue = true)]
 		[Display(Name = "Data Hora Romaneio Fim", Description = "", Order = 4, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public DateTime? DataHoraRomaneioFim {
 			get {
 				return _DataHoraRomaneioFim;
@@ -163,7 +163,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView {
 		[DataMember(Name = "DataHoraRomaneioInicio", EmitDefaultValue = true)]
 		[Display(Name = "Data Hora Romaneio Início", Description = "", Order = 5, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public DateTime? DataHoraRomaneioInicio {
 			get {
 				return _DataHoraRomaneioInicio;
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView {
 		[DataMember(Name = "IdFilialPfj", EmitDefaultValue = true)]
 		[Display(Name = "Id Filial Pfj", Description = "", Order = 3, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public int? IdFilialPfj {
 			get {
 				return _IdFilialPfj;
@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView {
 		[DataMember(Name = "IdLoja", EmitDefaultValue = true)]
 		[Display(Name = "Id Loja", Description = "", Order = 24, AutoGenerateField = true, GroupName = "")]
 		[EditableAttribute(true)]
-		[XmlAttribute]
+		[XmlElement]
 		public int? IdLoja {
 			get {
 				return _IdLoja;
