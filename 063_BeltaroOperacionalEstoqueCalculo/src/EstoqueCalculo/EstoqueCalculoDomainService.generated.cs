@@ -133,14 +133,12 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
                     IdSku = entity0.ID_SKU,
                     IdStkDeposito = entity0.ID_STK_DEPOSITO,
                     IdStkSaldoSku = entity0.ID_STK_SALDO_SKU
-                })
-                .Skip(skip)
-                .Take(take);
-            // The business filter receives the already ordered and paged query by ref and may
-            // replace it. It gets the deserialized entitySearchs, not the rewritten
+                });
+            // The business filter receives the ordered query by ref, before Skip and Take, so it
+            // narrows the full set. It gets the deserialized entitySearchs, not the rewritten
             // newEntitySearch.
             SetStkSaldoSkuBusinessFilter(ref query, entitySearchs);
-            return query;
+            return query.OrderBy(entity1 => entity1.IdStkSaldoSku).Skip(skip).Take(take);
         }
 
         [IgnoreAttribute()]
