@@ -1,0 +1,24 @@
+using System.Linq;
+using NUnit.Framework;
+using BV = Beltaro.Operacional.Loja.Apoio.BV;
+
+namespace Operacional.Loja.Apoio.Tests
+{
+    /// <summary>Issue 92 (helper E): the purchase payment-condition screen's domain service in-process, as ana, on the module's setup.</summary>
+    [TestFixture]
+    public class Issue92ETests
+    {
+        /// <summary>
+        /// The paged query of the store's purchase payment conditions answers the page asked for: the setup's one filter row
+        /// on the first page, none past it (issue 92, CadastroCondicaoPagamentoCompraDomainService lines 1312-1353).
+        /// </summary>
+        [Test]
+        public void CadastroCondicaoPagamentoCompraPagesTheFilters()
+        {
+            var service = new BV.CadastroCondicaoPagamentoCompra.CadastroCondicaoPagamentoCompraDomainService(Program.Headers());
+
+            CollectionAssert.AreEqual(new[] { "L100" }, service.GetPagedLnfCondicaoPagamentoFiltro(null, 0, 10).ToList().Select(f => f.CodLoja.Trim()).ToArray());
+            CollectionAssert.IsEmpty(service.GetPagedLnfCondicaoPagamentoFiltro(null, 1, 10).ToList());
+        }
+    }
+}
