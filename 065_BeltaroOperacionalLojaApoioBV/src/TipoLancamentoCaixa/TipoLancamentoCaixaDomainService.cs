@@ -1492,7 +1492,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
 
 			var data =
 				LjvLancamentoTipoLoja.OnSearchingReplacement(DbContext, entitySearchString, parameters, entitySearch).Select(entity0 =>
-				entity0);	// filter
+				entity0).OrderBy(entity0 => entity0.IdLancamentoTipoLoja).Skip(skip).Take(take);	// filter
 			return data;
 		}
 
