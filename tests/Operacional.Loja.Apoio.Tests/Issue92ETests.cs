@@ -20,5 +20,15 @@ namespace Operacional.Loja.Apoio.Tests
             CollectionAssert.AreEqual(new[] { "L100" }, service.GetPagedLnfCondicaoPagamentoFiltro(null, 0, 10).ToList().Select(f => f.CodLoja.Trim()).ToArray());
             CollectionAssert.IsEmpty(service.GetPagedLnfCondicaoPagamentoFiltro(null, 1, 10).ToList());
         }
+
+        /// <summary>The cash entry type screen's paged store rows answer the page asked for too (the same fault in TipoLancamentoCaixaDomainService).</summary>
+        [Test]
+        public void TipoLancamentoCaixaPagesTheStoreRows()
+        {
+            var service = new BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService(Program.Headers());
+
+            CollectionAssert.AreEqual(new[] { "L100" }, service.GetPagedLjvLancamentoTipoLoja(null, 0, 10).ToList().Select(l => l.CodLoja.Trim()).ToArray());
+            CollectionAssert.IsEmpty(service.GetPagedLjvLancamentoTipoLoja(null, 1, 10).ToList());
+        }
     }
 }
