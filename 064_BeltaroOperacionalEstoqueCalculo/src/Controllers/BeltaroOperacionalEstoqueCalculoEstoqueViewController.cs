@@ -153,6 +153,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 		}
 		#region GetAllLookUpLjvLoja - Views
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetAllLookUpLjvLoja")]
 		[HttpGet]
 		public IQueryable<LookUpLjvLoja> GetAllLookUpLjvLoja()
@@ -161,6 +162,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 		}
 
 			
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLookUpLjvLojaByEntitySearch")]
 		[HttpGet]
 		public IQueryable<LookUpLjvLoja> GetLookUpLjvLojaByEntitySearch(string propertyName, string jEntitySearch)
@@ -173,6 +175,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 
 		#region GetAllLookUpTbcFilial - Views
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetAllLookUpTbcFilial")]
 		[HttpGet]
 		public IQueryable<LookUpTbcFilial> GetAllLookUpTbcFilial()
@@ -181,6 +184,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 		}
 
 			
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLookUpTbcFilialByEntitySearch")]
 		[HttpGet]
 		public IQueryable<LookUpTbcFilial> GetLookUpTbcFilialByEntitySearch(string propertyName, string jEntitySearch)
@@ -205,6 +209,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 
 		#region GetLjEtlProcessoCalculaEstoque
 		
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoque")]
 		[HttpGet]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoque()
@@ -212,6 +217,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return this.repository.Context.GetLjEtlProcessoCalculaEstoque();
 		}
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueNoAssociations")]
 		[HttpGet]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoqueNoAssociations()
@@ -219,6 +225,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return this.repository.Context.GetLjEtlProcessoCalculaEstoqueNoAssociations();
 		}
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueByEntitySearch")]
 		[HttpGet]
 		//Chamada deve ser utilizada nos controllers de Domains que utilizam referência a outras entidades através de propriedades ICollection<T>, fazendo referência ao pai das propriedades que sejam do tipo navegação.
@@ -228,6 +235,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return this.repository.Context.GetLjEtlProcessoCalculaEstoqueByEntitySearch(entitySearch, jEntitySearch);
 		}
 		
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueByEntitySearchNoAssociations")]
 		[HttpGet]
 		//Chamada deve ser utilizada nos controllers de Domains que utilizam referência a outras entidades através de propriedades ICollection<T>, fazendo referência ao pai das propriedades que sejam do tipo navegação.
@@ -237,6 +245,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return this.repository.Context.GetLjEtlProcessoCalculaEstoqueByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 		}
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueToExcel")]
 		[HttpPost]
 		public string GetLjEtlProcessoCalculaEstoqueToExcel(string[] parameters)
@@ -274,6 +283,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return base64;
 		}
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueToReportXml")]
 		[HttpPost]		
 		public string GetLjEtlProcessoCalculaEstoqueToReportXml(string[] parameters)
@@ -311,6 +321,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return Convert.ToBase64String(beltaroZip.GetZipBytes());
 		}
 		
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetSampleLjEtlProcessoCalculaEstoque")]
 		[HttpGet]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetSampleLjEtlProcessoCalculaEstoque(string details)
@@ -328,6 +339,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return UserServiceHelper.AddEntySearchToCache(EntitySearch.ParseFromJEntitySearch(typeof(LjEtlProcessoCalculaEstoque), jEntitySearch[0], false, false, false), jEntitySearch[0]);
 		}
 
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("GetLjEtlProcessoCalculaEstoqueByEntitySearchIdNoAssociations")]
 		[HttpGet]
 		//Chamada deve ser utilizada nos controllers de Domains que utilizam referência a outras entidades através de propriedades ICollection<T>, fazendo referência ao pai das propriedades que sejam do tipo navegação.
@@ -340,6 +352,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 
 		#region SaveChanges
 		
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		[Route("SaveChanges")]
 		[HttpPost]
 		//Salvando alterações

@@ -34,6 +34,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 
 		#region Métodos públicos
 		
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoqueById([FromODataUri] long key0)
 		{
 			var singleEntity = Context.GetLjEtlProcessoCalculaEstoqueByKey(key0);
@@ -44,6 +45,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 				return null;
 		}
 			
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoqueByEntitySearch([FromODataUri] string jEntitySearch)
 		{
 			if (!jEntitySearch.IsNullOrEmpty())
@@ -59,6 +61,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 			return null;
 		}
 	
+		[BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorize]
 		public IQueryable<LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoque()
 		{			
 			return (Context.GetLjEtlProcessoCalculaEstoqueByEntitySearchNoAssociations((string)null, "")).AsQueryable();
