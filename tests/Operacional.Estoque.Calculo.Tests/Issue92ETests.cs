@@ -1,15 +1,9 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text;
-using System.Web.Http;
-using System.Web.Http.Controllers;
-using System.Web.Http.Routing;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers;
 using EstoqueCalculoDomainService = Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo.EstoqueCalculoDomainService;
 using LjvLoja = Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo.LjvLoja;
 using Beltaro.Tests;
@@ -22,7 +16,7 @@ namespace Operacional.Estoque.Calculo.Tests
     /// <summary>
     /// Issue 92 (helper E): the stock calculation feed of a running program, as a tenant-1 user: store 301 sold SKU 101
     /// on two days, stores 302 and 303 on a third day; store 300, of another economic group, was registered first. The
-    /// calculation service's store pages and the runs view's authorize attribute are called in-process.
+    /// calculation service's store pages are called in-process.
     /// </summary>
     [TestFixture]
     public class Issue92ETests
@@ -38,8 +32,6 @@ namespace Operacional.Estoque.Calculo.Tests
         public void StartProgram()
         {
             host = SiteHost.Start(Users);
-            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data")); // the users file, for the attribute run in-process
-            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "permissions.json"), Users);
             SqlServerStoreTypes.Register();
             using (var db = new BeltaroOperacional())
             {
@@ -176,25 +168,19 @@ namespace Operacional.Estoque.Calculo.Tests
         }
 
         /// <summary>
-        /// The runs view's authorize attribute lets a user with the module's permission through and refuses a request without
+        /// The runs view's controller and feed answer a user with the module's permission and refuse a request without
         /// credentials and a user without the permission (issue 92, BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorizeAttribute).
         /// </summary>
-        [TestCase(null, true)]
-        [TestCase("ana:pw1", false)]
-        [TestCase("rui:pw3", true)]
-        public void ViewAuthorizeAttributeAsksTheUsersPermission(string credentials, bool refused)
+        [TestCase("BeltaroOperacionalEstoqueCalculoEstoqueView/GetLjEtlProcessoCalculaEstoque")]
+        [TestCase("BeltaroOperacionalEstoqueCalculoEstoqueViewOData/LjEtlProcessoCalculaEstoque")]
+        public void RunsViewAsksTheUsersPermission(string path)
         {
-            var config = new HttpConfiguration();
-            var controller = new HttpControllerDescriptor(config, "BeltaroOperacionalEstoqueCalculoEstoqueView", typeof(BeltaroOperacionalEstoqueCalculoEstoqueViewController));
-            var request = new HttpRequestMessage(HttpMethod.Get, "http://127.0.0.1/BeltaroOperacionalEstoqueCalculoEstoqueView/GetSecurityInfo");
-            if (credentials != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials)));
-            var context = new HttpActionContext(new HttpControllerContext(config, new HttpRouteData(new HttpRoute()), request) { ControllerDescriptor = controller },
-                new ReflectedHttpActionDescriptor(controller, typeof(BeltaroOperacionalEstoqueCalculoEstoqueViewController).GetMethod("GetSecurityInfo")));
-
-            new BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorizeAttribute().OnAuthorization(context);
-
-            Assert.AreEqual(refused ? HttpStatusCode.Unauthorized : (HttpStatusCode?)null, context.Response?.StatusCode);
+            using (var response = host.Send(HttpMethod.Get, path, "ana", "pw1"))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode);
+            using (var response = host.Client.GetAsync(path).Result)
+                Assert.AreEqual(HttpStatusCode.Unauthorized, response.StatusCode);
+            using (var response = host.Send(HttpMethod.Get, path, "rui", "pw3"))
+                Assert.AreEqual(HttpStatusCode.Unauthorized, response.StatusCode);
         }
     }
 }
