@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                     }
                 }
                 else
-                    mensagem.Append("O item: " + items.First(x => x.CodDeposito == dep.CodDeposito).CodSku + " " + items.First(x => x.CodDeposito == dep.CodDeposito).DescSku + " vai ficar com o estoque negativo! \n");
+                    mensagem.Append("O item: " + items.Where(x => x.CodDeposito == dep.CodDeposito).Select(x => x.CodSku + " " + x.DescSku).First() + " vai ficar com o estoque negativo! \n");
 
                 // Each depot contributes its header followed by its message; both builders are
                 // cleared so the next depot starts empty.
