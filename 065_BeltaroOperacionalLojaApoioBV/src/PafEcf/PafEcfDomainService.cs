@@ -1052,6 +1052,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
         [Ignore]
         public int GetLjvIdPafEcfCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvIdPafEcfCounting"))))
+            {
+                AuthorizationResult result = new LjvIdPafEcfQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (result != AuthorizationResult.Allowed)
+                {
+                    throw new DomainException(result.ErrorMessage);
+                }
+
+                this.IsSecure = true;
+            }
+
             // ajustes para realizar filtro nos dataKeys
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var resultExpression = string.Empty;
