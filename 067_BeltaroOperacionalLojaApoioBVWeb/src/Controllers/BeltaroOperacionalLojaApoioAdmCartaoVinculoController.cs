@@ -50,19 +50,24 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 
 			var edm = admCartaoVinculoDomainService.GetEDM();
 			// This looks up the network/flag row linked to the administrator so payments recorded
-			// only with network and flag codes are also counted.
+			// only with network and flag codes are also counted. Without such a row (or for an
+			// unknown ID) only the payments carrying the administrator ID are counted.
 			var admCartao = (from a in edm.LJV_ADM_CARTAO
 				join b in edm.FIN_TEF_REDE_BANDEIRA on a.ID_TEF_REDE_BANDEIRA equals b.ID_TEF_REDE_BANDEIRA
 				where a.ID_ADM_CARTAO == IdAdmCartao
 				select b).FirstOrDefault();
+			var codTefRede = admCartao?.LX_COD_TEF_REDE;
+			var idBandeiraTef = admCartao?.ID_COD_TEF_BANDEIRA;
+			var temRedeBandeira = admCartao != null;
 
 			// This counts payment rows, not distinct sales. A sale with two matching payments
 			// counts twice. A payment matches either by the administrator ID directly or by the
-			// network code and TEF flag pair found for that administrator.
+			// network code and TEF flag pair found for that administrator. The pair is compared
+			// through the copied values: EF cannot take the entity itself into the query.
 			var retorno = (
 				from a in edm.LJV_ATENDIMENTO
 				join b in edm.LJV_ATENDIMENTO_PGTO on a.ID_ATENDIMENTO equals b.ID_ATENDIMENTO
-				where  (b.ID_ADM_CARTAO == IdAdmCartao || (b.LX_COD_TEF_REDE == admCartao.LX_COD_TEF_REDE && b.ID_BANDEIRA_TEF == admCartao.ID_COD_TEF_BANDEIRA)) && a.ID_GPECON == IdGpecon
+				where  (b.ID_ADM_CARTAO == IdAdmCartao || (temRedeBandeira && b.LX_COD_TEF_REDE == codTefRede && b.ID_BANDEIRA_TEF == idBandeiraTef)) && a.ID_GPECON == IdGpecon
 				select b).Count();
 
 			return retorno;
