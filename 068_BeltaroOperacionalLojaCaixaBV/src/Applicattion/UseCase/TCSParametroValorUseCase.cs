@@ -60,25 +60,18 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Applicattion.UseCase
         /// <returns></returns>
         public string GetValorParametro(long? idParametro, int idBeltaro)
         {
-            // Any error is returned as message text in the same string that carries the parameter
-            // value. Callers cannot tell a value from an error by type alone.
-            string res = string.Empty;
+            // Any error is passed on to the caller after the repository is released, so it is never
+            // returned in place of the parameter value.
             try
             {
                 // The finally block still runs after this return, so the repository is released on
                 // the success path as well.
                 return TCSParametroValorRepository.GetValorParametro(idParametro, idBeltaro);
             }
-            catch (Exception ex)
-            {
-                res = "Houve um erro ao tentar ler o parametro: " + ex.Message;
-            }
             finally
             {
                 TCSParametroValorRepository.Dispose();
             }
-
-            return res;
         }
 
         /// <summary>
@@ -213,24 +206,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Applicattion.UseCase
         /// <returns>Retorna o valor do parametro desejado</returns>
         public string ValorParametro(string nomeParametro, string databasePortal, int tcsAplicativo, int idBeltaro)
         {
-            // Same contract as GetValorParametro: an error is returned as message text in place of
-            // the value.
-            string res = string.Empty;
+            // Same contract as GetValorParametro: an error is passed on to the caller instead of
+            // being returned as the value.
             try
             {
                 // The finally block still releases the repository after this return.
                 return TCSParametroValorRepository.ValorParametro(nomeParametro, databasePortal, tcsAplicativo, idBeltaro);
             }
-            catch (Exception ex)
-            {
-                res = "Houve um erro ao tentar ler o parametro: " + ex.Message;
-            }
             finally
             {
                 TCSParametroValorRepository.Dispose();
             } 
-
-            return res;
         }
     }
 }
