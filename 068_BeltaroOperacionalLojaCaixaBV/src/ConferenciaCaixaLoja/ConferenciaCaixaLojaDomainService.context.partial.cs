@@ -73,9 +73,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
         [LjvAtendimentoPgtoAlteracaoQueryCustomAuthorizationAuto, System.ServiceModel.DomainServices.Server.Ignore]
         public IQueryable<LjvAtendimentoPgtoAlteracao> GetLjvAtendimentoPgtoAlteracaoNoAssociations()
         {
+            if (!IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvAtendimentoPgtoAlteracaoNoAssociations")))
+            {
+                var authorizationResult = new LjvAtendimentoPgtoAlteracaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                    throw new System.ServiceModel.DomainServices.Server.DomainException(authorizationResult.ErrorMessage);
+            }
 	        IQueryable<LjvAtendimentoPgtoAlteracao> returnValue = null;
-	        // The sales-by-attendance query runs first, with its own authorization check, so a
-	        // caller without that permission fails here too.
+	        // The check above leaves IsSecure unset, so the sales-by-attendance query then runs its
+	        // own authorization check too, and a caller without that permission fails here as well.
 	        var contextProperty = this.GetConferenciaVendaAtendimentoLojaNoAssociations().FirstOrDefault();
 	        if (contextProperty != null)
 	        {
