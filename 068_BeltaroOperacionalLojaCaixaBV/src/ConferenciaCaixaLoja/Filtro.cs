@@ -225,9 +225,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
                 query = query.Where(w => idLojas.Contains(w.LJV_CTRL.LJV_LOJA.ID_LOJA));
 			}
 
-			// Goal 1 lists everything not yet integrated, including divergent rows. Any other
-			// value lists only rows that are integrated or divergent.
-			if (tipoConferenciaCaixa == 1)
+			// Goal 1, or a missing goal read as 0, lists everything not yet integrated, including
+			// divergent rows. Any other value lists only rows that are integrated or divergent.
+			if (tipoConferenciaCaixa == 1 || tipoConferenciaCaixa == 0)
             {
                 query = query.Where(w => (int)w.LX_STATUS_CONFERENCIA != integrado);
             }
