@@ -1452,8 +1452,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
 		}
 
 		/// <summary>
-		/// The skip and take arguments are not applied in this method. The query returned is the
-		/// same as the unpaged search.
+		/// A paged version of the search. The rows come already loaded from the use case; ordering
+		/// them by IdLancamentoTipoLoja gives a stable order before skip and take are applied.
 		/// </summary>
 		[Ignore]
 		[LjvLancamentoTipoLojaQueryCustomAuthorizationAuto]
