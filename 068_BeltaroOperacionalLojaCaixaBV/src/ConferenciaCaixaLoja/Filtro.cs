@@ -157,8 +157,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 
         /// <summary>
         /// Builds the single Filtro that the search returns. Only the first EntitySearch is read.
-        /// With an empty list, dates stay at DateTime.MinValue, and the type defaults to 1. The
-        /// result always has exactly one element, whose Id is 1.
+        /// With an empty or null list, dates stay at DateTime.MinValue, and the type defaults to
+        /// 1. The result always has exactly one element, whose Id is 1.
         /// </summary>
         public static IEnumerable<Filtro> OnSearchingReplacement(List<EntitySearch> entitySearchList)
         {
@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
             string codLoja = string.Empty;
             string descLoja = string.Empty;
             var tipoConferenciaCaixa = 1;
-            if (entitySearchList.Count > 0)
+            if (entitySearchList != null && entitySearchList.Count > 0)
             {
                 var entitySearch = entitySearchList[0];
                 // Convert.ToDateTime and Convert.ToInt32 turn a null expression value into
