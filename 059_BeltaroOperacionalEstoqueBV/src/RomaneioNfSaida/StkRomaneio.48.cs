@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                         {
                             // Every item's SKU is looked up, so the loop below, which visits every
                             // item of the warehouse, finds the balance row of new items too.
-                            var itemsRomaneio = (from x in StkRomaneioItemList select x).ToList().Select(s => s.IdSku);
+                            var itemsRomaneio = StkRomaneioItemList.Select(s => s.IdSku).ToList();
 
                             var queryStkDeposito = (from d in contentBeltaroOperational.STK_DEPOSITO
                                                    join s in contentBeltaroOperational.STK_SALDO_SKU on d.ID_STK_DEPOSITO equals s.ID_STK_DEPOSITO
