@@ -21,16 +21,12 @@ namespace Operacional.Estoque.Tests
             var day = new DateTime(2024, 6, 3);
             using (var db = new BeltaroOperacional())
             {
-                if (!db.MVD_DOCUMENTO_TIPO.Any(t => t.ID_DOCUMENTO_TIPO == 1))
-                    db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "ROM", DESC_DOCUMENTO_TIPO = "Romaneio", TAMANHO_NUMERO = 9 });
                 var filial = db.TBC_FILIAL.First(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ;
-                var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 922, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = 1 });
-                db.SaveChanges();
+                id = Program.FirstTenantSlip(db, 922, 1, day);
                 // No carrier on the invoice data (a shipment without freight).
-                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_PFJ = filial, LX_INDICADOR_PRESENCA = 1 });
-                db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = Program.IdSku2, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 2, VALOR_ROMANEIO_ITEM = 40, DATA_STK_MOV = day });
+                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_PFJ = filial, LX_INDICADOR_PRESENCA = 1 });
+                db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_SKU = Program.IdSku2, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 2, VALOR_ROMANEIO_ITEM = 40, DATA_STK_MOV = day });
                 db.SaveChanges();
-                id = romaneio.ID_STK_ROMANEIO;
             }
             var principal = Thread.CurrentPrincipal;
             Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("ana", "Basic"), new string[0]);

@@ -39,11 +39,10 @@ namespace Operacional.Estoque.Tests
             {
                 var filial = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ;
                 var day = new DateTime(2024, 5, 8);
-                var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = 1, LX_STATUS_DOCUMENTO = 1 });
+                var romaneio = Program.FirstTenantSlip(db, numero, 1, day);
+                var linhas = itens.Select(i => db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio, ID_SKU = i.sku, ID_STK_DEPOSITO = i.deposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 1, DATA_STK_MOV = day })).ToList();
                 db.SaveChanges();
-                var linhas = itens.Select(i => db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = i.sku, ID_STK_DEPOSITO = i.deposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 1, DATA_STK_MOV = day })).ToList();
-                db.SaveChanges();
-                return (romaneio.ID_STK_ROMANEIO, linhas.Select(l => l.ID_STK_ROMANEIO_ITEM).ToArray(), filial);
+                return (romaneio, linhas.Select(l => l.ID_STK_ROMANEIO_ITEM).ToArray(), filial);
             }
         }
 

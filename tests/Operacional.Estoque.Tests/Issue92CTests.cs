@@ -35,12 +35,11 @@ namespace Operacional.Estoque.Tests
                 var skus = new[] { "A", "B", "C", "D" }.Select(c => db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "S92C" + c, DESC_SKU = "Consignado " + c, ID_ARTIGO = artigo })).ToList();
                 filial = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ;
                 var day = DateTime.Now.AddDays(-1);
-                var slip = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 9201, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1400510, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = 3 });
-                db.SaveChanges();
-                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_PFJ = filial, NF_NUMERO = 9201, NF_SERIE = "1" });
+                var slip = Program.FirstTenantSlip(db, 9201, 3, day, 1400510);
+                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = slip, ID_PFJ = filial, NF_NUMERO = 9201, NF_SERIE = "1" });
                 skuA = skus[0].ID_SKU; skuB = skus[1].ID_SKU; skuC = skus[2].ID_SKU; skuD = skus[3].ID_SKU;
                 foreach (var (sku, qtde) in new[] { (skuA, 11m), (skuB, 4m), (skuD, 12m) })
-                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = sku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = day });
+                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = slip, ID_SKU = sku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = day });
                 db.SaveChanges();
             }
         }

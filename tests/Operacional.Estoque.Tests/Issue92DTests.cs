@@ -22,15 +22,6 @@ namespace Operacional.Estoque.Tests
         private static HttpResponseMessage Post(string path, JToken body) =>
             Program.Host.Send(HttpMethod.Post, path, "ana", "pw1", new StringContent(body.ToString(), Encoding.UTF8, "application/json"));
 
-        private static long Slip(BeltaroOperacional db, int numero, int status)
-        {
-            if (!db.MVD_DOCUMENTO_TIPO.Any(t => t.ID_DOCUMENTO_TIPO == 1))
-                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "ROM", DESC_DOCUMENTO_TIPO = "Romaneio", TAMANHO_NUMERO = 9 });
-            var slip = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = Day, DATA_STK_MOV = Day, LX_STATUS_ROMANEIO = status, LX_STATUS_DOCUMENTO = 1 });
-            db.SaveChanges();
-            return slip.ID_STK_ROMANEIO;
-        }
-
         /// <summary>A slip with two count lines, the first in analysis (3), the second still being counted (1).</summary>
         [Test]
         public void SlipCountFinishRefusesLinesNotAllInAnalysis()
@@ -38,7 +29,7 @@ namespace Operacional.Estoque.Tests
             long[] lines;
             using (var db = new BeltaroOperacional())
             {
-                var id = Slip(db, 9201, 2);
+                var id = Program.FirstTenantSlip(db, 9201, 2, Day);
                 lines = new[] { 3, 1 }.Select(status =>
                 {
                     var item = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 5, VALOR_ROMANEIO_ITEM = 50, DATA_STK_MOV = Day });
@@ -101,7 +92,7 @@ namespace Operacional.Estoque.Tests
             long id;
             using (var db = new BeltaroOperacional())
             {
-                id = Slip(db, 9203, 1);
+                id = Program.FirstTenantSlip(db, 9203, 1, Day);
                 db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_PFJ = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ, LX_INDICADOR_PRESENCA = 1, EX_ID_NOTA_FISCAL_ENTRADA = 920399 });
                 db.SaveChanges();
             }
@@ -120,7 +111,7 @@ namespace Operacional.Estoque.Tests
         {
             long id;
             using (var db = new BeltaroOperacional())
-                id = Slip(db, 9204, 3);
+                id = Program.FirstTenantSlip(db, 9204, 3, Day);
             using (var response = Post("BeltaroOperacionalEstoqueRomaneioNfAgrupada/EmiteNotaFiscal", new JArray(id)))
             {
                 var body = response.Content.ReadAsStringAsync().Result;

@@ -40,6 +40,16 @@ namespace Operacional.Estoque.Tests
             return Host.Send(HttpMethod.Post, prefix + "/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json"));
         }
 
+        /// <summary>A slip of the first tenant on branch F10 (document type 1 is made on first use); its id.</summary>
+        public static long FirstTenantSlip(BeltaroOperacional db, int numero, int status, DateTime day, int operacaoFinalidade = 1)
+        {
+            if (!db.MVD_DOCUMENTO_TIPO.Any(t => t.ID_DOCUMENTO_TIPO == 1))
+                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "ROM", DESC_DOCUMENTO_TIPO = "Romaneio", TAMANHO_NUMERO = 9 });
+            var slip = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ, ID_OPERACAO_FINALIDADE = operacaoFinalidade, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = status, LX_STATUS_DOCUMENTO = 1 });
+            db.SaveChanges();
+            return slip.ID_STK_ROMANEIO;
+        }
+
         /// <summary>
         /// A pending slip of the second tenant (whose group and branch are made with its first slip) with an item of 5 units of
         /// the first SKU and that item's count line, a log line and a return link; its id (the exports read the first tenant's rows only).
