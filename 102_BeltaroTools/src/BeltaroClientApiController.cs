@@ -65,7 +65,7 @@ namespace Beltaro.Tools
 {
     using System.Collections.Generic;
 
-    public static partial class ObjectExtensionOperacionalCadastroBase
+    public static partial class TypeFunctionalPointsExtension
     {
         /// <summary>The generated GetMetaDataObject methods call GetFunctionalPoints(forceAll: ...): same as (false, forceAll).</summary>
         public static List<PropertyDefinitions> GetFunctionalPoints(this Type type, bool forceAll)

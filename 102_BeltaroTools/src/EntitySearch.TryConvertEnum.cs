@@ -1,4 +1,4 @@
-// Added for Operacional.Compra (058's CancelamentoPedidoItem look ups call
+// For Operacional.Compra (058's CancelamentoPedidoItem look ups call
 // EntitySearch.ParseFromJEntitySearch(jEntitySearch, tryConvertEnum: true)).
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.Tools
 {
-    public static class EntitySearchEstConsulta6Extension
+    public static class EntitySearchFilterDataKeyExtension
     {
         /// <summary>Extension form of EntitySearch.ReplaceFieldToFilterDataKey for one search (a look-up's search.ReplaceFieldToFilterDataKey(typeof(LookUp))).</summary>
         public static List<EntitySearch> ReplaceFieldToFilterDataKey(this EntitySearch entitySearch, Type bvType)

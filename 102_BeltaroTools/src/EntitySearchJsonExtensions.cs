@@ -1,4 +1,4 @@
-// Added for Opl.Estoque.Inventario (083's InventarioSelecaoColetas controller calls jEntitySearch.ParseFromJEntitySearch(true)):
+// For Opl.Estoque.Inventario (083's InventarioSelecaoColetas controller calls jEntitySearch.ParseFromJEntitySearch(true)):
 // the extension form of EntitySearch.ParseFromJEntitySearch(string, bool); ColetaInventarioItemDomainService calls x.IsNullOrEmpty().Not().
 namespace Beltaro.Tools
 {

@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Caixa (069's ConferenciaCaixaOperador controller calls jEntitySearch.ParseFromJEntitySearch(typeof(View))):
+// For Operacional.Loja.Caixa (069's ConferenciaCaixaOperador controller calls jEntitySearch.ParseFromJEntitySearch(typeof(View))):
 // the extension form of EntitySearch.ParseFromJEntitySearch(Type, string).
 namespace Beltaro.Tools
 {

@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Cons01 (095's upsell sales summary, VResumoVendas_Operador): the property-level metadata
+// For Operacional.Loja.Cons01 (095's upsell sales summary, VResumoVendas_Operador): the property-level metadata
 // attribute FunctionalProperty ("Key[value];..." options, then the property's name, caption, description, tooltip and
 // resource key), the marker of the field that keys one summary row (FunctionalPointEntityKeyField) and
 // ObjectExtension.CopyFromSearch, with which the screen's filter record takes the client's criteria.

@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Cons01 (095's OLAP domain services, ConsultaOperacionalAtendimentoLojaDashOlap and
+// For Operacional.Loja.Cons01 (095's OLAP domain services, ConsultaOperacionalAtendimentoLojaDashOlap and
 // FitlroOpAtendLojas, query the tabular cube through ADOMD): the MDX query builder (MDXField, MDXQueryFilterBuilder,
 // MDXHelper, MDXQuerySettings), the reader projection they read the flattened rowset with (IDataReader.Select),
 // double.GetValue(), EntitySearch.GetLinqValidProperties and ConnectionManager.GetConnectionString.

@@ -30,7 +30,7 @@ namespace Beltaro.Tools
 namespace Beltaro.Tools
 {
     /// <summary>The fluent form of SerializationManager that the Loja.Carga MobileDatabase service calls on a value.</summary>
-    public static class SerializationManagerExtensionCarga5
+    public static class SerializationManagerExtension
     {
         /// <summary>The value, ready to be serialized (or, for a string, read back) by SerializationManager.</summary>
         public static SerializationSubject<T> SerializationManager<T>(this T value)

@@ -21,7 +21,7 @@ namespace Beltaro.Tools
 namespace Beltaro.Tools
 {
     /// <summary>Stream helpers the store-load file services call.</summary>
-    public static class StreamExtensionCarga
+    public static class StreamExtension
     {
         /// <summary>The bytes of the stream from its current position to its end.</summary>
         public static byte[] ToArray(this System.IO.Stream stream)

@@ -1,10 +1,10 @@
-// Added (Caixa5): framework members the store cash check screen (Operacional.Loja.Caixa ConferenciaCaixaLoja) calls.
+// Framework members the store cash check screen (Operacional.Loja.Caixa ConferenciaCaixaLoja) calls.
 using System;
 using System.Collections.Generic;
 
 namespace Beltaro.Tools
 {
-    public static class ObjectExtensionCaixa5
+    public static class StringSplitExtensions
     {
         /// <summary>
         /// Reads "[Name:Caption],[Name:]" text with the given item separator: the same as

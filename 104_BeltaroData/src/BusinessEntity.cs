@@ -30,7 +30,7 @@ namespace Beltaro.Data
 
 namespace Beltaro.Data
 {
-    public static class EntityApplyChangesEstConsulta5
+    public static class EntityApplyChangesExtension
     {
         /// <summary>
         /// ApplyChanges(context, operation:, parentEntity:) of a view with no original values (a new or removed row), as the

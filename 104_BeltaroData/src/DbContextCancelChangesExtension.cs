@@ -1,4 +1,4 @@
-// Added for Opl.Estoque.Inventario (ColetaInventarioItemDomainService calls entity.ApplyChanges(DbContext, operation: ...)).
+// For Opl.Estoque.Inventario (ColetaInventarioItemDomainService calls entity.ApplyChanges(DbContext, operation: ...)).
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server;
 
