@@ -1,5 +1,5 @@
 // Value domains of Adm.NF that the outbound invoice screen (NotaFiscalSaida) names as Beltaro.Adm.NF.BV.Domains.X: the
-// administrative model's own domains under the module's namespace, as Domains.NF16.cs does.
+// administrative model's own domains under the module's namespace, as Domains.NotaFiscalEntrada.cs does.
 namespace Beltaro.Adm.NF.BV.Domains
 {
     public class LX_FINALIDADE_EMISSAO_NF : Beltaro.Administrativo.BM.Domains.LX_FINALIDADE_EMISSAO_NF { }

@@ -1,4 +1,4 @@
-// NF25: the value domains the outbound invoice controller (039 BeltaroAdmNfNotaFiscalSaidaController.2) reads and no
+// The value domains the outbound invoice controller (039 BeltaroAdmNfNotaFiscalSaidaController.2) reads and no
 // part holds.
 namespace Beltaro.Adm.NF.BV.CrossCutting.Domains
 {

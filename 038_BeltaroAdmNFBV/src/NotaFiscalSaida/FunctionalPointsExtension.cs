@@ -6,7 +6,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
-    public static class FunctionalPointsExtensionNF21
+    public static class FunctionalPointsExtension
     {
         /// <summary>
         /// The same as ObjectExtension.GetFunctionalPoints(type, recursiveCall, forceGetAll): isParentComposition is

@@ -1,7 +1,7 @@
 using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 
-// NF21: the authorization attributes of the outbound invoice screen's operations that Authorization.cs and the
+// The authorization attributes of the outbound invoice screen's operations that Authorization.cs and the
 // screen's other attribute files do not hold, in their shape: a secure service passes, otherwise the operation's
 // rights on the invoice key (LnfNotaFiscalSaida) are validated.
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

@@ -3,7 +3,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System;
     using System.Runtime.Serialization;
 
-    // NF21: the columns this class's pieces read and that none of them declares; the properties follow the
+    // The columns this class's pieces read and that none of them declares; the properties follow the
     // generated shape of the others (validate, raise changing, store, raise changed).
     public partial class LnfNotaFiscalCupomReferenciadoParentComposition
     {

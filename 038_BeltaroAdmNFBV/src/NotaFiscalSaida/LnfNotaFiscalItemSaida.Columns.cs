@@ -3,7 +3,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System;
     using System.Runtime.Serialization;
 
-    // NF21: the item's columns that its pieces read and whose fields LnfNotaFiscalItemSaida.cs declares, in the
+    // The item's columns that its pieces read and whose fields LnfNotaFiscalItemSaida.cs declares, in the
     // generated shape of the others (validate, raise changing, store, raise changed).
     public partial class LnfNotaFiscalItemSaida
     {

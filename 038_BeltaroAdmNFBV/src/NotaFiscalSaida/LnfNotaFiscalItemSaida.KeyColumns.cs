@@ -3,7 +3,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System;
     using System.Runtime.Serialization;
 
-    // NF25: the item's key columns that the outbound invoice controller fills and whose fields LnfNotaFiscalItemSaida.cs
+    // The item's key columns that the outbound invoice controller fills and whose fields LnfNotaFiscalItemSaida.cs
     // declares, in the generated shape of the others (validate, raise changing, store, raise changed); the data keys are
     // those of the view's property map.
     public partial class LnfNotaFiscalItemSaida

@@ -10,7 +10,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Data;
     using Beltaro.Tools;
 
-    // NF21: the outbound invoice screen's view of LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO (its composition hierarchy names it under LnfNotaFiscalSaida), in the
+    // The outbound invoice screen's view of LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO (its composition hierarchy names it under LnfNotaFiscalSaida), in the
     // generated shape of the screen's other child views (LnfNotaFiscalItemSaidaRomaneio): its own columns as the
     // screen's parent composition of the same table declares them, the key and the parent key.
     [Serializable()]

@@ -9,7 +9,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Data;
     using Beltaro.Tools;
 
-    // NF21: the related invoices of an outbound invoice and their item links, as the screen's service and the invoice's
+    // The related invoices of an outbound invoice and their item links, as the screen's service and the invoice's
     // pieces call them: LNF_NOTA_FISCAL_RELACIONADA rows, the invoice they belong to read through their item links
     // (LNF_NOTA_FISCAL_ITEM_RELACIONADA, which hold the outbound item), and the links of each related invoice.
     public partial class LnfNotaFiscalRelacionada
@@ -97,7 +97,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         }
     }
 
-    // NF21: the invoice's taxes summed per tax and tax situation (the screen's grouped tax grid).
+    // The invoice's taxes summed per tax and tax situation (the screen's grouped tax grid).
     public partial class LnfNotaFiscalItemSaidaImpostoAgrupado
     {
         private short _IdImposto;

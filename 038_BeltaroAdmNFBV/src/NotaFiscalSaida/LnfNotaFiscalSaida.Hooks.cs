@@ -5,8 +5,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
 
-    // NF21: the hooks of the outbound invoice screen that its service calls and that none of its pieces declares. The
-    // first commit holds no rule for them (as NFRelacionada's LnfNotaFiscal.NF5.cs says of its own): the look-up
+    // The hooks of the outbound invoice screen that its service calls and that none of its pieces declares. The
+    // first commit holds no rule for them (as NFRelacionada's LnfNotaFiscal.cs says of its own): the look-up
     // hooks leave the query as it is (the operation/purpose hook makes the header look-up's query when the item
     // look-up hands it none), and the saved hook changes nothing.
     public partial class LnfNotaFiscalSaida

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 
-// NF21: the look-ups of the outbound invoice screen that its service projects (GetLookUp*) and its views and pieces read,
+// The look-ups of the outbound invoice screen that its service projects (GetLookUp*) and its views and pieces read,
 // in the shape of the screen's other look-ups (LookUpMvdDocumentoTipo): the projected columns, the first one the key.
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
@@ -329,7 +329,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 }
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
-    // NF21: look-ups of the same shape that other screens of the module already hold.
+    // Look-ups of the same shape that other screens of the module already hold.
     public class LookUpLcfImposto : Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LookUpLcfImposto { }
     public class LookUpLcfModeloFiscal : Beltaro.Adm.CadastroBase.BV.Serie.LookUpLcfModeloFiscal { }
     public class LookUpLnfNotaFiscalSaida : Beltaro.Adm.NF.BV.CadastroEventoNfe.LookUpLnfNotaFiscalSaida { }

@@ -8,7 +8,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 
     public partial class NotaFiscalSaidaDomainService
     {
-        /// <summary>NF21: the operation/purpose look-up of the invoice header, in the shape of the screen's other look-ups (GetLookUpMvdDocumentoSerie).</summary>
+        /// <summary>The operation/purpose look-up of the invoice header, in the shape of the screen's other look-ups (GetLookUpMvdDocumentoSerie).</summary>
         [Ignore]
         public IQueryable<LookUpLcfOperacaoFinalidade> GetLookUpLcfOperacaoFinalidade(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
         {
