@@ -13,7 +13,7 @@ namespace Beltaro.Adm.CadastroBase.BV
     /// to the JSON expression when the serialized search is empty (the callers pass the serialized search parsed
     /// from that same JSON expression, whose field names are the view's, not the model's); "true" when nothing filters.
     /// </summary>
-    internal static class AdmCadSearch
+    internal static class DomainServiceSearch
     {
         internal static string Where(string serializedEntitySearch, string jEntitySearch, Type viewType, List<string> excludedFilters, DbContext edm, List<ObjectParameter> parameters)
         {

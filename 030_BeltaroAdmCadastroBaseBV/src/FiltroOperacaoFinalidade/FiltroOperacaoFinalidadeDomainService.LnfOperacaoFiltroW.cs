@@ -38,11 +38,11 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         {
             if (!IsSecure && (AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLnfOperacaoFiltroW")))
             {
-                AdmCadSearch.Authorize(new LnfOperacaoFiltroWQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LnfOperacaoFiltroWQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LnfOperacaoFiltroW), GetExcludedFilters(), GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LnfOperacaoFiltroW), GetExcludedFilters(), GetEDM(), parameters);
             return DbContext.LNF_OPERACAO_FILTRO_W.Where(where, parameters.ToArray()).Select(entity => new LnfOperacaoFiltroW
             {
                 IdGpecon = entity.ID_GPECON,

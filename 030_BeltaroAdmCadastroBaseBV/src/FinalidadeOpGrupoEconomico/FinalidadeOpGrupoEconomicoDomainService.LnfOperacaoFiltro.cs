@@ -37,11 +37,11 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
         {
             if (!IsSecure && (AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLnfOperacaoFiltro")))
             {
-                AdmCadSearch.Authorize(new LnfOperacaoFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LnfOperacaoFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LnfOperacaoFiltro), GetExcludedFilters(), GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LnfOperacaoFiltro), GetExcludedFilters(), GetEDM(), parameters);
             return DbContext.LNF_OPERACAO_FILTRO.Where(where, parameters.ToArray()).Select(entity => new LnfOperacaoFiltro
             {
                 IdOperacaoFiltro = entity.ID_OPERACAO_FILTRO,

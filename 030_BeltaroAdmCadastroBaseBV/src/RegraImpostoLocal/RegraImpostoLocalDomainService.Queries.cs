@@ -35,12 +35,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLcfImpostoRegra")))
             {
-                AdmCadSearch.Authorize(new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 this.IsSecure = true;
             }
             var searchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegra), this.GetExcludedFilters(), this.GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegra), this.GetExcludedFilters(), this.GetEDM(), parameters);
             IQueryable<LcfImpostoRegra> query = this.DbContext.LCF_IMPOSTO_REGRA.Where(where, parameters.ToArray()).Select(entity => new LcfImpostoRegra
             {
                 AliquotaImposto = (decimal)entity.ALIQUOTA_IMPOSTO,
@@ -225,11 +225,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLcfImpostoRegraLocal")))
             {
-                AdmCadSearch.Authorize(new LcfImpostoRegraLocalQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LcfImpostoRegraLocalQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 this.IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraLocal), this.GetExcludedFilters(), this.GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraLocal), this.GetExcludedFilters(), this.GetEDM(), parameters);
             return this.DbContext.LCF_IMPOSTO_REGRA_LOCAL.Where(where, parameters.ToArray()).Select(entity => new LcfImpostoRegraLocal
             {
                 IdImpostoRegra = entity.ID_IMPOSTO_REGRA,
@@ -274,11 +274,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLcfImpostoRegraNcm")))
             {
-                AdmCadSearch.Authorize(new LcfImpostoRegraNcmQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LcfImpostoRegraNcmQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 this.IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraNcm), this.GetExcludedFilters(), this.GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraNcm), this.GetExcludedFilters(), this.GetEDM(), parameters);
             return this.DbContext.LCF_IMPOSTO_REGRA_NCM.Where(where, parameters.ToArray()).Select(entity => new LcfImpostoRegraNcm
             {
                 IdImpostoRegraNcm = entity.ID_IMPOSTO_REGRA_NCM,
@@ -323,11 +323,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetLcfImpostoRegraOperacao")))
             {
-                AdmCadSearch.Authorize(new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 this.IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraOperacao), this.GetExcludedFilters(), this.GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(LcfImpostoRegraOperacao), this.GetExcludedFilters(), this.GetEDM(), parameters);
             return this.DbContext.LCF_IMPOSTO_REGRA_OPERACAO.Where(where, parameters.ToArray()).Select(entity => new LcfImpostoRegraOperacao
             {
                 IdImpostoRegraOperacao = entity.ID_IMPOSTO_REGRA_OPERACAO,

@@ -53,11 +53,11 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetMvdDocumentoSerie")))
             {
-                AdmCadSearch.Authorize(new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 this.IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(MvdDocumentoSerie), this.GetExcludedFilters(), this.GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(MvdDocumentoSerie), this.GetExcludedFilters(), this.GetEDM(), parameters);
             return this.DbContext.MVD_DOCUMENTO_SERIE.Where(where, parameters.ToArray()).Select(entity => new MvdDocumentoSerie
             {
                 IdDocSerie = entity.ID_DOC_SERIE,

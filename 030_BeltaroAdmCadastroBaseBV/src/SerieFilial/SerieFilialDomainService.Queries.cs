@@ -50,11 +50,11 @@ namespace Beltaro.Adm.CadastroBase.BV.SerieFilial
         {
             if (!IsSecure && (AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !this.ServiceContext.Operation.Name.StartsWith("GetTbcFilial")))
             {
-                AdmCadSearch.Authorize(new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(this));
+                DomainServiceSearch.Authorize(new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(this));
                 IsSecure = true;
             }
             var parameters = new List<ObjectParameter>();
-            var where = AdmCadSearch.Where(serializedEntitySearch, jEntitySearch, typeof(TbcFilial), GetExcludedFilters(), GetEDM(), parameters);
+            var where = DomainServiceSearch.Where(serializedEntitySearch, jEntitySearch, typeof(TbcFilial), GetExcludedFilters(), GetEDM(), parameters);
             return DbContext.TBC_FILIAL.Where(where, parameters.ToArray()).Select(entity => new TbcFilial
             {
                 IdFilialPfj = entity.ID_FILIAL_PFJ,
