@@ -119,16 +119,16 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [Ignore]
         public IQueryable<TbcFilialIestUf> GetTbcFilialIestUfByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcFilialIestUfByEntitySearch");
-            return SelectTbcFilialIestUf(DbContext.TBC_FILIAL_IEST_UF.Where(WhereCadBase(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
+            AuthorizeQuery(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcFilialIestUfByEntitySearch");
+            return SelectTbcFilialIestUf(DbContext.TBC_FILIAL_IEST_UF.Where(BuildEntitySql(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
         }
 
         [TbcFilialIestUfQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<TbcFilialIestUf> GetTbcFilialIestUfByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcFilialIestUfByEntitySearchNoAssociations");
-            return SelectTbcFilialIestUf(DbContext.TBC_FILIAL_IEST_UF.Where(WhereCadBase(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
+            AuthorizeQuery(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcFilialIestUfByEntitySearchNoAssociations");
+            return SelectTbcFilialIestUf(DbContext.TBC_FILIAL_IEST_UF.Where(BuildEntitySql(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
         }
 
         /// <summary>One page of state registrations in key order (Skip needs an order).</summary>
@@ -136,8 +136,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [Ignore]
         public IQueryable<TbcFilialIestUf> GetPagedTbcFilialIestUf(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetPagedTbcFilialIestUf");
-            var rows = DbContext.TBC_FILIAL_IEST_UF.Where(WhereCadBase(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters);
+            AuthorizeQuery(() => new TbcFilialIestUfQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetPagedTbcFilialIestUf");
+            var rows = DbContext.TBC_FILIAL_IEST_UF.Where(BuildEntitySql(typeof(TbcFilialIestUf), serializedEntitySearch, jEntitySearch, out var parameters), parameters);
             return SelectTbcFilialIestUf(rows.OrderBy(e => e.ID_FILIAL_IEST_UF).Skip(skip).Take(take));
         }
 
@@ -145,16 +145,16 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [Ignore]
         public IQueryable<TbcPfjEndereco> GetTbcPfjEnderecoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcPfjEnderecoByEntitySearch");
-            return SelectTbcPfjEndereco(DbContext.TBC_PFJ_ENDERECO.Where(WhereCadBase(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
+            AuthorizeQuery(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcPfjEnderecoByEntitySearch");
+            return SelectTbcPfjEndereco(DbContext.TBC_PFJ_ENDERECO.Where(BuildEntitySql(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
         }
 
         [TbcPfjEnderecoQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<TbcPfjEndereco> GetTbcPfjEnderecoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcPfjEnderecoByEntitySearchNoAssociations");
-            return SelectTbcPfjEndereco(DbContext.TBC_PFJ_ENDERECO.Where(WhereCadBase(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
+            AuthorizeQuery(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetTbcPfjEnderecoByEntitySearchNoAssociations");
+            return SelectTbcPfjEndereco(DbContext.TBC_PFJ_ENDERECO.Where(BuildEntitySql(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters));
         }
 
         /// <summary>One page of addresses in key order.</summary>
@@ -162,8 +162,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [Ignore]
         public IQueryable<TbcPfjEndereco> GetPagedTbcPfjEndereco(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            AuthorizeQueryCadBase(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetPagedTbcPfjEndereco");
-            var rows = DbContext.TBC_PFJ_ENDERECO.Where(WhereCadBase(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters);
+            AuthorizeQuery(() => new TbcPfjEnderecoQueryCustomAuthorizationAutoAttribute().Authorize(this), "GetPagedTbcPfjEndereco");
+            var rows = DbContext.TBC_PFJ_ENDERECO.Where(BuildEntitySql(typeof(TbcPfjEndereco), serializedEntitySearch, jEntitySearch, out var parameters), parameters);
             return SelectTbcPfjEndereco(rows.OrderBy(e => e.ID_PFJ_ENDERECO).Skip(skip).Take(take));
         }
 
@@ -171,7 +171,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Checks the view's query permission unless the service is already secure or the call arrived as this
         /// operation (whose attribute the host already checked).
         /// </summary>
-        private void AuthorizeQueryCadBase(Func<AuthorizationResult> authorize, string operation)
+        private void AuthorizeQuery(Func<AuthorizationResult> authorize, string operation)
         {
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != operation))
             {
@@ -185,7 +185,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// The criteria (field names turned into the view's data keys) and the rule expression as one Entity SQL
         /// condition, "true" when there is none.
         /// </summary>
-        private string WhereCadBase(Type view, string serializedEntitySearch, string jEntitySearch, out ObjectParameter[] parameters)
+        private string BuildEntitySql(Type view, string serializedEntitySearch, string jEntitySearch, out ObjectParameter[] parameters)
         {
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var where = string.Empty;
@@ -203,11 +203,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         private IQueryable<TbcFilial> SearchTbcFilial(string serializedEntitySearch, string jEntitySearch, string operation, bool noAssociations)
         {
-            AuthorizeQueryCadBase(() => new TbcFilialQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
+            AuthorizeQuery(() => new TbcFilialQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var centros = DbContext.CTB_CENTRO_RESULTADO;
             // The result centre is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
-            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFilial), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            var query = from e in DbContext.TBC_PFJ.Where(BuildEntitySql(typeof(TbcFilial), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_FILIAL_LISTA != null)
                 join c in centros on e.TBC_FILIAL_LISTA.ID_CENTRO_RESULTADO equals (int?)c.ID_CENTRO_RESULTADO into centrosFilial
                 from centro in centrosFilial.DefaultIfEmpty()
@@ -239,11 +239,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         private IQueryable<TbcFornecedor> SearchTbcFornecedor(string serializedEntitySearch, string jEntitySearch, string operation, bool noAssociations)
         {
-            AuthorizeQueryCadBase(() => new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
+            AuthorizeQuery(() => new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var grupos = DbContext.TBC_GRUPO_ECONOMICO;
             // The filter group is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
-            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFornecedor), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            var query = from e in DbContext.TBC_PFJ.Where(BuildEntitySql(typeof(TbcFornecedor), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_FORNECEDOR_LISTA != null)
                 join g in grupos on e.ID_GPECON_FILTRO equals (int?)g.ID_GPECON into gruposFiltro
                 from grupo in gruposFiltro.DefaultIfEmpty()
@@ -274,11 +274,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         private IQueryable<TbcTransportadora> SearchTbcTransportadora(string serializedEntitySearch, string jEntitySearch, string operation, bool noAssociations)
         {
-            AuthorizeQueryCadBase(() => new TbcTransportadoraQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
+            AuthorizeQuery(() => new TbcTransportadoraQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var grupos = DbContext.TBC_GRUPO_ECONOMICO;
             // The filter group is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
-            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcTransportadora), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            var query = from e in DbContext.TBC_PFJ.Where(BuildEntitySql(typeof(TbcTransportadora), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_TRANSPORTADORA_LISTA != null)
                 join g in grupos on e.ID_GPECON_FILTRO equals (int?)g.ID_GPECON into gruposFiltro
                 from grupo in gruposFiltro.DefaultIfEmpty()
