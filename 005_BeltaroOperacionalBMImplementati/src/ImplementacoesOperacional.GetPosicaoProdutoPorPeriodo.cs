@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.BM.Implementations
 
 namespace Beltaro.Operacional.BM.Implementations
 {
-    static class FinanceiroOps5
+    static class FinanceiroExtension
     {
         /// <summary>
         /// The finance default currency (parameter MOEDA_PADRAO_FINANCEIRO of the administrative system, where finance runs;
