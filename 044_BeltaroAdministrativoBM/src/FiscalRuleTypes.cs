@@ -1,4 +1,4 @@
-// Added (Adm): small types that the fiscal rules of this part use and that no part declares.
+// Small types that the fiscal rules of this part use and that no part declares.
 using System;
 using System.Linq;
 

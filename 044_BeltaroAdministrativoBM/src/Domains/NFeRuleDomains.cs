@@ -1,4 +1,4 @@
-// Added (Adm): domain values that the NF-e rules of this part use and that no part declares. Values follow the
+// Domain values that the NF-e rules of this part use and that no part declares. Values follow the
 // codes that the stored columns hold (LX_* columns keep 100 for the NF-e code 0, see LX_MODALIDADE_FRETE,
 // LX_INDICADOR_PRESENCA, LX_INDICADOR_FORMA_PGTO); where the sources show no value, the value is noted as chosen here.
 using Beltaro.Tools;

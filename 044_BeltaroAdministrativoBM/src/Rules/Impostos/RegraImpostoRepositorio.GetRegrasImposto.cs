@@ -1,4 +1,4 @@
-// Added (Adm): the rule query that the other members of RegraImpostoRepositorio filter (missing from the first commit).
+// The rule query that the other members of RegraImpostoRepositorio filter (missing from the first commit).
 using System.Collections.Generic;
 using System.Linq;
 

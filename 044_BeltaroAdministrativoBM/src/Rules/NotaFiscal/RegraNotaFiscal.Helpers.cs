@@ -1,4 +1,4 @@
-// Added (Adm): members of RegraNotaFiscal that its other pieces call and the first commit lacks.
+// Members of RegraNotaFiscal that its other pieces call and the first commit lacks.
 using System;
 using System.Linq;
 using Beltaro.Administrativo.BM.Exceptions;

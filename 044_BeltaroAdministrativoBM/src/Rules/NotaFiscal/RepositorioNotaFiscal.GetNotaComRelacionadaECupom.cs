@@ -1,4 +1,4 @@
-// Added (Adm): member of RepositorioNotaFiscal that RegraNotaRelacionada calls and the first commit lacks.
+// Member of RepositorioNotaFiscal that RegraNotaRelacionada calls and the first commit lacks.
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {
     public partial class RepositorioNotaFiscal

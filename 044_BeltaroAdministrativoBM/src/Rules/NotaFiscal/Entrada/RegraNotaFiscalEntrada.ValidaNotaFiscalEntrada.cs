@@ -1,4 +1,4 @@
-// Added (Adm): members of RegraNotaFiscalEntrada that the other pieces (and 038's use case) call and the first
+// Members of RegraNotaFiscalEntrada that the other pieces (and 038's use case) call and the first
 // commit lacks.
 using System;
 using System.Collections.Generic;

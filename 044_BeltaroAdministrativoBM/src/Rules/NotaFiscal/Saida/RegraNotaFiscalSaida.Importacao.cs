@@ -1,4 +1,4 @@
-// Added (Adm): members of RegraNotaFiscalSaida that the other pieces call and the first commit lacks; written after
+// Members of RegraNotaFiscalSaida that the other pieces call and the first commit lacks; written after
 // their inbound counterparts (RegraNotaFiscalEntrada.ImportaNotaEntrada and GravaImpostosNota).
 using System;
 using System.Collections.Generic;
