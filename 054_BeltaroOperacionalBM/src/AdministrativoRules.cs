@@ -1,4 +1,4 @@
-// Added (Adm): members of the Operacional model and of its rules layer (Beltaro.Operacional.BM.Rules.*) that the
+// Members of the Operacional model and of its rules layer (Beltaro.Operacional.BM.Rules.*) that the
 // fiscal rules of Beltaro.Administrativo.BM (044) and the implementations (005) call and that no part declares. They use
 // only Operacional types (the context does not detect changes by itself: each save calls DetectChanges); behaviour from the callers' names, comments and arguments.
 using System;

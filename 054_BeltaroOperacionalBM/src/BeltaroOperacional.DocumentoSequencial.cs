@@ -1,4 +1,4 @@
-// Added for Operacional.Compra: the sets of the document numbering tables in the operational context, so that the
+// For Operacional.Compra: the sets of the document numbering tables in the operational context, so that the
 // start creates them in the operational database where RegraSequencial counts the numbers. The sets are typed
 // IDbSet (read-only) so that Entity Framework finds them among the context's sets under Mono as well.
 using System.Data.Entity;

@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Carga (issue 42): the financial card operators (LX_FIN.FIN_ADM_CARTAO), which the store
+// For Operacional.Loja.Carga: the financial card operators (LX_FIN.FIN_ADM_CARTAO), which the store
 // database's card-operator SQL (073 LjvAdmCartaoControllers.GetSqlCommand) reads beside the store's card operators: the
 // days to the first instalment of the financial operator that stands for a store one (EX_ID_BELTARO, EX_ID_ADM_CARTAO);
 // no part held the table in this model. Only the columns that SQL reads; their types (int like the financial model's

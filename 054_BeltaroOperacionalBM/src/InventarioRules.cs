@@ -1,4 +1,4 @@
-// Added for Opl.Estoque.Inventario: the inventory's packing lists of adjustment and the 2D barcode setting its collection screen reads.
+// For Opl.Estoque.Inventario: the inventory's packing lists of adjustment and the 2D barcode setting its collection screen reads.
 namespace Beltaro.Operacional.BM.Rules.Estoque
 {
     public partial class GeraRomaneioNotaFiscal

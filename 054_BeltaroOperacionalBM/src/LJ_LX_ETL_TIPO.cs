@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Carga (issue 20): the ETL types (LJ_LX_ETL_TIPO), which the store-load Etl screen reads
+// For Operacional.Loja.Carga: the ETL types (LJ_LX_ETL_TIPO), which the store-load Etl screen reads
 // through its view LjLxEtlTipo and the store database build lists as a step; no part held the table. Only the key the
 // callers name (IdEtlTipo); its type (tinyint, like the model's other LX list keys such as LJV_TIPO_PGTO.LX_ID_TIPO_PGTO)
 // and schema are inferred.

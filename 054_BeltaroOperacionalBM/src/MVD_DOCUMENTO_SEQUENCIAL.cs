@@ -1,4 +1,4 @@
-// Added for Operacional.Compra: the document numbering tables as the operational model sees them. The numbering rule
+// For Operacional.Compra: the document numbering tables as the operational model sees them. The numbering rule
 // (Beltaro.Documento.BM RegraSequencial) reads and counts them on the operational connection, so this context maps
 // them too; columns follow 044_BeltaroAdministrativoBM/src/MVD_DOCUMENTO_SEQUENCIAL.cs and MVD_DOCUMENTO_SEQUENCIAL_GPECON.cs.
 using Beltaro.Tools;

@@ -1,4 +1,4 @@
-// Added for the SQLite stand-in of the sales summary's hand-written query (Operacional.Loja.Cons01): the branches a user
+// For the SQLite stand-in of the sales summary's hand-written query (Operacional.Loja.Cons01): the branches a user
 // may see (LX_TCS.TCS_USUARIO_FILIAL), which that query and Opl.Estoque.Consulta's exports join by user; no part held the
 // table. Only the two columns the queries name; the key of both is inferred.
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,4 @@
-// Added for Operacional.Loja.Carga (issue 20): the applications of the update schema (LX_UPD.UPD_APLICATIVO), which the
+// For Operacional.Loja.Carga: the applications of the update schema (LX_UPD.UPD_APLICATIVO), which the
 // store database's upload list (073 DatabaseWebAPIController.GetUploadFiles) joins to the uploads by ID_APLICATIVO and
 // filters by NOME_TECNICO; no part held the table. Only the columns that SQL reads; their types (smallint, like the
 // uploads' ID_APLICATIVO; varchar(40), like the model's other NOME_TECNICO) are inferred.
