@@ -1,4 +1,4 @@
-// The steps of the batch import that CsvHelper.ReadCsVPedidoCompraLote and CriarPedidoCompraEmLote call (issue 15): the
+// The steps of the batch import that CsvHelper.ReadCsVPedidoCompraLote and CriarPedidoCompraEmLote call: the
 // imported lines of each store are stored (AddPedidoLoteItem), an order is built for each pending batch row from the
 // store and the purchase settings ("COMPRAS_" parameters, read as the import reads them) (GerarPedidoCompra), and the
 // batch row's lines become the order's items through the order screen's item import (CriarPedidoCompra_ItemEmLote).

@@ -1,4 +1,4 @@
-// The order-products batch's steps that CriarPedidoCompraProdutoEmLote calls (issue 15): the same order and items as the
+// The order-products batch's steps that CriarPedidoCompraProdutoEmLote calls: the same order and items as the
 // order batch (PedidoCompraLote) builds, with the critiques in this screen's view (PedidoCompraProduto.CriticasSKU).
 using System;
 using System.Collections.Generic;

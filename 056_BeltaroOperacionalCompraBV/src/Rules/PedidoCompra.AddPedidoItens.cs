@@ -1,4 +1,4 @@
-// The order screens' item import (issue 15): the lines read from a file (CsvHelper, the batch process) are checked
+// The order screens' item import: the lines read from a file (CsvHelper, the batch process) are checked
 // against the SKU register and saved as items of their order through the order screen's own save path
 // (PedidoCompraDomainService.SaveEntities, the view GalralioPedidoItem); the lines that can't be saved come back as
 // critiques (CriticasSKU), which the screens list and export (ExportaCriticasExcel).
