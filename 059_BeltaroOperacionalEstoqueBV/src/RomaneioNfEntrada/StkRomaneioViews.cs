@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 {
-    /// <summary>The screen's StkRomaneioItem view: its columns, class attributes and rows are StkRomaneioItemView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioItem view: its columns, class attributes and rows are StkRomaneioItemView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioItem")]
     public partial class StkRomaneioItem : StkRomaneioItemView<StkRomaneioItem, StkRomaneio, StkRomaneioItemRelacao>
@@ -22,7 +22,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
         }
     }
 
-    /// <summary>The screen's StkRomaneioItemCriticas view: its columns, class attributes and rows are StkRomaneioItemCriticasView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioItemCriticas view: its columns, class attributes and rows are StkRomaneioItemCriticasView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioItemCriticas")]
     public partial class StkRomaneioItemCriticas : StkRomaneioItemCriticasView<StkRomaneioItemCriticas, StkRomaneio>
@@ -36,7 +36,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
         public void LoadParent(RomaneioNfEntradaDomainService context) { LoadSlip(context.GetStkRomaneioByEntitySearchNoAssociations); }
     }
 
-    /// <summary>The screen's StkRomaneioItemRelacao view: its columns, class attributes and rows are StkRomaneioItemRelacaoView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioItemRelacao view: its columns, class attributes and rows are StkRomaneioItemRelacaoView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioItemRelacao")]
     public partial class StkRomaneioItemRelacao : StkRomaneioItemRelacaoView<StkRomaneioItemRelacao, StkRomaneioItem>
@@ -50,7 +50,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
         public void LoadParent(RomaneioNfEntradaDomainService context) { LoadItem(context.GetStkRomaneioItemByEntitySearchNoAssociations); }
     }
 
-    /// <summary>The screen's StkRomaneioNotasRelacionadas view: its columns, class attributes and rows are StkRomaneioNotasRelacionadasView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioNotasRelacionadas view: its columns, class attributes and rows are StkRomaneioNotasRelacionadasView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioNotasRelacionadas")]
     public partial class StkRomaneioNotasRelacionadas : StkRomaneioNotasRelacionadasView<StkRomaneioNotasRelacionadas, StkRomaneio>
@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
         public void LoadParent(RomaneioNfEntradaDomainService context) { LoadSlip(context.GetStkRomaneioByEntitySearchNoAssociations); }
     }
 
-    /// <summary>The screen's StkRomaneioNotasRetornoDevolucao view: its columns, class attributes and rows are StkRomaneioNotasRetornoDevolucaoView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioNotasRetornoDevolucao view: its columns, class attributes and rows are StkRomaneioNotasRetornoDevolucaoView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioNotasRetornoDevolucao")]
     public partial class StkRomaneioNotasRetornoDevolucao : StkRomaneioNotasRetornoDevolucaoView<StkRomaneioNotasRetornoDevolucao, StkRomaneio>

@@ -1,4 +1,4 @@
-// The keys of the slip's log and related-invoice composition views that their exports sort on (issue 62), and the table the returned-invoice view's searches read: the pieces that declare them are left out of the build.
+// The keys of the slip's log and related-invoice composition views that their exports sort on, and the table the returned-invoice view's searches read: the pieces that declare them are left out of the build.
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

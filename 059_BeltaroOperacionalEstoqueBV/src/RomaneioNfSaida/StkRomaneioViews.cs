@@ -9,10 +9,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {
     // The outgoing invoice slip screen's child views that its slip, service and compositions name and that no piece holds
     // (missing from the first commit): their columns, class attributes and rows are the shared slip views'
-    // (StkRomaneioViews.Estoque7.cs); each adds its data contract name, its constructors and its parent's load through
+    // (StkRomaneioSharedViews.cs); each adds its data contract name, its constructors and its parent's load through
     // this screen's service.
 
-    /// <summary>The screen's StkRomaneioItemCriticas view: its columns, class attributes and rows are StkRomaneioItemCriticasView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioItemCriticas view: its columns, class attributes and rows are StkRomaneioItemCriticasView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioItemCriticas")]
     public partial class StkRomaneioItemCriticas : StkRomaneioItemCriticasView<StkRomaneioItemCriticas, StkRomaneio>
@@ -46,7 +46,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public int IdSkuCuston { get; set; }
     }
 
-    /// <summary>The screen's StkRomaneioItemRelacao view: its columns, class attributes and rows are StkRomaneioItemRelacaoView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioItemRelacao view: its columns, class attributes and rows are StkRomaneioItemRelacaoView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioItemRelacao")]
     public partial class StkRomaneioItemRelacao : StkRomaneioItemRelacaoView<StkRomaneioItemRelacao, StkRomaneioItem>
@@ -66,7 +66,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public virtual void ResetDetails() { }
     }
 
-    /// <summary>The screen's StkRomaneioNotasRelacionadas view: its columns, class attributes and rows are StkRomaneioNotasRelacionadasView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioNotasRelacionadas view: its columns, class attributes and rows are StkRomaneioNotasRelacionadasView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioNotasRelacionadas")]
     public partial class StkRomaneioNotasRelacionadas : StkRomaneioNotasRelacionadasView<StkRomaneioNotasRelacionadas, StkRomaneio>
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         public virtual void ResetDetails() { }
     }
 
-    /// <summary>The screen's StkRomaneioNotasRetornoDevolucao view: its columns, class attributes and rows are StkRomaneioNotasRetornoDevolucaoView's (StkRomaneioViews.Estoque7.cs).</summary>
+    /// <summary>The screen's StkRomaneioNotasRetornoDevolucao view: its columns, class attributes and rows are StkRomaneioNotasRetornoDevolucaoView's (StkRomaneioSharedViews.cs).</summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "StkRomaneioNotasRetornoDevolucao")]
     public partial class StkRomaneioNotasRetornoDevolucao : StkRomaneioNotasRetornoDevolucaoView<StkRomaneioNotasRetornoDevolucao, StkRomaneio>
