@@ -1,4 +1,4 @@
-// AtributoHierarquiaDomainService queries of its views (see AtributoHierarquiaDomainService.Carga7.cs), written like the
+// AtributoHierarquiaDomainService queries of its views (see AtributoHierarquiaDomainService.cs), written like the
 // module's sibling services' queries.
 using System;
 using System.Collections.Generic;

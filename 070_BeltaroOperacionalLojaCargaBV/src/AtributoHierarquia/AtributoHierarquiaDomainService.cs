@@ -1,7 +1,7 @@
 // AtributoHierarquiaDomainService: the domain service of the attribute hierarchy screen (AtributoHierarquia), which its
 // controller calls and no part held. Written in the shape of the module's sibling services (TipoPgtoDomainService: one view
 // and the store-load batches over the BeltaroOperacional context), with the members its callers use; its queries stand in
-// AtributoHierarquiaDomainService.Queries.Carga7.cs.
+// AtributoHierarquiaDomainService.Queries.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;

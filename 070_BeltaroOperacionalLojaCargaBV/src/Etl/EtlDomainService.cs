@@ -1,5 +1,5 @@
 // EtlDomainService: the domain service of the store-load Etl screen (the ETL types and the store-load batches), which its
-// controller calls and no part held (issue 20). Written in the shape of the module's sibling services (TipoPgtoDomainService:
+// controller calls and no part held. Written in the shape of the module's sibling services (TipoPgtoDomainService:
 // one view and the store-load batches over the BeltaroOperacional context), with the members its controller uses.
 using System;
 using System.Collections.Generic;
