@@ -1,4 +1,4 @@
-// Added for Adm.NF (039's NotaFiscalSaida controller casts BeltaroApplication.Operacional/Administrativo to the
+// For Adm.NF (039's NotaFiscalSaida controller casts BeltaroApplication.Operacional/Administrativo to the
 // application id that BeltaroParameters and ParametroUseCase take).
 namespace Beltaro.Business.Tools
 {

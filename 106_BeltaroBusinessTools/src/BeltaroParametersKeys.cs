@@ -1,4 +1,4 @@
-// Added (Caixa5): the names of the system parameters the store cash check screen reads through BeltaroParameters.
+// The names of the system parameters the store cash check screen reads through BeltaroParameters.
 namespace Beltaro.Business.Tools
 {
     public static partial class BeltaroParametersKeys
