@@ -1,4 +1,4 @@
-// Added (Adm): the client bases whose parameters BeltaroParameters.GetParameterbyList is asked for (its applicationId).
+// The client bases whose parameters BeltaroParameters.GetParameterbyList is asked for (its applicationId).
 namespace Beltaro.Business.Common.Enums
 {
     public enum BELTARO_CLIENT_BASE : short
