@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Beltaro.Adm.Configuracao.BM
 {
-    // NF21: the fiscal item's references that the Adm.NF outbound invoice's product look-up (productive items, read
+    // The fiscal item's references that the Adm.NF outbound invoice's product look-up (productive items, read
     // through this context) reads: its tax classification (of goods and of services: both rows of
     // LCF_CLASSIFICACAO_FISCAL), origin, purpose and CEST code, over the foreign keys the item already holds. The
     // referenced tables hold only the columns that look-up reads (the administrative model's same tables hold the rest);
