@@ -4,7 +4,7 @@ using static Adm.Apoio.Federado.Tests.Program;
 
 namespace Adm.Apoio.Federado.Tests
 {
-    /// <summary>Jobs that failed on good input (issue 41), run through the program as ana.</summary>
+    /// <summary>Jobs that failed on good input, run through the program as ana.</summary>
     [TestFixture]
     public class JobFaultTests
     {
