@@ -4,7 +4,7 @@ using NUnit.Framework;
 
 namespace Adm.CadastroBase.Tests
 {
-    /// <summary>A search over a screen's controller runs on the service as the feed runs it (issue 39), through the program as ana.</summary>
+    /// <summary>A search over a screen's controller runs on the service as the feed runs it, through the program as ana.</summary>
     [TestFixture]
     public class DataServiceQueryTests
     {

@@ -11,11 +11,11 @@ using NUnit.Framework;
 namespace Adm.CadastroBase.Tests
 {
     /// <summary>
-    /// Issue 80: the operation-purpose filter screen's save of a row of another economic group (of ana's tenant or of another),
+    /// The operation-purpose filter screen's save of a row of another economic group (of ana's tenant or of another),
     /// as ana (group 1) sends it in a flat save bundle with her group; and the ERP sync of a payment term whose remote copy has fewer instalments.
     /// </summary>
     [TestFixture]
-    public class Issue80OperacaoTests
+    public class FiltroOperacaoSaveAndCondicaoPgtoSyncTests
     {
         [TestCase("Modified", 1)]
         [TestCase("Deleted", 1)]

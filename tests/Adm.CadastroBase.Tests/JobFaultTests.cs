@@ -3,7 +3,7 @@ using NUnit.Framework;
 
 namespace Adm.CadastroBase.Tests
 {
-    /// <summary>Jobs that failed on good input (issue 41): the screens' plain reads, through the program as ana.</summary>
+    /// <summary>Jobs that failed on good input: the screens' plain reads, through the program as ana.</summary>
     [TestFixture]
     public class JobFaultTests
     {

@@ -11,7 +11,7 @@ using Regra = Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal;
 namespace Adm.CadastroBase.Tests
 {
     /// <summary>
-    /// The local tax rule screen's search, save and CEST lookups on plain input (issue 80): each test adds its own rules
+    /// The local tax rule screen's search, save and CEST lookups on plain input: each test adds its own rules
     /// (in the administrative model and, for the search, the federated copy it joins with) and removes them.
     /// </summary>
     [TestFixture]
