@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace Adm.Fin.Consulta.Tests
 {
-    /// <summary>The screens' domain lists that the first commit names (issue 39), through the program as ana.</summary>
+    /// <summary>The screens' domain lists that the first commit names, through the program as ana.</summary>
     [TestFixture]
     public class DomainListTests
     {

@@ -10,7 +10,7 @@ using NUnit.Framework;
 namespace Adm.Fin.Consulta.Tests
 {
     /// <summary>
-    /// Searches that went wrong on plain input (issue 80), in-process as ana (tenant 1): the analytic searches by a person's name
+    /// Searches that went wrong on plain input, in-process as ana (tenant 1): the analytic searches by a person's name
     /// and by a cash account's code, over a person of tenant 1 ("Alfa Comercio Ltda", trade name "Alfa") who is the supplier of
     /// payable T511 and the customer of receivable R611, both of branch 10 on cash account 1.02 (removed again after the fixture);
     /// and the treasury totals' query permission.

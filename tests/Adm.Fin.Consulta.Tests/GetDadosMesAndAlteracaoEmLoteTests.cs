@@ -8,9 +8,9 @@ using NUnit.Framework;
 
 namespace Adm.Fin.Consulta.Tests
 {
-    /// <summary>Issue 82: the dashboards' month of another year and the analytic screens' batch due-date change, through the program.</summary>
+    /// <summary>The dashboards' month of another year and the analytic screens' batch due-date change, through the program.</summary>
     [TestFixture]
-    public class Issue82ATests
+    public class GetDadosMesAndAlteracaoEmLoteTests
     {
         private static HttpResponseMessage Post(string path, string body, string user = "ana", string password = "pw1") =>
             Program.Host.Send(HttpMethod.Post, path, user, password, new StringContent(body, Encoding.UTF8, "application/json"));

@@ -9,7 +9,7 @@ using NUnit.Framework;
 namespace Adm.Fin.Consulta.Tests
 {
     /// <summary>
-    /// Jobs that failed on good input (issue 41): the dashboards' summaries, through the program as ana, over the analytic
+    /// Jobs that failed on good input: the dashboards' summaries, through the program as ana, over the analytic
     /// views' titles of Program and a settled receivable of branch 12 due this January (the month screen reads the current year).
     /// </summary>
     [TestFixture]
