@@ -9,9 +9,9 @@ using NUnit.Framework;
 
 namespace Adm.LGPD.Tests
 {
-    /// <summary>Issue 82: the purposes' listing, through the program, when a purpose names a tenant the tenant table lacks.</summary>
+    /// <summary>The purposes' listing, through the program, when a purpose names a tenant the tenant table lacks.</summary>
     [TestFixture]
-    public class Issue82ATests
+    public class GestaoFinalidadesTests
     {
         [Test]
         public void GestaoFinalidadesListsAPurposeWhoseTenantIsMissing()
