@@ -7,7 +7,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>The correction letter screen's search: an invoice's final letter beside a newer pending one, and a pending letter without its event date.</summary>
     [TestFixture]
-    public class Issue82BTests
+    public class CartaCorrecaoSaidaSearchTests
     {
         private long _notaComDuas, _notaSemData;
 

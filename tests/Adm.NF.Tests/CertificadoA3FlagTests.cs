@@ -9,11 +9,11 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 86, helper A: the outgoing invoice screen's and the emission monitor's cancellation, voiding and A3
+    /// <summary>The outgoing invoice screen's and the emission monitor's cancellation, voiding and A3
     /// query take the certificate flag of the invoice that indicaSaida/IndicaNfSaida names (the outgoing and the incoming
     /// invoices are numbered apart, so one id can name one of each), and a batch skips an invoice once it reported it.</summary>
     [TestFixture]
-    public class Issue86ATests
+    public class CertificadoA3FlagTests
     {
         private const string Justificativa = "Nota emitida com dados errados";
         private int _filial1, _filial2;

@@ -10,7 +10,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>The consigned totals' invoice lists per branch, and the outbound invoice's grouped taxes searched over the model.</summary>
     [TestFixture]
-    public class Issue84ETests
+    public class ConsignedTotalsAndGroupedTaxesTests
     {
         private long _saida;
 

@@ -11,7 +11,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>The paged queries of the CFOP and general invoice queries hand out one page of the search per call.</summary>
     [TestFixture]
-    public class Issue82CTests
+    public class ConsultaPagingTests
     {
         private long _nota;
 

@@ -103,7 +103,7 @@ namespace Adm.NF.Tests
             }
         }
 
-        /// <summary>Issue 62 item 1: the Excel and report exports, which append the exported columns' LinqValidProperties clause to the search, answer the caller's rows of the filter.</summary>
+        /// <summary>The Excel and report exports, which append the exported columns' LinqValidProperties clause to the search, answer the caller's rows of the filter.</summary>
         [Test]
         public void ExportsListTheCallersRowsOfTheFilter()
         {

@@ -24,7 +24,7 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new object[] { "K2526", "P2526" }, new object[] { (string)rows.Single()["NfDanfeChave"], (string)rows.Single()["ProtocoloAutorizacao"] });
         }
 
-        /// <summary>Issue 62 item 4: the signed XML's metadata describes its column, and its Excel export (it is no table: no rows) answers that column's caption.</summary>
+        /// <summary>The signed XML's metadata describes its column, and its Excel export (it is no table: no rows) answers that column's caption.</summary>
         [Test]
         public void SignedXmlHasItsMetadataAndItsExport()
         {

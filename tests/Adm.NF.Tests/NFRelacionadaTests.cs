@@ -23,7 +23,7 @@ namespace Adm.NF.Tests
             {
                 var nota = db.LNF_NOTA_FISCAL_SAIDA.Add(new LNF_NOTA_FISCAL_SAIDA { ID_BELTARO = 1, ID_PFJ_EMISSOR = 10, ID_PFJ_DESTINATARIO = 20, NF_NUMERO = 950, NF_SERIE = "2", DATA_EMISSAO = new DateTime(2024, 6, 3) });
                 db.SaveChanges();
-                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, COD_ITEM_FISCAL = "CALCA-NF5", DESC_ITEM_FISCAL = "Calca", GTIN = "7890000000017", QTDE_ITEM = 3, VALOR_ITEM_ORIGINAL = 150m, VALOR_ITEM = 45m, VALOR_DESCONTO_ITEM = 5m });
+                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, COD_ITEM_FISCAL = "CALCA-REL", DESC_ITEM_FISCAL = "Calca", GTIN = "7890000000017", QTDE_ITEM = 3, VALOR_ITEM_ORIGINAL = 150m, VALOR_ITEM = 45m, VALOR_DESCONTO_ITEM = 5m });
                 db.SaveChanges();
                 _item = item.ID_NOTA_FISCAL_ITEM_SAIDA;
             }
@@ -35,7 +35,7 @@ namespace Adm.NF.Tests
             using (var service = new NFRelacionadaDomainService(Program.Headers()))
             {
                 var nota = service.GetLnfNotaFiscalByKey(_item);
-                Assert.AreEqual("CALCA-NF5", nota.CodItemFiscal);
+                Assert.AreEqual("CALCA-REL", nota.CodItemFiscal);
                 nota.FillDetails(service, null, null, new[] { "LnfNotaFiscalItem" });
                 var row = nota.LnfNotaFiscalItemList.Single();
                 Assert.AreEqual(new object[] { "7890000000017", 3m, 3m, 150m, 45m, 5m }, new object[] { row.Gtin, row.QtdeItem, row.QtdeItemContra, row.ValorItemOriginal, row.ValorItemUnitario, row.ValorDescontoItem });
@@ -48,7 +48,7 @@ namespace Adm.NF.Tests
             var items = Program.Get("BeltaroAdmNfNFRelacionada/GetLnfNotaFiscalItem");
             Assert.AreEqual("Calca", (string)items.Single(r => (string)r["Gtin"] == "7890000000017")["DescItemFiscal"]);
             var notas = Program.Get("BeltaroAdmNfNFRelacionadaOData/LnfNotaFiscal");
-            Assert.AreEqual("CALCA-NF5", (string)notas.Single(r => (long)r["Id"] == _item)["CodItemFiscal"]);
+            Assert.AreEqual("CALCA-REL", (string)notas.Single(r => (long)r["Id"] == _item)["CodItemFiscal"]);
         }
 
         [Test]

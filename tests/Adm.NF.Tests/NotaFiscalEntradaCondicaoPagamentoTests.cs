@@ -61,7 +61,7 @@ namespace Adm.NF.Tests
             }
         }
 
-        /// <summary>Issue 63: the report export names the data source (interpolated) that the reports assembly holds, whose member gives the caller's invoices of the filter.</summary>
+        /// <summary>The report export names the data source (interpolated) that the reports assembly holds, whose member gives the caller's invoices of the filter.</summary>
         [Test]
         public void ReportExportGivesTheCallersInvoicesOfTheFilter()
         {

@@ -5,9 +5,9 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 84, helper D: the incoming invoice screen's save.</summary>
+    /// <summary>The incoming invoice screen's save.</summary>
     [TestFixture]
-    public class Issue84DTests
+    public class NotaFiscalEntradaSaveTests
     {
         /// <summary>A third-party invoice whose item carries an aggregated tax, saved twice without changes.</summary>
         [Test]

@@ -6,11 +6,11 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// Issue 88 (B): the incoming invoice's totals, as the invoice save recalculates them on each save
+    /// The incoming invoice's totals, as the invoice save recalculates them on each save
     /// (RegraNotaFiscalEntrada.CalculaValoresNotaFiscalEntrada, called by SalvarTotaisNotaFiscalEntrada).
     /// </summary>
     [TestFixture]
-    public class Issue88BTests
+    public class NotaFiscalEntradaTotalsTests
     {
         private static LNF_NOTA_FISCAL_ENTRADA Nota(bool propria, decimal agregado, decimal? ipi) =>
             new LNF_NOTA_FISCAL_ENTRADA

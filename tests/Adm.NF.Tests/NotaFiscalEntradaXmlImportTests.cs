@@ -9,11 +9,11 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 88, helper A: the incoming invoice XML import (RegraNotaFiscalEntrada.ToLNF_NOTA_FISCAL_ENTRADA) reads
+    /// <summary>The incoming invoice XML import (RegraNotaFiscalEntrada.ToLNF_NOTA_FISCAL_ENTRADA) reads
     /// a Simples Nacional item's ICMS by its CSOSN, and links an item to every new addition item of its import declaration.
     /// The steps are private pieces of the import, called here as the import calls them.</summary>
     [TestFixture]
-    public class Issue88ATests
+    public class NotaFiscalEntradaXmlImportTests
     {
         private static object Step(RegraNotaFiscalEntrada regra, string name, params object[] args)
         {

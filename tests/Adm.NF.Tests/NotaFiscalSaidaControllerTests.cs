@@ -70,7 +70,7 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new object[] { 2525L, "25", 250m }, new object[] { (long)row["NfNumero"], (string)row["NfSerie"], (decimal)row["ValorTotalNf"] });
         }
 
-        /// <summary>Issue 62 item 2: the exports sorted on IdParcela, IdNotaFiscalItemRelacionada and Check list tenant 1's rows of the filter.</summary>
+        /// <summary>The exports sorted on IdParcela, IdNotaFiscalItemRelacionada and Check list tenant 1's rows of the filter.</summary>
         [Test]
         public void ExportsSortedOnTheViewsKeysListTheCallersRowsOfTheFilter()
         {
@@ -82,7 +82,7 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new[] { _item.ToString() }, Excel("BeltaroAdmNfNFRelacionada/GetLnfNotaFiscalItemToExcel", "LNF_NOTA_FISCAL_ITEM_SAIDA.COD_ITEM_FISCAL", "IS6A", "{\"IdNotaFiscalItem\":\"Item\"}"));
         }
 
-        /// <summary>Issue 62 item 3: the related invoices' exports list tenant 1's related invoice of the filter with the outgoing or incoming invoice of its items.</summary>
+        /// <summary>The related invoices' exports list tenant 1's related invoice of the filter with the outgoing or incoming invoice of its items.</summary>
         [Test]
         public void RelatedInvoiceExportsListTheInvoiceOfTheirItems()
         {
@@ -90,7 +90,7 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new[] { "R6A|" + _entrada }, Excel("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaToExcel", "LNF_NOTA_FISCAL_RELACIONADA.NUMERO_NF", "R6A", "[NumeroNf:Numero],[IdNotaFiscalEntrada:Nota]"));
         }
 
-        /// <summary>Issue 62 item 5: the items' operation/purpose look-up lists the purposes, and those of its search.</summary>
+        /// <summary>The items' operation/purpose look-up lists the purposes, and those of its search.</summary>
         [Test]
         public void ItemPurposeLookUpListsThePurposesOfItsSearch()
         {

@@ -7,11 +7,11 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// Issue 88 (F): the outgoing invoice's totals (RegraNotaFiscalSaida.CalculaValoresNotaFiscalSaida, which the invoice
+    /// The outgoing invoice's totals (RegraNotaFiscalSaida.CalculaValoresNotaFiscalSaida, which the invoice
     /// creation and the totals save run) on an invoice built in memory.
     /// </summary>
     [TestFixture]
-    public class Issue88FTests
+    public class NotaFiscalSaidaTotalsTests
     {
         [Test]
         public void FreightIsSharedByTheItemsValuesWhenAnItemCarriesASurcharge()

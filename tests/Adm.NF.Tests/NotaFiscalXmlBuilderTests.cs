@@ -11,11 +11,11 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// Issue 88 (C): the invoice XML's builders, called as the invoice XML (Rules.NotaFiscal.Xml) calls them: no route
+    /// The invoice XML's builders, called as the invoice XML (Rules.NotaFiscal.Xml) calls them: no route
     /// reaches them with plain rows, since the invoice's full read stops at SQLite's missing APPLY joins.
     /// </summary>
     [TestFixture]
-    public class Issue88CTests
+    public class NotaFiscalXmlBuilderTests
     {
         private static readonly XNamespace Ns = "http://www.portalfiscal.inf.br/nfe";
 

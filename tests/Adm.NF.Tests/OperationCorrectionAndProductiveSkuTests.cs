@@ -10,11 +10,11 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// Issue 86 (B): the receiving monitor's operation correction votes each invoice's operation among its own corrected
+    /// The receiving monitor's operation correction votes each invoice's operation among its own corrected
     /// items, and the invoice screens' single productive SKU reads the fiscal SKU id from its query, not a row count.
     /// </summary>
     [TestFixture]
-    public class Issue86BTests
+    public class OperationCorrectionAndProductiveSkuTests
     {
         private long _notaA, _notaB, _notaOutro;
         private long[] _itensA, _itensOutro;

@@ -15,7 +15,7 @@ namespace Adm.NF.Tests
     /// the payment term's lists, which a new term starts with empty.
     /// </summary>
     [TestFixture]
-    public class Issue86ETests
+    public class ReadUncommittedAndPaymentTermTests
     {
         private static long ReadUncommitted(System.Data.Common.DbConnection connection)
         {

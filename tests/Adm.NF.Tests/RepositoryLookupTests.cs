@@ -13,7 +13,7 @@ namespace Adm.NF.Tests
     /// open, and the address of a person whose text equals another person's address.
     /// </summary>
     [TestFixture]
-    public class Issue88ETests
+    public class RepositoryLookupTests
     {
         [Test]
         public void TheOutgoingInvoicesOfServicesLeaveTheCallersTransactionToCommit()

@@ -5,9 +5,9 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 84 (F): the entity checks that the services run before their own writes and reads.</summary>
+    /// <summary>The entity checks that the services run before their own writes and reads.</summary>
     [TestFixture]
-    public class Issue84FTests
+    public class SaidaSaldoAuthorizationTests
     {
         /// <summary>rui has no right on Adm.NF: the outgoing invoice's coupon references, item notes and item splits refuse him, and let ana in.</summary>
         [Test]

@@ -14,7 +14,7 @@ namespace Adm.NF.Tests
     /// fixed payment term that names only its second fixed day.
     /// </summary>
     [TestFixture]
-    public class Issue88DTests
+    public class SeriesNumberAndFixedTermTests
     {
         /// <summary>A branch of the tenant with one series of its own (last number <paramref name="numero"/>); the ids of the series and the branch.</summary>
         private static (int serie, int filial) InsertSeries(int tenant, string codigo, long numero)

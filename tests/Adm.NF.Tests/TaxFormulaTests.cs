@@ -8,12 +8,12 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// Issue 86 (F): the tax formula evaluator (CalculaOperacao.CalculaExpressao) on plain formulas, and the tax base and value
+    /// The tax formula evaluator (CalculaOperacao.CalculaExpressao) on plain formulas, and the tax base and value
     /// that BaseImposto and the calculator compute from formula items. Results are whole numbers, so they do not depend on the
     /// culture's decimal separator.
     /// </summary>
     [TestFixture]
-    public class Issue86FTests
+    public class TaxFormulaTests
     {
         /// <summary>The formula's value, or the exception's type name; evaluated on its own thread so endless recursion fails the case.</summary>
         private static string Evaluate(string formula)

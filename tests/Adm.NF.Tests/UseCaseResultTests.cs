@@ -8,9 +8,9 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 84 (B): the Adm.NF use cases' batch and send results.</summary>
+    /// <summary>The Adm.NF use cases' batch and send results.</summary>
     [TestFixture]
-    public class Issue84BTests
+    public class UseCaseResultTests
     {
         private static JObject Post(string path, JObject body)
         {

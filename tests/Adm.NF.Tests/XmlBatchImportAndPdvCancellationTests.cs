@@ -9,10 +9,10 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>Issue 84, helper A: the incoming invoice process's batch XML import (038 Processos/EntradaDeNota) through the
+    /// <summary>The incoming invoice process's batch XML import (038 Processos/EntradaDeNota) through the
     /// receipt monitor's CarregarXMLUX.</summary>
     [TestFixture]
-    public class Issue84ATests
+    public class XmlBatchImportAndPdvCancellationTests
     {
         private static string Nota(string emit, string dest, string ufDest, string nNF) =>
             "<NFe><infNFe Id=\"NFe" + nNF + "\"><ide><mod>55</mod><serie>1</serie><nNF>" + nNF + "</nNF><dhEmi>2024-03-15T10:00:00-03:00</dhEmi></ide>" +

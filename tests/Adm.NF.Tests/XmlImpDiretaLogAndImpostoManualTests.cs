@@ -8,7 +8,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>The XML import log's deletes (one entry by its id, every entry of an import) and the manual tax rule's look-up by its description.</summary>
     [TestFixture]
-    public class Issue84CTests
+    public class XmlImpDiretaLogAndImpostoManualTests
     {
         private static long InsertImportWithLogs(int nfNumero, params string[] mensagens)
         {
