@@ -7,7 +7,7 @@ namespace Adm.Regra.Federado.Tests
 {
     /// <summary>The rule groupers' row counts ask the same query permission as their listings.</summary>
     [TestFixture]
-    public class Issue86CTests
+    public class GroupingCountPermissionTests
     {
         [Test]
         public void TheBranchGroupingCountAnswersAUserWithTheModulesPermission()

@@ -8,9 +8,9 @@ using NUnit.Framework;
 
 namespace Adm.Regra.Federado.Tests
 {
-    /// <summary>Issue 88: the keys that the federated context gives new CFOP rules and new fiscal classifications.</summary>
+    /// <summary>The keys that the federated context gives new CFOP rules and new fiscal classifications.</summary>
     [TestFixture]
-    public class Issue88GTests
+    public class KeyGenerationTests
     {
         [Test]
         public void TwoNewCfopRulesSavedTogetherGetTheNextTwoKeys()

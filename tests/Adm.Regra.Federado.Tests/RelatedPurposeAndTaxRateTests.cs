@@ -16,9 +16,9 @@ using NUnit.Framework;
 
 namespace Adm.Regra.Federado.Tests
 {
-    /// <summary>Issue 86: the related purpose of an operation purpose, the rate value of a tax rule and the IBPT rates file.</summary>
+    /// <summary>The related purpose of an operation purpose, the rate value of a tax rule and the IBPT rates file.</summary>
     [TestFixture]
-    public class Issue86DTests
+    public class RelatedPurposeAndTaxRateTests
     {
         [Test]
         public void ARelatedPurposeIsSavedWithThePurposeChosenInItsLookup()
