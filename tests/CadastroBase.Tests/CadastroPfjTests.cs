@@ -95,7 +95,7 @@ namespace CadastroBase.Tests
             Assert.IsEmpty(codes("GetTbcFornecedorByEntitySearchNoAssociations", "[{\"Field\":\"TBC_PFJ.TBC_FORNECEDOR_LISTA.LX_TIPO_FRETE\",\"Value\":\"\"}]"));
         }
 
-        /// <summary>The branch and supplier Excel exports count and read the branch's result centre and the supplier's filter group (issue 62 item 3).</summary>
+        /// <summary>The branch and supplier Excel exports count and read the branch's result centre and the supplier's filter group.</summary>
         [Test]
         public void CadastroPfjExcelExportsGiveTheBranchesCentreAndTheSuppliersGroup()
         {
@@ -131,7 +131,7 @@ namespace CadastroBase.Tests
                 Assert.AreEqual("Transportes Rio Ltda", db.TBC_PFJ.ToList().Single(p => p.CODIGO_PFJ.Trim() == "P31").RAZAO_SOCIAL_NOME_COMPLETO);
         }
 
-        /// <summary>A new hub-fiscal branch that is not an accounting head and names head 0 (none) is refused, not saved without its head (issue 74).</summary>
+        /// <summary>A new hub-fiscal branch that is not an accounting head and names head 0 (none) is refused, not saved without its head.</summary>
         [Test]
         public void CadastroPfjRefusesANewHubBranchWithoutItsAccountingHead()
         {

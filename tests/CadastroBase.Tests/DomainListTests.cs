@@ -4,7 +4,7 @@ using Beltaro.CadastroBase.BV.Domains;
 namespace CadastroBase.Tests
 {
     /// <summary>
-    /// The module's domain lists that the first commit names (issue 39). No route of any part serves this module's
+    /// The module's domain lists that the first commit names. No route of any part serves this module's
     /// DomainHelper, so the lists are read in-process, as the all-lists call of the module reads them.
     /// </summary>
     [TestFixture]
