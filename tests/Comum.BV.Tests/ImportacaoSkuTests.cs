@@ -14,7 +14,7 @@ namespace Comum.BV.Tests
 {
     /// <summary>The label import of Beltaro.Comum.BV (ImportacaoSKU), through its Web API controller in the running program.</summary>
     [TestFixture]
-    public class Issue88GTests
+    public class ImportacaoSkuTests
     {
         private const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Comum.BV#BeltaroComumBVImportacaoArquivo#*\",\"operations\":[\"*\"]}]}]}";
