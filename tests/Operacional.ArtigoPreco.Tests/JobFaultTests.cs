@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Operacional.ArtigoPreco.Tests
 {
-    /// <summary>Jobs that failed on good input (issue 41): the price-on-a-date actions over HTTP, as ana.</summary>
+    /// <summary>Jobs that failed on good input: the price-on-a-date actions over HTTP, as ana.</summary>
     [TestFixture]
     public class JobFaultTests
     {

@@ -12,9 +12,9 @@ using NUnit.Framework;
 
 namespace Operacional.ArtigoPreco.Tests
 {
-    /// <summary>Issue 88 (H): the kit price split over packs, the reload of a staged price change after its procedure, and the discount-limit import for several networks.</summary>
+    /// <summary>The kit price split over packs, the reload of a staged price change after its procedure, and the discount-limit import for several networks.</summary>
     [TestFixture]
-    public class Issue88HTests
+    public class RemarcacaoLimiteDescontoTests
     {
         /// <summary>A kit of 100.00 whose three components cost 10.00 each and come in packs of 2: each pack unit gets 16.67, 0.02 too much in all, so the first one gives 0.01 back per unit and the packs add up to the kit's 100.00.</summary>
         [Test]
