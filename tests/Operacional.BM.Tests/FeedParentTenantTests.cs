@@ -12,12 +12,12 @@ using NUnit.Framework;
 namespace Operacional.BM.Tests
 {
     /// <summary>
-    /// Issue 90 (A): sets of the operational model whose rows have no tenant column of their own, read through the feed by
+    /// Sets of the operational model whose rows have no tenant column of their own, read through the feed by
     /// ana (tenant 1) and bia (tenant 2), users of no economic group or branch, over one row of each tenant in each set:
     /// each sees only the row whose parent is of its tenant.
     /// </summary>
     [TestFixture]
-    public class Issue90ATests
+    public class FeedParentTenantTests
     {
         private const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.BM#FeedOperacionalBM#*\",\"operations\":[\"*\"]}]}," +

@@ -10,9 +10,9 @@ using NUnit.Framework;
 
 namespace Operacional.BM.Tests
 {
-    /// <summary>Issue 90 (H, I): the feed's views answer each row of the view, not copies of the first row that shares its id.</summary>
+    /// <summary>The feed's views answer each row of the view, not copies of the first row that shares its id.</summary>
     [TestFixture]
-    public class Issue90HTests
+    public class FeedViewRowsTests
     {
         private SiteHost host;
 

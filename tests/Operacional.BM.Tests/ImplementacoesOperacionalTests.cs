@@ -13,7 +13,7 @@ namespace Operacional.BM.Tests
     /// time (ImplementationHelper&lt;IOperacional&gt;) to copy an operational payment condition.
     /// </summary>
     [TestFixture]
-    public class ImplementacoesOperacionalOps5Tests
+    public class ImplementacoesOperacionalTests
     {
         private SiteHost host;
 
