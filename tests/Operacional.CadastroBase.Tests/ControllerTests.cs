@@ -97,7 +97,7 @@ namespace Operacional.CadastroBase.Tests
 
         private const string GruposSearch = "[{\"Field\":\"DescGrupoEconomico\",\"Operator\":\"in\",\"Value\":[\"Grupo Tres\",\"Grupo Outro\"]}]";
 
-        /// <summary>The Excel export sorts on the group's IdGpeconCadastro (issue 62 item 2).</summary>
+        /// <summary>The Excel export sorts on the group's IdGpeconCadastro.</summary>
         [Test]
         public void GrupoEconomicoExcelExportGivesTheCallersGroupsOfTheSearch()
         {
@@ -105,7 +105,7 @@ namespace Operacional.CadastroBase.Tests
             Assert.AreEqual(new[] { "Codigo|Grupo", "3|Grupo Tres" }, rows.Select(r => string.Join("|", r)).ToArray());
         }
 
-        /// <summary>The module's reports assembly holds the group report's data source (issue 63 items 1, 2).</summary>
+        /// <summary>The module's reports assembly holds the group report's data source.</summary>
         [Test]
         public void GrupoEconomicoReportGivesTheCallersGroupsOfTheSearch()
         {
@@ -165,7 +165,7 @@ namespace Operacional.CadastroBase.Tests
             Assert.AreEqual("Loja Centro", (string)row["DescLoja"]);
         }
 
-        /// <summary>The result export finds its metadata (issue 62 item 4); the first commit's result query lists no rows.</summary>
+        /// <summary>The result export finds its metadata; the first commit's result query lists no rows.</summary>
         [Test]
         public void VendedorResultExcelExportAnswersAnEmptySheet()
         {
@@ -173,7 +173,7 @@ namespace Operacional.CadastroBase.Tests
             Assert.IsEmpty(rows.Skip(1));
         }
 
-        /// <summary>Without an entity name the metadata lists every entity of the service, as its comment says (issue 74).</summary>
+        /// <summary>Without an entity name the metadata lists every entity of the service, as its comment says.</summary>
         [Test]
         public void VendedorMetaDataWithoutAnEntityNameListsAllEntities()
         {
