@@ -8,11 +8,11 @@ using static Operacional.Compra.Tests.Program;
 namespace Operacional.Compra.Tests
 {
     /// <summary>
-    /// Issue 90 helper J: the order screens' log counts and the order-status count ask the query permission of their
+    /// The order screens' log counts and the order-status count ask the query permission of their
     /// paged query, as the assortment counts do.
     /// </summary>
     [TestFixture]
-    public class Issue90JTests
+    public class CountingPermissionTests
     {
         [Test]
         public void LogAndStatusCountsAskTheQueryPermission()

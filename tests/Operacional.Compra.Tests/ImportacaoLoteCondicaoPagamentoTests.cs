@@ -16,12 +16,12 @@ using static Operacional.Compra.Tests.Program;
 namespace Operacional.Compra.Tests
 {
     /// <summary>
-    /// Issue 90 helper D: the purchase files' imports on short rows, the payment terms a branch's lookups and the batch
+    /// The purchase files' imports on short rows, the payment terms a branch's lookups and the batch
     /// run offer, and the assortment counts' authorization. Two payment terms of branch 10 are added (one only for supplier
     /// 90, activated first; one for any supplier, activated later) and removed afterwards with the batch rows the imports add.
     /// </summary>
     [TestFixture]
-    public class Issue90DTests
+    public class ImportacaoLoteCondicaoPagamentoTests
     {
         private int ultimoLote, porFornecedor, geral;
 

@@ -12,7 +12,7 @@ using static Operacional.Compra.Tests.Program;
 namespace Operacional.Compra.Tests
 {
     /// <summary>
-    /// The order screens' file imports (issue 15) through their controllers as ana: the order screen's item import into an order
+    /// The order screens' file imports through their controllers as ana: the order screen's item import into an order
     /// of its own, and the order-products screen's batch import and batch run. The rows they insert and the seeded batches' states
     /// are put back afterwards, so the other fixtures see the seed as it was.
     /// </summary>

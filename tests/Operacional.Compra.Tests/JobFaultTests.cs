@@ -8,7 +8,7 @@ using NUnit.Framework;
 
 namespace Operacional.Compra.Tests
 {
-    /// <summary>Jobs that failed on good input (issue 41): the order query searched on a table-prefixed field, as ana.</summary>
+    /// <summary>Jobs that failed on good input: the order query searched on a table-prefixed field, as ana.</summary>
     [TestFixture]
     public class JobFaultTests
     {

@@ -9,9 +9,9 @@ using static Operacional.Compra.Tests.Program;
 
 namespace Operacional.Compra.Tests
 {
-    /// <summary>Issue 90 (C): the instalments of payment terms (simulated for a purchase order, projected on the cash flow) and the product history of a SKU with no product row, as ana (tenant 1).</summary>
+    /// <summary>The instalments of payment terms (simulated for a purchase order, projected on the cash flow) and the product history of a SKU with no product row, as ana (tenant 1).</summary>
     [TestFixture]
-    public class Issue90CTests
+    public class ParcelasCondicaoPagamentoTests
     {
         private static int terms;
 
