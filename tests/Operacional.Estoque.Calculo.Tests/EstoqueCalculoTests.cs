@@ -108,7 +108,7 @@ namespace Operacional.Estoque.Calculo.Tests
             Assert.AreEqual(new[] { failedRun }, rows.Select(r => (long)r["IdEtlProcessoCalculaEstoque"]).ToArray());
         }
 
-        /// <summary>The module's reports assembly holds the runs report's data source (issue 63 items 1, 2).</summary>
+        /// <summary>The module's reports assembly holds the runs report's data source.</summary>
         [Test]
         public void ViewControllerReportGivesTheTenantsRunsOfTheSearch()
         {

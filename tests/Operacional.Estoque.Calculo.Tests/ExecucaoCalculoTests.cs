@@ -14,12 +14,12 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Calculo.Tests
 {
     /// <summary>
-    /// Issue 92 (helper E): the stock calculation feed of a running program, as a tenant-1 user: store 301 sold SKU 101
+    /// The stock calculation feed of a running program, as a tenant-1 user: store 301 sold SKU 101
     /// on two days, stores 302 and 303 on a third day; store 300, of another economic group, was registered first. The
     /// calculation service's store pages are called in-process.
     /// </summary>
     [TestFixture]
-    public class Issue92ETests
+    public class ExecucaoCalculoTests
     {
         private const string Users = "{\"users\":[{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.Calculo.BV#*\",\"operations\":[\"*\"]}]}," +
             "{\"login\":\"rui\",\"password\":\"pw3\",\"idBeltaro\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
@@ -101,7 +101,7 @@ namespace Operacional.Estoque.Calculo.Tests
 
         /// <summary>
         /// A day group that fails while linking its sales (after its slip line was written) leaves neither slip nor line, while
-        /// the other day is kept; the next run posts that day once (issue 92, RomaneioBLL lines 143-146).
+        /// the other day is kept; the next run posts that day once (RomaneioBLL lines 143-146).
         /// </summary>
         [Test]
         public void AFailedDayGroupIsUndoneAndTheNextRunCountsItOnce()
@@ -126,7 +126,7 @@ namespace Operacional.Estoque.Calculo.Tests
 
         /// <summary>
         /// A saved run of store 302 resumed by its key alone calculates store 302's sales only, not those of every store
-        /// (issue 92, RomaneioBLL lines 93-95).
+        /// (RomaneioBLL lines 93-95).
         /// </summary>
         [Test]
         public void AResumedRunCalculatesTheStoreOfItsRecord()
@@ -153,7 +153,7 @@ namespace Operacional.Estoque.Calculo.Tests
 
         /// <summary>
         /// The store pages of the calculation service filter on the excluded group field before they page: the first page of
-        /// group 1 is store 301, not the empty remainder of a page that held store 300 (issue 92, EstoqueCalculoDomainService.6
+        /// group 1 is store 301, not the empty remainder of a page that held store 300 (EstoqueCalculoDomainService.6
         /// lines 206-210).
         /// </summary>
         [Test]
@@ -169,7 +169,7 @@ namespace Operacional.Estoque.Calculo.Tests
 
         /// <summary>
         /// The runs view's controller and feed answer a user with the module's permission and refuse a request without
-        /// credentials and a user without the permission (issue 92, BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorizeAttribute).
+        /// credentials and a user without the permission (BeltaroOperacionalEstoqueCalculoEstoqueViewControllerAuthorizeAttribute).
         /// </summary>
         [TestCase("BeltaroOperacionalEstoqueCalculoEstoqueView/GetLjEtlProcessoCalculaEstoque")]
         [TestCase("BeltaroOperacionalEstoqueCalculoEstoqueViewOData/LjEtlProcessoCalculaEstoque")]
