@@ -142,7 +142,7 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void SlipExportAnswersTheSearchedSlipOfTheCallersTenant()
         {
-            // The export appends its column clause (LinqValidProperties) to the search (issue 62 item 1).
+            // The export appends its column clause (LinqValidProperties) to the search.
             NewSlip(76); NewSlip(77); Program.OtherTenantSlip(76);
             var rows = Exports.ExcelRows(Exports.Post(Program.Host, Prefix + "/GetStkRomaneioToExcel", "ana", "pw1", Condition("STK_ROMANEIO.NUMERO_ROMANEIO", "==", 76), "", "[NumeroRomaneio:Numero],[NomeFilial:]"));
             Assert.AreEqual(new[] { "Numero", "Filial" }, rows[0]);
@@ -152,7 +152,7 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void CountLineExportAnswersTheSearchedSlipsLinesWithTheSlipQuantity()
         {
-            // The line's slip quantity is joined, not read as a first row in the projection (issue 62 item 3).
+            // The line's slip quantity is joined, not read as a first row in the projection.
             long idRomaneio = NewSlip(78);
             CountLine(idRomaneio); CountLine(NewSlip(79));
             var rows = Exports.ExcelRows(Exports.Post(Program.Host, Prefix + "/GetStkRomaneioConferenciaToExcel", "ana", "pw1", Condition("STK_ROMANEIO_CONFERENCIA.ID_STK_ROMANEIO", "in", new[] { idRomaneio, Program.OtherTenantSlip(78) }), "", "[CodSku:],[QuantidadeRomaneio:],[Diferenca:]"));
@@ -162,7 +162,7 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void SlipReportDataSourceGivesTheSearchedSlipOfTheCallersTenant()
         {
-            // The report's data source, which no part held (issue 63 item 2), called as the .trdx calls it.
+            // The report's data source, which no part held, called as the .trdx calls it.
             NewSlip(82); NewSlip(83); Program.OtherTenantSlip(82);
             var rows = Exports.ReportRows(Program.Host, Prefix + "/GetStkRomaneioToReportXml", "ana", "pw1", "Romaneios", Condition("STK_ROMANEIO.NUMERO_ROMANEIO", "==", 82), "", "[NumeroRomaneio:],[NomeFilial:]", "", "false");
             Assert.AreEqual((82, "Filial Centro"), rows.Cast<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio>().Select(r => (r.NumeroRomaneio, r.NomeFilial)).Single());

@@ -16,11 +16,11 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Issue 92 (C): the confirmation of point-of-sale sales of consigned stock, and the consigned stock balance (EstoqueConsignado)
+    /// The confirmation of point-of-sale sales of consigned stock, and the consigned stock balance (EstoqueConsignado)
     /// of a slip (invoice 9201) sent on consignment yesterday with 11 units of SKU A, 4 of SKU B and 12 of SKU D; SKU C was never sent.
     /// </summary>
     [TestFixture]
-    public class Issue92CTests
+    public class EstoqueVendaConsignadaTests
     {
         private int filial, skuA, skuB, skuC, skuD;
 

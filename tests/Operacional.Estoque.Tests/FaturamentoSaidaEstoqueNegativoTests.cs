@@ -10,11 +10,11 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Issue 92 (B): the outgoing invoice slip's stock check (StkRomaneio.48) looks up the balance of a new item's SKU too, and
+    /// The outgoing invoice slip's stock check (StkRomaneio.48) looks up the balance of a new item's SKU too, and
     /// its message (RomaneioNfSaida.bv) names each warehouse's own item.
     /// </summary>
     [TestFixture]
-    public class Issue92BTests
+    public class FaturamentoSaidaEstoqueNegativoTests
     {
         private const string Prefix = "BeltaroOperacionalEstoqueRomaneioNfSaida";
 

@@ -9,10 +9,10 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Issue 92: the invoice request of a slip whose invoice data has no carrier (a shipment without freight) is built.
+    /// The invoice request of a slip whose invoice data has no carrier (a shipment without freight) is built.
     /// </summary>
     [TestFixture]
-    public class Issue92ATests
+    public class FaturamentoSemTransportadoraTests
     {
         [Test]
         public void InvoiceOfASlipWithoutCarrierReachesItsItems()

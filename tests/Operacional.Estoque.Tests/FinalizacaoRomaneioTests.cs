@@ -10,12 +10,12 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Issue 92 (D), through the running program as ana: finishing count lines of which only one is in analysis, the count
+    /// Through the running program as ana: finishing count lines of which only one is in analysis, the count
     /// lines of a purchase order with two SKUs, confirming a slip whose incoming invoice can't be updated, the grouped
     /// invoicing of a slip already finished, and the kardex query sent as a GET with its paging in the query string.
     /// </summary>
     [TestFixture]
-    public class Issue92DTests
+    public class FinalizacaoRomaneioTests
     {
         private static readonly DateTime Day = new DateTime(2024, 5, 14);
 

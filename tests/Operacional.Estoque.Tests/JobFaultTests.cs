@@ -10,7 +10,7 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Jobs that failed on good input (issue 42): a pending slip (95) whose invoice (number 4567, to a final consumer) is
+    /// Jobs that failed on good input: a pending slip (95) whose invoice (number 4567, to a final consumer) is
     /// addressed to a party of its own, read and saved back by the outgoing invoice slip screen, and found by the
     /// outgoing slip lookup.
     /// </summary>

@@ -52,7 +52,7 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void LogAndReturnLinkExportsAnswerTheSearchedRowsInTheirKeysOrder()
         {
-            // The exports sort on the log's and the link's keys, which the built composition views carry now (issue 62 item 2).
+            // The exports sort on the log's and the link's keys, which the built composition views carry now.
             long outro = Program.OtherTenantSlip(84), slip;
             int[] logs; long[] links;
             using (var db = new BeltaroOperacional())

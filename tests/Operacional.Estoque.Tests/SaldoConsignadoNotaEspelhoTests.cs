@@ -9,9 +9,9 @@ using NUnit.Framework;
 
 namespace Operacional.Estoque.Tests
 {
-    /// <summary>Issue 90 (E): the consigned stock balance of a SKU sent on several items, and the removal of a mirror invoice that has bills with instalments.</summary>
+    /// <summary>The consigned stock balance of a SKU sent on several items, and the removal of a mirror invoice that has bills with instalments.</summary>
     [TestFixture]
-    public class Issue90ETests
+    public class SaldoConsignadoNotaEspelhoTests
     {
         /// <summary>SKU 7 goes out on two slip items; only the second has a request (2 units): the SKU is listed with 2, not left out.</summary>
         [Test]
