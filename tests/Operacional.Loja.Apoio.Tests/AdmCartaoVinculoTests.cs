@@ -7,12 +7,12 @@ using NUnit.Framework;
 
 namespace Operacional.Loja.Apoio.Tests
 {
-    /// <summary>Issue 94 (helper B): the card link screen's count of the sales that use a card administrator, through its route as ana (tenant 1).</summary>
+    /// <summary>The card link screen's count of the sales that use a card administrator, through its route as ana (tenant 1).</summary>
     [TestFixture]
-    public class Issue94BTests
+    public class AdmCartaoVinculoTests
     {
         /// <summary>
-        /// An administrator without a network/flag row (an unknown id) counts 0 instead of an error (issue 94, the mend of
+        /// An administrator without a network/flag row (an unknown id) counts 0 instead of an error (the mend of
         /// BeltaroOperacionalLojaApoioAdmCartaoVinculoController.cs); VISA, linked to R1/VI, still counts the payment carrying
         /// its id and the one carrying only R1/VI, of ana's group alone.
         /// </summary>

@@ -4,13 +4,13 @@ using BV = Beltaro.Operacional.Loja.Apoio.BV;
 
 namespace Operacional.Loja.Apoio.Tests
 {
-    /// <summary>Issue 92 (helper E): the purchase payment-condition screen's domain service in-process, as ana, on the module's setup.</summary>
+    /// <summary>The purchase payment-condition screen's domain service in-process, as ana, on the module's setup.</summary>
     [TestFixture]
-    public class Issue92ETests
+    public class PagedQueryTests
     {
         /// <summary>
         /// The paged query of the store's purchase payment conditions answers the page asked for: the setup's one filter row
-        /// on the first page, none past it (issue 92, CadastroCondicaoPagamentoCompraDomainService lines 1312-1353).
+        /// on the first page, none past it (CadastroCondicaoPagamentoCompraDomainService lines 1312-1353).
         /// </summary>
         [Test]
         public void CadastroCondicaoPagamentoCompraPagesTheFilters()

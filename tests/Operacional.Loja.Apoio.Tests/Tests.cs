@@ -114,7 +114,7 @@ namespace Operacional.Loja.Apoio.Tests
         }
 
         /// <summary>
-        /// The economic-group sales operation screen's metadata names its store rows (issue 62 item 4), and their Excel export
+        /// The economic-group sales operation screen's metadata names its store rows, and their Excel export
         /// lists the searched rows of the caller's tenant (a row of the same tenant under the limit and one of tenant 2 left out).
         /// </summary>
         [Test]
@@ -141,7 +141,7 @@ namespace Operacional.Loja.Apoio.Tests
             }
         }
 
-        /// <summary>The ECFs' report (issue 63): the module's reports assembly feeds it the searched ECFs of the caller's tenant (ECF003 of the same tenant and tenant 2's ECF002 left out).</summary>
+        /// <summary>The ECFs' report: the module's reports assembly feeds it the searched ECFs of the caller's tenant (ECF003 of the same tenant and tenant 2's ECF002 left out).</summary>
         [Test]
         public void EcfReportListsTheSearchedEcfs()
         {
