@@ -436,8 +436,8 @@ namespace Operacional.Loja.Caixa.Tests
         }
 
         /// <summary>
-        /// ConferenciaCaixaLoja's Filtro exports, whose search carries the exported columns' LinqValidProperties clause (issue 62
-        /// item 1), read the screen's filter: the Excel row and the report's Filtro hold the searched store and day.
+        /// ConferenciaCaixaLoja's Filtro exports, whose search carries the exported columns' LinqValidProperties clause, read the
+        /// screen's filter: the Excel row and the report's Filtro hold the searched store and day.
         /// </summary>
         [Test]
         public void ConferenciaCaixaLojaFiltroExportsReadTheSearchedStoreAndDay()
@@ -450,7 +450,7 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new object[] { Program.Day1, Program.IdLoja }, new object[] { filtro.DataFinal, filtro.IdLoja });
         }
 
-        /// <summary>The exports that sort on a member of the views written since (issue 62 item 2) answer: the conference's cash entries and sale payments by their date, the operator statements by their description (the views' queries list no rows: the filter line and the captions, none).</summary>
+        /// <summary>The exports that sort on a member of the views written since answer: the conference's cash entries and sale payments by their date, the operator statements by their description (the views' queries list no rows: the filter line and the captions, none).</summary>
         [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetConferenciaCaixaLancamentoToExcel")]
         [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetConferenciaFiliaisAtendimentoToExcel")]
         [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador/GetExtratoChequesToExcel")]
@@ -460,7 +460,7 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "Periodo", "" }, Exports.ExcelRows(Exports.Post(Program.Host, path, "ana", "pw1", "[" + Period + "]", "Periodo", "[IdLoja]")).Select(r => string.Concat(r)).ToArray());
         }
 
-        /// <summary>The cash entries' report (issue 63): the module's reports assembly feeds it the searched entries of the caller's tenant (the same tenant's 20.5 and the other tenant's 99 left out).</summary>
+        /// <summary>The cash entries' report: the module's reports assembly feeds it the searched entries of the caller's tenant (the same tenant's 20.5 and the other tenant's 99 left out).</summary>
         [Test]
         public void LancamentoDeCaixaReportListsTheSearchedCashEntries()
         {

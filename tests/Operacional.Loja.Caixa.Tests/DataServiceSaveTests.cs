@@ -10,7 +10,7 @@ using NUnit.Framework;
 namespace Operacional.Loja.Caixa.Tests
 {
     /// <summary>
-    /// A save bundle's rows reach the cash screen's service linked by their keys (issue 39), through the program as ana.
+    /// A save bundle's rows reach the cash screen's service linked by their keys, through the program as ana.
     /// Inserts a day control (71) with its till session (710) on a day of its own, and removes them with what the save wrote.
     /// </summary>
     [TestFixture]

@@ -8,9 +8,9 @@ using NUnit.Framework;
 
 namespace Operacional.Loja.Caixa.Tests
 {
-    /// <summary>Issue 94 (C): the store cash check screen's filter (ConferenciaCaixaLoja Filtro) as ana (tenant 1) searches it.</summary>
+    /// <summary>The store cash check screen's filter (ConferenciaCaixaLoja Filtro) as ana (tenant 1) searches it.</summary>
     [TestFixture]
-    public class Issue94CTests
+    public class FiltroConferenciaCaixaLojaTests
     {
         /// <summary>
         /// Day2 has a check not yet posted of ana's store (tenant 1, group 1) and a posted check of the other tenant's store

@@ -9,7 +9,7 @@ using NUnit.Framework;
 namespace Operacional.Loja.Caixa.Tests
 {
     /// <summary>
-    /// Issue 42's Loja.Caixa jobs, served by the running program as ana (tenant 1): the cash-movement query's plain read,
+    /// Loja.Caixa jobs that failed on good input, served by the running program as ana (tenant 1): the cash-movement query's plain read,
     /// the day controls' checks and the cash deposit/transfer and shortage/surplus screens' movement lists (one movement
     /// line of tenant 1 from the branch's cash account, against the bank account, inserted here).
     /// </summary>
@@ -26,7 +26,7 @@ namespace Operacional.Loja.Caixa.Tests
                 fin.SaveChanges();
                 fin.FIN_CONTA_MOV.Add(new Fin.FIN_CONTA_MOV { ID_BELTARO = 1, ID_DOC_MOV_RESUMO = resumo.ID_DOC_MOV_RESUMO, ID_FILIAL_PFJ = 10, ID_CONTA_FINANCEIRA = fin.FIN_CONTA.Single(c => c.CONTA_FINANCEIRA == "1.01").ID_CONTA_FINANCEIRA,
                     ID_CONTA_DESPESA_RECEITA = fin.FIN_CONTA.Single(c => c.CONTA_FINANCEIRA == "1.02").ID_CONTA_FINANCEIRA, ID_OPERACAO = 1, ID_TIPO_VALOR = 1, ID_MOEDA_INDICADOR = 1,
-                    DATA_MOV = Program.Day1, HISTORICO = "Movimento da issue 42", CAMBIO_MOV = 1, DEBITO_MOV = 12, DEBITO_MOV_PADRAO = 12 });
+                    DATA_MOV = Program.Day1, HISTORICO = "Movimento de teste", CAMBIO_MOV = 1, DEBITO_MOV = 12, DEBITO_MOV_PADRAO = 12 });
                 fin.SaveChanges();
             }
         }
@@ -41,7 +41,7 @@ namespace Operacional.Loja.Caixa.Tests
             }
         }
 
-        /// <summary>Passes once the SQL stand-in runs DECLARE batches (helper a1's work): the query is one.</summary>
+        /// <summary>Passes once the SQL stand-in runs DECLARE batches: the query is one.</summary>
         [Test]
         public void ConsultaMovimentoCaixaLojaReadsTheCallersCashEntriesWithoutASearch()
         {
@@ -61,7 +61,7 @@ namespace Operacional.Loja.Caixa.Tests
         [Test]
         public void DepositoTransferenciaCaixaListsTheMovementsWithTheirAccounts()
         {
-            var row = Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento da issue 42");
+            var row = Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento de teste");
 
             Assert.AreEqual(new object[] { "Caixa Loja Centro", "Banco Itau", "Filial Centro", 12m, (short)3 },
                 new object[] { (string)row["DescContaOrigem"], (string)row["DescContaDestino"], (string)row["NomeFilial"], (decimal)row["DebitoMov"], (short)row["IdDocumentoTipoOrigem"] });
@@ -72,13 +72,13 @@ namespace Operacional.Loja.Caixa.Tests
         {
             var rows = Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixaOData/ContaMov")["value"];
 
-            Assert.AreEqual(12m, (decimal)rows.Single(r => (string)r["Historico"] == "Movimento da issue 42")["DebitoMov"]);
+            Assert.AreEqual(12m, (decimal)rows.Single(r => (string)r["Historico"] == "Movimento de teste")["DebitoMov"]);
         }
 
         [Test]
         public void QuebraSobraCaixaListsTheMovementsWithTheirAccounts()
         {
-            var row = Get("BeltaroOperacionalLojaCaixaQuebraSobraCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento da issue 42");
+            var row = Get("BeltaroOperacionalLojaCaixaQuebraSobraCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento de teste");
 
             Assert.AreEqual(new object[] { "1.01", "Caixa Loja Centro", "1.02", "Banco Itau", 7 },
                 new object[] { (string)row["ContaFinanceira"], (string)row["DescContaFinanceira"], (string)row["ContaFinanceiraRecDesp"], (string)row["DescContaFinanceiraRecDesp"], (int)row["IdOperacaoFinalidade"] });
