@@ -4,9 +4,9 @@ using NUnit.Framework;
 
 namespace Operacional.Loja.Carga.Tests
 {
-    /// <summary>Issue 86 (G): entity checks that let a service through only once a check has passed (IsSecure), and otherwise validate the caller.</summary>
+    /// <summary>Entity checks that let a service through only once a check has passed (IsSecure), and otherwise validate the caller.</summary>
     [TestFixture]
-    public class Issue86GTests
+    public class CustomAuthorizationTests
     {
         /// <summary>rui has no right on Operacional.Loja.Carga: the menu (module, module menu, transaction and transaction menu) checks refuse him while the service has passed no check yet, and let ana in; a service already secure lets the call in.</summary>
         [Test]

@@ -17,7 +17,7 @@ using NUnit.Framework;
 namespace Operacional.Loja.Carga.Tests
 {
     /// <summary>
-    /// Issue 42's Loja.Carga jobs, served by the running program as ana (tenant 1). Inserted here: the economic group 1 and
+    /// Loja.Carga jobs that failed on good input, served by the running program as ana (tenant 1). Inserted here: the economic group 1 and
     /// its branch 10 (the program's store's, whose group the caller's warehouses are checked against), a payment condition with a store limit and an opening hour of the program's store, and a second store (brand network 1,
     /// sales channel 1, the articles' own) with a sales channel and an intermediary of its own, whose database is built.
     /// </summary>
