@@ -4,9 +4,9 @@ using NUnit.Framework;
 
 namespace Operacional.Loja.Cons01.Tests
 {
-    /// <summary>Issue 86 (G): entity checks that let a service through only once a check has passed (IsSecure), and otherwise validate the caller.</summary>
+    /// <summary>Entity checks that let a service through only once a check has passed (IsSecure), and otherwise validate the caller.</summary>
     [TestFixture]
-    public class Issue86GTests
+    public class CustomAuthorizationTests
     {
         /// <summary>rui has no right on Operacional.Loja.Cons01: the sales summary filter (ConsResumoVendas) checks refuse him while the service has passed no check yet, and let ana in; a service already secure lets the call in.</summary>
         [Test]
