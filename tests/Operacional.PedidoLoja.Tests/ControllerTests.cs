@@ -30,7 +30,7 @@ namespace Operacional.PedidoLoja.Tests
             Assert.AreEqual(300m, (decimal)pedido["ValorOriginalTotal"]);
         }
 
-        /// <summary>The purchase orders' report (issue 63): the module's reports assembly feeds it the searched orders of the caller's tenant (778 of the same tenant and tenant 2's 779 left out).</summary>
+        /// <summary>The purchase orders' report: the module's reports assembly feeds it the searched orders of the caller's tenant (778 of the same tenant and tenant 2's 779 left out).</summary>
         [Test]
         public void PedidoReportListsTheSearchedPurchaseOrders()
         {

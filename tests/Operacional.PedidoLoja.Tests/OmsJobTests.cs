@@ -11,7 +11,7 @@ using NUnit.Framework;
 namespace Operacional.PedidoLoja.Tests
 {
     /// <summary>
-    /// Issue 70's OMS jobs of the store order API, through the running program as ana (tenant 1). Inserts tenant 2's order
+    /// The OMS jobs of the store order API, through the running program as ana (tenant 1). Inserts tenant 2's order
     /// P9601 under its external guid, two closed OMS orders of tenant 1 (P9701, P9702), each with its own attendance on its
     /// own day and its delivery, and the showrooming order P9801 of customer Vera, paid 50 and 30 in cash and 20 by boleto.
     /// The OMS can't be had here (no address, user or client id is set), so no status or order reaches it.
