@@ -51,7 +51,7 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheReportExportsDataSourceGivesTheCallersSearchedItemsSummed()
         {
-            // The data source that 081's exports name, joined to 080's class by its namespace (issue 63 item 2); a finalized item of the
+            // The data source that 081's exports name, joined to 080's class by its namespace; a finalized item of the
             // second tenant's store of the same code stands beside them.
             var outra = Program.OtherTenantStore();
             using (var db = new BeltaroOperacional())

@@ -41,7 +41,7 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheFormExportSortedOnTheArticleAnswersTheFormTheSearchKeeps()
         {
-            // The export sorts the form on its article code (issue 62 item 2).
+            // The export sorts the form on its article code.
             Func<string, int> rows = op => Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOplEstoqueConsultaExportacaoRelatorio/GetFiltrosToExcel", "ana", "pw1", new JArray(new JObject { ["Field"] = "NomeRelatorio", ["Operator"] = op, ["Value"] = 1 }).ToString(), "", "{\"NomeRelatorio\":\"Relatorio\"}")).Count - 1;
             Assert.AreEqual((1, 0), (rows("!="), rows("==")));
         }
@@ -103,7 +103,7 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheSalesReportGivesTheSalesOfOneDayAtDifferentTimesOneRowWithTheDaysTotal()
         {
-            // Two cash sales of Day, at 09:15 and at 14:30 (issue 72: report 3 grouped them per timestamp).
+            // Two cash sales of Day, at 09:15 and at 14:30 (report 3 grouped them per timestamp).
             using (var db = new BeltaroOperacional())
             {
                 db.LJV_TIPO_PGTO.Add(new LJV_TIPO_PGTO { LX_ID_TIPO_PGTO = 2, SIGLA_TIPO_PGTO = "DI", DESC_TIPO_PGTO = "Dinheiro" });

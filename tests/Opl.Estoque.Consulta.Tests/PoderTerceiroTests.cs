@@ -203,7 +203,7 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheSlipExportAnswersTheSearchedSlipOfTheCallersTenant()
         {
-            // The export appends its column clause (LinqValidProperties) to the search (issue 62 item 1).
+            // The export appends its column clause (LinqValidProperties) to the search.
             var rows = ExportBesideOtherSlips("BeltaroOplEstoqueConsultaConsultaEstoquePoderTerceiro/GetStkRomaneioToExcel", "[NumeroRomaneio:],[SaldoProdutos:]");
             Assert.AreEqual(new[] { "20", "6" }, rows.Skip(1).Single());
         }
@@ -211,7 +211,7 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheItemExportAnswersTheSearchedItemWithItsReturnTerm()
         {
-            // The return term is joined, not read as a first row in the projection (issue 62 item 3).
+            // The return term is joined, not read as a first row in the projection.
             var rows = ExportBesideOtherSlips("BeltaroOplEstoqueConsultaConsultaEstoquePoderTerceiroProduto/GetStkRomaneioItemToExcel", "[NumeroRomaneio:],[PrazoRetorno:],[SaldoProduto:]");
             Assert.AreEqual(new[] { "20", "30", "6" }, rows.Skip(1).Single());
         }
