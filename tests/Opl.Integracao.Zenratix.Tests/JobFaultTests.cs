@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace Opl.Integracao.Zenratix.Tests
 {
-    /// <summary>Jobs that failed on good input (issue 42), through the program's controllers, on the rows of the module's setup.</summary>
+    /// <summary>Jobs that failed on good input, through the program's controllers, on the rows of the module's setup.</summary>
     [TestFixture]
     public class JobFaultTests
     {
