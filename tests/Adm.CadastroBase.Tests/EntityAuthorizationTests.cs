@@ -1,4 +1,7 @@
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal;
 using Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao;
 using Beltaro.Adm.CadastroBase.BV.Serie;
 using NUnit.Framework;
@@ -28,6 +31,20 @@ namespace Adm.CadastroBase.Tests
             Assert.AreNotEqual(AuthorizationResult.Allowed, new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(new SerieDomainService(Program.Headers("rui", "pw2"))));
             Assert.AreEqual(AuthorizationResult.Allowed, new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(new SerieDomainService(Program.Headers())));
             Assert.AreEqual(AuthorizationResult.Allowed, new MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute().Authorize(new SerieDomainService(Program.Headers("rui", "pw2")) { IsSecure = true }));
+        }
+
+        /// <summary>rui has no right on Adm.CadastroBase: the local tax rule screen's approval and economic group searches, called on a service that has passed no check yet, refuse him and leave it unchecked; ana gets the rows.</summary>
+        [Test]
+        public void LocalTaxRuleApprovalAndGroupSearchesRefuseAUserWithoutTheRights()
+        {
+            using (var service = new RegraImpostoLocalDomainService(Program.Headers("rui", "pw2")))
+            {
+                Assert.Throws<DomainException>(() => service.GetLcfImpostoRegraAutorizaByEntitySearch("", ""));
+                Assert.Throws<DomainException>(() => service.GetTbcGrupoEconomicoByEntitySearch("", ""));
+                Assert.IsFalse(service.IsSecure);
+            }
+            using (var service = new RegraImpostoLocalDomainService(Program.Headers()))
+                Assert.IsNotEmpty(service.GetTbcGrupoEconomicoByEntitySearch("", "").ToList());
         }
     }
 }

@@ -21,14 +21,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         public IQueryable<LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutorizaByEntitySearch(string serializedEntitySearch,
                                                                      string jEntitySearch = "")
         {
-            // The explicit check runs only when this method is the operation being served and the
-            // instance is not yet marked secure. When it is reached from another operation, the
-            // check is skipped. Setting IsSecure afterwards makes later calls on the same instance
-            // skip it.
-            if (!IsSecure && AuthorizationContext != null)
+            // The explicit check runs when the instance is not yet marked secure and the call is
+            // not this query's own operation with an authorization context, as in the sibling
+            // queries. Setting IsSecure afterwards makes later calls on the same instance skip it.
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLcfImpostoRegraAutorizaByEntitySearch")))
             {
-                if (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLcfImpostoRegraAutorizaByEntitySearch")
-                    if (new LcfImpostoRegraAutorizaQueryCustomAuthorizationAutoAttribute().Authorize(this) != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(new LcfImpostoRegraAutorizaQueryCustomAuthorizationAutoAttribute().Authorize(this).ErrorMessage);        
+                if (new LcfImpostoRegraAutorizaQueryCustomAuthorizationAutoAttribute().Authorize(this) != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(new LcfImpostoRegraAutorizaQueryCustomAuthorizationAutoAttribute().Authorize(this).ErrorMessage);        
                 IsSecure = true;
             }
             #region Analisar filtros simples recebidos para consulta no formato serializado e converter em expressão SQL do Entity.
@@ -93,11 +91,10 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         public IQueryable<TbcGrupoEconomico> GetTbcGrupoEconomicoByEntitySearch(string serializedEntitySearch,
                                                                      string jEntitySearch = "")
         {
-            if (!IsSecure && AuthorizationContext != null)
+            // Same authorization rule as the approval query, keyed to this operation's name.
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetTbcGrupoEconomicoByEntitySearch")))
             {
-                // Same authorization rule as the approval query, keyed to this operation's name.
-                if (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetTbcGrupoEconomicoByEntitySearch")
-                    if (new TbcGrupoEconomicoQueryCustomAuthorizationAutoAttribute().Authorize(this) != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(new TbcGrupoEconomicoQueryCustomAuthorizationAutoAttribute().Authorize(this).ErrorMessage);        
+                if (new TbcGrupoEconomicoQueryCustomAuthorizationAutoAttribute().Authorize(this) != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(new TbcGrupoEconomicoQueryCustomAuthorizationAutoAttribute().Authorize(this).ErrorMessage);        
                 IsSecure = true;
             }
             #region Analisar filtros simples recebidos para consulta no formato serializado e converter em expressão SQL do Entity.
