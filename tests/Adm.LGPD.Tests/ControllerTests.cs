@@ -161,6 +161,21 @@ namespace Adm.LGPD.Tests
             Assert.AreEqual(HttpStatusCode.NotFound, Send(HttpMethod.Get, "BeltaroAdmLgpdManutencaoRegraLgpd/ObterRegras?idRegra=999999&statusRegra=2").Item1);
         }
 
+        [Test]
+        public void GestaoSolicitacoesChangesASettingAndRefusesCallersWithoutTheExecutePermission()
+        {
+            const string setting = "{\"IdGrupo\":7,\"Sigla\":\"PRAZO\",\"Valor\":\"30\"}";
+            Assert.AreEqual(HttpStatusCode.Unauthorized, Send(HttpMethod.Post, "BeltaroAdmLgpdGestaoSolicitacoes/AlterarConfiguracao", setting, "rui", "pw2").Item1);
+            Assert.AreEqual(HttpStatusCode.Unauthorized, Send(HttpMethod.Post, "BeltaroAdmLgpdGestaoSolicitacoes/ProcessaAtualizacaoCliente?requestId=1", "{}", "rui", "pw2").Item1);
+            using (var db = new BeltaroLGPD(Program.Headers()))
+                Assert.IsFalse(db.LPD_CONFIGURACAO.Any(c => c.ID_GRUPO == 7));
+
+            Ok(HttpMethod.Post, "BeltaroAdmLgpdGestaoSolicitacoes/AlterarConfiguracao", setting);
+
+            using (var db = new BeltaroLGPD(Program.Headers()))
+                Assert.AreEqual("30", db.LPD_CONFIGURACAO.Single(c => c.ID_GRUPO == 7 && c.SIGLA == "PRAZO").VALOR);
+        }
+
         [TestCase("BeltaroAdmLgpdGestaoFinalidades/ListarFinalidadesPai", "leo", "pw3")]
         [TestCase("BeltaroAdmLgpdGestaoLGPD/PesquisarSolicitacao", "rui", "pw2")]
         [TestCase("BeltaroAdmLgpdManutencaoRegraLgpd/ObterRegras?idRegra=0&statusRegra=2", "rui", "pw2")]

@@ -282,6 +282,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
 
         [Route("ProcessaAtualizacaoCliente")]
         [HttpPost]
+        [BeltaroAdmLgpdGestaoSolicitacoesControllerAuthorize]
         public IHttpActionResult ProcessaAtualizacaoCliente([FromUri] int requestId)
         {
             CrmPfjWebAPIController controller = new CrmPfjWebAPIController();
@@ -509,6 +510,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
         
         [Route("AlterarConfiguracao")]
         [HttpPost]
+        [BeltaroAdmLgpdGestaoSolicitacoesControllerAuthorize]
         public IHttpActionResult AlterarConfiguracao(LpdConfiguracao config)
         {
             string response = new Beltaro.LGPD.BM.Rules.Configuracao().AlterarConfiguracao(config);
