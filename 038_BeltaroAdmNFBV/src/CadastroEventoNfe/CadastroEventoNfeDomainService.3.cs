@@ -21,17 +21,18 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
         #region LnfNotaFiscalItemEvento
 
         /// <summary>
-        /// Query with no navigation properties loaded. Authorization is checked inline only when
-        /// this method is the operation being invoked and no earlier check has run; IsSecure
-        /// short-circuits repeat checks within the same service instance.
+        /// Query with no navigation properties loaded. Authorization is checked inline unless this
+        /// method is the operation being invoked (the framework has then checked the attribute) or
+        /// an earlier check has run; IsSecure short-circuits repeat checks within the same service
+        /// instance.
         /// </summary>
         [LnfNotaFiscalItemEventoQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<LnfNotaFiscalItemEvento> GetLnfNotaFiscalItemEventoNoAssociations()
         {
-            // The operation-name match means a call from another domain method skips this block
-            // and relies on whatever authorization that caller already did.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEventoNoAssociations")
+            // Only the dispatched operation of this name skips this block; a call from another
+            // domain method, or a direct call without an authorization context, runs the check.
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEventoNoAssociations")))
             {
                 LnfNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute authorize = new LnfNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = authorize.Authorize(this);
@@ -86,7 +87,7 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
         [Ignore]
         public IQueryable<LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaidaNoAssociations()
         {
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemSaidaNoAssociations")
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemSaidaNoAssociations")))
             {
                 LnfNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute authorize = new LnfNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = authorize.Authorize(this);

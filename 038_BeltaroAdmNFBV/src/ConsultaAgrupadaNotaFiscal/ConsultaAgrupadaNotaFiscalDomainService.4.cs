@@ -18,9 +18,9 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
         [Ignore]
         public IQueryable<WLnfNotaFiscal> GetWLnfNotaFiscalNoAssociations()
         {
-            // The check runs only once per service instance, only when an authorization context
-            // exists, and only when this method is not the operation being invoked by name.
-            if (!this.IsSecure && !(this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetWLnfNotaFiscalNoAssociations")))
+            // The check runs only once per service instance, and unless an authorization context
+            // exists and this method is the operation being invoked by name.
+            if (!this.IsSecure && !(this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetWLnfNotaFiscalNoAssociations")))
             {
                 var result = new WLnfNotaFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Anything other than Allowed stops the call before a query is built.

@@ -34,12 +34,12 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
         [WLnfNotaFiscalQueryCustomAuthorizationAuto, IgnoreAttribute]
         public IQueryable<WLnfNotaFiscal> GetWLnfNotaFiscalByEntitySearchNoAssociations(String serializedEntitySearch, string jEntitySearch = "")
         {
-            if (!IsSecure && AuthorizationContext != null)
+            if (!IsSecure)
             {
                 // When the current operation is this method itself, no check runs here; the
-                // permission check below runs only when this method is called from some other
-                // operation.
-                if (ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetWLnfNotaFiscalByEntitySearchNoAssociations")
+                // permission check below runs when this method is called from some other
+                // operation or directly without an authorization context.
+                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetWLnfNotaFiscalByEntitySearchNoAssociations")
                 {}
                 else
                 {

@@ -119,16 +119,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
 
         /// <summary>
         /// The attribute declares the authorization rule, and the method body invokes it explicitly
-        /// when it is the called operation.
+        /// unless it is the called operation, for which the framework has already checked it.
         /// </summary>
         [LnfNotaFiscalItemEntradaFiltroQueryCustomAuthorizationAuto()]
         [Ignore]
         public IEnumerable<LnfNotaFiscalItemEntradaFiltro> GetLnfNotaFiscalItemEntradaFiltroByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
-            // Authorization runs only when IsSecure is still false and the current service
-            // operation is this method itself. When another operation calls in, the name differs
-            // and the check is skipped here. Setting IsSecure afterwards stops nested query calls
-            // in the same request from authorizing again.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaFiltroByEntitySearch") {
+            // Authorization runs when IsSecure is still false and the current service operation is
+            // not this method itself. When another operation calls in, the name differs and the
+            // check runs here. Setting IsSecure afterwards stops nested query calls in the same
+            // request from authorizing again.
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaFiltroByEntitySearch"))) {
                 AuthorizationResult r = new LnfNotaFiscalItemEntradaFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (r != AuthorizationResult.Allowed) throw new DomainException(r.ErrorMessage);
                 this.IsSecure = true;
@@ -172,10 +172,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
         [LnfNotaFiscalItemEntradaQueryCustomAuthorizationAuto()]
         [Ignore]
         public IQueryable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntradaByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
-            // Authorization runs only when this method is the operation being invoked and no
-            // earlier check has set IsSecure. Calls coming from other methods, such as the
-            // by-example wrappers, skip it here.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaByEntitySearch") {
+            // Authorization runs unless this method is the operation being invoked or an earlier
+            // check has set IsSecure. Calls coming from other methods, such as the by-example
+            // wrappers, run it here.
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaByEntitySearch"))) {
                 AuthorizationResult r = new LnfNotaFiscalItemEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (r != AuthorizationResult.Allowed) throw new DomainException(r.ErrorMessage);
                 this.IsSecure = true;
@@ -233,7 +233,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
         [LnfNotaFiscalItemEntradaFiltroQueryCustomAuthorizationAuto()]
         [Ignore]
         public IEnumerable<LnfNotaFiscalItemEntradaFiltro> GetLnfNotaFiscalItemEntradaFiltroByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaFiltroByEntitySearchNoAssociations") {
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaFiltroByEntitySearchNoAssociations"))) {
                 AuthorizationResult r = new LnfNotaFiscalItemEntradaFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (r != AuthorizationResult.Allowed) throw new DomainException(r.ErrorMessage);
                 this.IsSecure = true;
@@ -265,9 +265,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
         [Ignore]
         public IQueryable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
             // Authorization is checked once per service instance. The operation name must match
-            // this method exactly, so renaming the method without updating the string silently
-            // disables the check.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations") {
+            // this method exactly, so renaming the method without updating the string makes the
+            // check run here even when the framework has already applied the attribute.
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations"))) {
                 AuthorizationResult r = new LnfNotaFiscalItemEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (r != AuthorizationResult.Allowed) throw new DomainException(r.ErrorMessage);
                 this.IsSecure = true;
