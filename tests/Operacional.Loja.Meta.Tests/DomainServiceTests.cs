@@ -88,6 +88,15 @@ namespace Operacional.Loja.Meta.Tests
             StringAssert.Contains("'rui'", error.Message);
         }
 
+        /// <summary>A direct call of the seller comparison query, outside any operation, checks the caller's permission itself.</summary>
+        [Test]
+        public void TheSellerComparisonQueryIsRefusedToACallerWithoutPermissionWhenCalledDirectly()
+        {
+            var service = new ConsultaVendedor.ConsultaMetaLojaVendedorDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetWLjvMetaComparaLojaVendedor().ToList());
+        }
+
         private static void Save(Cenario.LjvMetaCenario scenario)
         {
             using (var service = new Cenario.CenarioMetaLojaDomainService(Program.Headers()))

@@ -21,10 +21,11 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
             // on the same service instance skip it.
             if (!this.IsSecure)
             {
-                // The check runs only when this method is the operation being invoked; a call
-                // reached through another operation, or without an authorization or service
-                // context, skips it here.
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetWLjvMetaComparaLojaVendedor")
+                // The check is skipped only when this method is the operation being invoked with an
+                // authorization context, because the framework has already evaluated the attribute;
+                // a call reached through another operation, or without an authorization or service
+                // context, runs it here.
+                if (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetWLjvMetaComparaLojaVendedor"))
                 {
                     // The same authorization attribute that decorates the method is applied by
                     // hand, so the check also holds when the method is called directly rather than
