@@ -81,6 +81,15 @@ namespace Opl.Estoque.Consulta.Tests
             Assert.Throws<DomainException>(() => service.GetStkRomaneioItemTipoByEntitySearch(null, "").ToList());
         }
 
+        /// <summary>A search called directly, not as the operation being served, still checks the screen's permission.</summary>
+        [Test]
+        public void TheNoAssociationsSearchCalledDirectlyRefusesAUserWithoutThePermissionOfTheScreen()
+        {
+            var service = new SaldoMov.ConsultaSaldoMovimentacaoDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetStkRomaneioItemTipoByEntitySearchNoAssociations(null, ""));
+        }
+
         [Test]
         public void TheReportDataSourceFeedsTheBalances()
         {

@@ -94,5 +94,14 @@ namespace Opl.Estoque.Consulta.Tests
 
             Assert.Throws<System.ServiceModel.DomainServices.Server.DomainException>(() => service.GetStkSaldoSkuNoAssociations().ToList());
         }
+
+        // A consolidation search called directly, not as the operation being served, still checks the caller's permission.
+        [Test]
+        public void ConsultaMovEstoqueValorizacaoRefusesADirectSearchByACallerWithoutPermission()
+        {
+            var service = new MovValorizacao.ConsultaMovEstoqueValorizacaoDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<System.ServiceModel.DomainServices.Server.DomainException>(() => service.GetStkRomaneioItemConsolProdByEntitySearchNoAssociations(null, ""));
+        }
     }
 }

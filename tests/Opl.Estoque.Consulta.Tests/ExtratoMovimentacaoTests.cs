@@ -58,6 +58,15 @@ namespace Opl.Estoque.Consulta.Tests
             Assert.AreEqual(7m, rows.Select(r => (decimal)r["QtdeEstoque"]).Single());
         }
 
+        /// <summary>A search called directly, as the by-key lookups do, still checks the caller's permission.</summary>
+        [Test]
+        public void TheServiceRefusesADirectSearchByAUserWithoutThePermissionOfTheScreen()
+        {
+            var service = new Extrato.ExtratoMovimentacaoDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<System.ServiceModel.DomainServices.Server.DomainException>(() => service.GetStkRomaneioItemByEntitySearchNoAssociations(SkuSearch("StkRomaneioItem", "IdSku", Program.IdSku), ""));
+        }
+
         [Test]
         public void TheFeedServesTheBalances()
         {

@@ -251,11 +251,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         public IEnumerable<StkRomaneioItemConsolProd> GetStkRomaneioItemConsolProdByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Validar autorização pela expressão de autorização se não estiver vindo de Page.GetData ou já chamado GetData (IsSecure)
-            if (!this.IsSecure && this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolProdByEntitySearch"))
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolProdByEntitySearch")))
             {
-                // Authorization runs only when this exact operation is the service entry point and
-                // no earlier call set IsSecure. Internal calls from the cache-id and by-example
-                // wrappers skip it, and so do calls made after an earlier successful check.
+                // Authorization runs unless this exact operation is the service entry point (the
+                // framework has already checked it) or an earlier call set IsSecure. Internal calls
+                // from the cache-id and by-example wrappers are checked here too.
                 AuthorizationResult authorized = new StkRomaneioItemConsolProdQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorized != AuthorizationResult.Allowed) throw new DomainException(authorized.ErrorMessage);
 
@@ -308,7 +308,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         public IEnumerable<StkRomaneioItemConsolLoja> GetStkRomaneioItemConsolLojaByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Validar autorização pela expressão de autorização se não estiver vindo de Page.GetData ou já chamado GetData (IsSecure)
-            if (!this.IsSecure && this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolLojaByEntitySearch"))
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolLojaByEntitySearch")))
             {
                 AuthorizationResult authorized = new StkRomaneioItemConsolLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorized != AuthorizationResult.Allowed) throw new DomainException(authorized.ErrorMessage);
@@ -354,7 +354,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         public IEnumerable<StkRomaneioItemConsolProd> GetStkRomaneioItemConsolProdByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Validar autorização pela expressão de autorização se não estiver vindo de Page.GetData ou já chamado GetData (IsSecure)
-            if (!this.IsSecure && this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolProdByEntitySearchNoAssociations"))
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolProdByEntitySearchNoAssociations")))
             {
                 AuthorizationResult authorized = new StkRomaneioItemConsolProdQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorized != AuthorizationResult.Allowed) throw new DomainException(authorized.ErrorMessage);
@@ -398,7 +398,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         public IEnumerable<StkRomaneioItemConsolLoja> GetStkRomaneioItemConsolLojaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Validar autorização pela expressão de autorização se não estiver vindo de Page.GetData ou já chamado GetData (IsSecure)
-            if (!this.IsSecure && this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolLojaByEntitySearchNoAssociations"))
+            if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemConsolLojaByEntitySearchNoAssociations")))
             {
                 AuthorizationResult authorized = new StkRomaneioItemConsolLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorized != AuthorizationResult.Allowed) throw new DomainException(authorized.ErrorMessage);

@@ -26,10 +26,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
         [Ignore]
         public IQueryable<StkRomaneioItemPendente> GetStkRomaneioItemPendenteByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            // The attribute check runs only when this method is the operation being invoked and no
-            // earlier check on this instance has passed. When this method is reached from another
-            // operation, the check here is skipped.
-            if (!IsSecure && (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearchNoAssociations"))
+            // The attribute check runs unless this method is the operation being invoked (the
+            // framework has already checked it) or an earlier check on this instance has passed.
+            // When this method is reached from another operation, the check runs here.
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearchNoAssociations")))
             {
                 var result = new StkRomaneioItemPendenteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
@@ -82,7 +82,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
         [Ignore]
         public IQueryable<StkRomaneioItemData> GetStkRomaneioItemDataByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            if (!IsSecure && (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemDataByEntitySearchNoAssociations"))
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemDataByEntitySearchNoAssociations")))
             {
                 var result = new StkRomaneioItemDataQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
@@ -120,7 +120,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
         [Ignore]
         public IQueryable<StkRomaneioItemTipo> GetStkRomaneioItemTipoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            if (!IsSecure && (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemTipoByEntitySearchNoAssociations"))
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemTipoByEntitySearchNoAssociations")))
             {
                 var result = new StkRomaneioItemTipoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
@@ -158,7 +158,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
         [Ignore]
         public IQueryable<StkRomaneioItemTipoDetalhe> GetStkRomaneioItemTipoDetalheByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            if (!IsSecure && (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemTipoDetalheByEntitySearchNoAssociations"))
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetStkRomaneioItemTipoDetalheByEntitySearchNoAssociations")))
             {
                 var result = new StkRomaneioItemTipoDetalheQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)

@@ -75,11 +75,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         public IQueryable<StkSaldoSku> GetStkSaldoSkuByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             #region Authorization
-            // The check runs only when this instance has not yet been authorized and the current
-            // service operation is exactly this method. A call made from inside another operation,
-            // such as GetStkRomaneioItem2ByKey calling a NoAssociations search, skips this block
-            // because the operation name differs. It also skips it once IsSecure is already true.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkSaldoSkuByEntitySearch")
+            // The check runs when this instance has not yet been authorized, unless the current
+            // service operation is exactly this method (the framework has already checked it). A
+            // call made from inside another operation, such as GetStkRomaneioItem2ByKey calling a
+            // NoAssociations search, runs this block because the operation name differs. It is
+            // skipped once IsSecure is already true.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkSaldoSkuByEntitySearch")))
             {
                 var authorizationResult = new StkSaldoSkuQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -151,7 +152,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
             #region Authorization
             // This uses the same authorization rule as the other searches, keyed on this method's
             // own operation name.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemByEntitySearch")
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemByEntitySearch")))
             {
                 var authorizationResult = new StkRomaneioItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -194,9 +195,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         public IQueryable<StkRomaneioItem2> GetStkRomaneioItem2ByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             #region Authorization
-            // Authorization happens only when this method is the operation being served and the
-            // instance is not yet marked secure.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItem2ByEntitySearch")
+            // Authorization happens unless this method is the operation being served or the
+            // instance is already marked secure.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItem2ByEntitySearch")))
             {
                 var authorizationResult = new StkRomaneioItem2QueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -238,9 +239,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         public IQueryable<StkRomaneioItemPendente> GetStkRomaneioItemPendenteByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             #region Authorization
-            // Authorization happens only when this method is the operation being served and the
-            // instance is not yet marked secure.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearch")
+            // Authorization happens unless this method is the operation being served or the
+            // instance is already marked secure.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearch")))
             {
                 var authorizationResult = new StkRomaneioItemPendenteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -284,7 +285,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
             #region Authorization
             // This checks the NoAssociations operation name, so it does not match
             // GetStkSaldoSkuByEntitySearch calls.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkSaldoSkuByEntitySearchNoAssociations")
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkSaldoSkuByEntitySearchNoAssociations")))
             {
                 var authorizationResult = new StkSaldoSkuQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -329,8 +330,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         {
             #region Authorization
             // This checks the NoAssociations operation name. GetStkRomaneioItem2ByKey reaches the
-            // matching NoAssociations search without this name, so the block is skipped for it.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemByEntitySearchNoAssociations")
+            // matching NoAssociations search without this name, so the block runs for it.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemByEntitySearchNoAssociations")))
             {
                 var authorizationResult = new StkRomaneioItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -371,8 +372,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         {
             #region Authorization
             // When GetStkRomaneioItem2ByKey calls this method, the current operation name is not
-            // this one, so authorization is skipped here.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItem2ByEntitySearchNoAssociations")
+            // this one, so authorization runs here.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItem2ByEntitySearchNoAssociations")))
             {
                 var authorizationResult = new StkRomaneioItem2QueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -415,8 +416,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         {
             #region Authorization
             // When GetStkRomaneioItemPendenteByKey calls this method, the current operation name
-            // is not this one, so authorization is skipped here.
-            if (this.IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearchNoAssociations")
+            // is not this one, so authorization runs here.
+            if (this.IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetStkRomaneioItemPendenteByEntitySearchNoAssociations")))
             {
                 var authorizationResult = new StkRomaneioItemPendenteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
