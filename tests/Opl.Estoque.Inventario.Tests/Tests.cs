@@ -170,6 +170,15 @@ namespace Opl.Estoque.Inventario.Tests
             Assert.AreEqual("Todos os Itens do Setor", (string)row["LxMetodoRecontagemName"]);
         }
 
+        // A query called directly on the service, not as the operation being served, still checks the caller's permission.
+        [Test]
+        public void InventarioSelecaoColetasRefusesADirectSectorQueryByAUserWithoutTheModulesPermission()
+        {
+            var service = new Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<System.ServiceModel.DomainServices.Server.DomainException>(() => service.GetStkInventarioSetorNoAssociations());
+        }
+
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
         [TestCase("DefinicaoInventarioOData/StkRomaneioAjuste", "ana", "wrong")]
         public void ARequestWithoutTheModulesPermissionIsRefused(string path, string user, string password)

@@ -15,12 +15,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas {
         [IgnoreAttribute()]
         public IQueryable<StkInventarioSetor> GetStkInventarioSetorNoAssociations() {
             IQueryable<StkInventarioSetor> query;
-            // The check runs only when the service is not yet marked secure and the current RIA
-            // operation is this very query; calls from other operations in the same request, or
-            // with no operation context, skip it and rely on their own authorization.
+            // The check runs when the service is not yet marked secure, unless the current RIA
+            // operation is this very query (the framework has already checked it); calls from other
+            // operations in the same request, or with no operation context, are checked here.
             if (((this.IsSecure != true) 
-                        && ((this.AuthorizationContext != null) 
-                        && (((this.ServiceContext != null) 
+                        && ((this.AuthorizationContext == null) 
+                        || !(((this.ServiceContext != null) 
                         && (this.ServiceContext.Operation != null)) 
                         && (this.ServiceContext.Operation.Name == "GetStkInventarioSetorNoAssociations"))))) {
                 // The authorization attribute is built and evaluated by hand here because the
