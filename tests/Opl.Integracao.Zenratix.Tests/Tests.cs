@@ -113,6 +113,13 @@ namespace Opl.Integracao.Zenratix.Tests
             Assert.AreEqual(new[] { "Main Sul" }, rows.Select(r => r.DescTenant).ToArray());
         }
 
+        /// <summary>rui has no right on Opl.Integracao.Zenratix: the tenant configuration query, called directly on a service that has passed no check yet, refuses him.</summary>
+        [Test]
+        public void TenantZenratixRefusesTheConfigurationToAUserWithoutTheRights()
+        {
+            Assert.Throws<DomainException>(() => new TenantZenratixDomainService(Program.Headers("rui", "pw2")).GetLjvZenratixTenantConfig());
+        }
+
         [Test]
         public void IntegracaoZenratixListsTheCallersSyncLogsOnly()
         {

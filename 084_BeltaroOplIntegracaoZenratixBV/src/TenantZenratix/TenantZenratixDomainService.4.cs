@@ -22,11 +22,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         [Ignore()]
         public IQueryable<LjvZenratixTenantConexao> GetLjvZenratixTenantConexaoNoAssociations()
         {
-            // The attribute check runs here only when no earlier call set IsSecure, an
-            // authorization context exists, and this method is not itself the service operation
-            // being invoked; when it is the invoked operation, the framework has already evaluated
+            // The attribute check runs here only when no earlier call set IsSecure and this
+            // method is not itself the service operation being invoked (or there is no
+            // authorization context); when it is the invoked operation, the framework has already evaluated
             // the attribute, so the check is skipped rather than repeated.
-            if (!this.IsSecure && (this.AuthorizationContext != null) && !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConexaoNoAssociations")))
+            if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConexaoNoAssociations"))))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LjvZenratixTenantConexaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -65,7 +65,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         [Query(HasSideEffects = false)]
         public IQueryable<LjvZenratixTenantConfig> GetLjvZenratixTenantConfig()
         {
-            if (!this.IsSecure && (this.AuthorizationContext != null) && !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConfig")))
+            if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConfig"))))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LjvZenratixTenantConfigQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -103,7 +103,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         [Ignore()]
         public IQueryable<LjvZenratixTenantConfig> GetLjvZenratixTenantConfigNoAssociations()
         {
-            if (!this.IsSecure && (this.AuthorizationContext != null) && !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConfigNoAssociations")))
+            if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantConfigNoAssociations"))))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LjvZenratixTenantConfigQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -140,7 +140,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         [Query(HasSideEffects = false)]
         public IQueryable<LjvZenratixTenantAutenticacao> GetLjvZenratixTenantAutenticacao()
         {
-            if (!this.IsSecure && (this.AuthorizationContext != null) && !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantAutenticacao")))
+            if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetLjvZenratixTenantAutenticacao"))))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LjvZenratixTenantAutenticacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
