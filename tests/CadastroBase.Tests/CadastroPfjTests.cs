@@ -60,6 +60,15 @@ namespace CadastroBase.Tests
             Assert.AreEqual(new[] { "Deposito Norte" }, filial.StkDepositoList.Select(d => d.DescDeposito).ToArray());
         }
 
+        /// <summary>rui has no right on CadastroBase: the person phone search, called directly on a service that has passed no check yet, refuses him.</summary>
+        [Test]
+        public void CadastroPfjPhoneSearchRefusesAUserWithoutTheRightsWhenCalledDirectly()
+        {
+            var service = new CadastroPfjDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<System.ServiceModel.DomainServices.Server.DomainException>(() => service.GetTbcPfjTelefoneByEntitySearch("", ""));
+        }
+
         [Test]
         public void CadastroPfjControllerServesTheBranches()
         {

@@ -24,10 +24,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj {
 	public IQueryable<LjvLoja> GetLjvLojaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
 	
 	#region DomainService Authorization Code
-	// Authorization runs only once per call chain and only when this method is the operation being
-	// served; a call from another operation of this service skips it and relies on IsSecure
-	// already set.
-	if ((!IsSecure) && ((this.AuthorizationContext != null) && ((((this.ServiceContext != null) 
+	// Authorization runs once per call chain, whenever this method is not the operation the
+	// framework is serving (that case is checked by the attribute); a call from another operation
+	// of this service or a direct call runs it here unless IsSecure is already set.
+	if ((!IsSecure) && ((this.AuthorizationContext == null) || !((((this.ServiceContext != null) 
 		&& (this.ServiceContext.Operation != null)) 
 		&& (this.ServiceContext.Operation.Name == "GetLjvLojaByEntitySearchNoAssociations")))))
 				{
@@ -73,7 +73,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj {
 	public IQueryable<StkDeposito> GetStkDepositoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
 	
 	#region DomainService Authorization Code
-	if ((!IsSecure) && ((this.AuthorizationContext != null) && ((((this.ServiceContext != null) 
+	if ((!IsSecure) && ((this.AuthorizationContext == null) || !((((this.ServiceContext != null) 
 		&& (this.ServiceContext.Operation != null)) 
 		&& (this.ServiceContext.Operation.Name == "GetStkDepositoByEntitySearchNoAssociations")))))
 				{

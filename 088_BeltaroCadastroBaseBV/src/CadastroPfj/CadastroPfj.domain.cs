@@ -20,10 +20,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		[Ignore]
 		public IQueryable<TbcPfjTelefone> GetTbcPfjTelefoneByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
 		{
-			// The check runs only when this method is the invoked operation and the service is not
-			// yet marked secure; a call from another operation relies on that operation's own
-			// authorization.
-			if(!IsSecure && AuthorizationContext != null && ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetTbcPfjTelefoneByEntitySearch"){
+			// The check runs when the service is not yet marked secure and this method is not the
+			// invoked operation (the attribute covers that case), so a call from another operation
+			// or with no authorization context is checked here.
+			if(!IsSecure && (AuthorizationContext == null || !(ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetTbcPfjTelefoneByEntitySearch"))){
 				var authorizationResult = new TbcPfjTelefoneQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				
 				if(authorizationResult != AuthorizationResult.Allowed)
@@ -85,7 +85,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		public IQueryable<TbcPfjEndEletronico> GetTbcPfjEndEletronicoByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
 		{
 			// Same authorization rule as the phone query, keyed to this operation's name.
-			if(!IsSecure && AuthorizationContext != null && ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetTbcPfjEndEletronicoByEntitySearch"){
+			if(!IsSecure && (AuthorizationContext == null || !(ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetTbcPfjEndEletronicoByEntitySearch"))){
 				var authorizationResult = new TbcPfjEndEletronicoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				
 				if(authorizationResult != AuthorizationResult.Allowed)
