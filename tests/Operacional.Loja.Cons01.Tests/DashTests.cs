@@ -99,6 +99,15 @@ namespace Operacional.Loja.Cons01.Tests
             Assert.Throws<DomainException>(() => service.GetFaixaHoraByEntitySearchNoAssociations(null).ToList());
         }
 
+        /// <summary>The dashboard's search, called directly outside any operation, checks the caller's permission itself.</summary>
+        [Test]
+        public void ServiceRefusesTheDashboardSearchToACallerWithoutItsPermission()
+        {
+            var service = new ConsultaOperacionalAtendimentoLojaDashDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetLjvAtendimentoDashByEntitySearch(null).ToList());
+        }
+
         [Test]
         public void ControllerServesThePaymentTypeTab()
         {

@@ -74,6 +74,15 @@ namespace Operacional.Loja.Cons01.Tests
             Assert.Throws<DomainException>(() => service.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(null, "").ToList());
         }
 
+        /// <summary>The seller tab's paged query, called directly outside any operation, checks the caller's permission itself.</summary>
+        [Test]
+        public void SalesSummarySellerPageRefusesACallerWithoutItsPermissionWhenCalledDirectly()
+        {
+            var service = new ConsResumoVendasDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetPagedVResumoVendas_Vendedor(null, 0, 10).ToList());
+        }
+
         [Test]
         public void SalesSummarySumsThePaymentsOfEachTypeLeavingOutCancelledAttendances()
         {

@@ -51,6 +51,15 @@ namespace Operacional.Loja.Cons01.Tests
             Assert.Throws<DomainException>(() => service.GetVResumoVendas_TipoPagamentoByEntitySearchNoAssociations(null).ToList());
         }
 
+        /// <summary>The returns page, called directly outside any operation, checks the caller's permission itself.</summary>
+        [Test]
+        public void ServiceRefusesTheReturnsPageToACallerWithoutItsPermission()
+        {
+            var service = new ConsResumoVendasUpsellDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetPagedVResumoVendas_Devolucao(null, 0, 10).ToList());
+        }
+
         [Test]
         public void ControllerServesThePaymentTypeTabLeavingOutCancelledAttendances()
         {

@@ -29,10 +29,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         {
 			// Authorization runs only once per service instance. It is skipped when IsSecure is
 			// already set, and it runs when there is no AuthorizationContext or when this method
-			// is the operation being invoked directly. A call from inside another operation that
-			// already has an authorization context does not repeat the check. A failed check
+			// is not the operation being invoked (the attribute checks that case). A call from
+			// inside another operation of this service is checked here as well. A failed check
 			// throws DomainException with the attribute's message before any filter is read.
-			if (!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetVResumoVendas_DataByEntitySearch")))
+			if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetVResumoVendas_DataByEntitySearch")))
             {
                 var authResult = new VResumoVendas_DataQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)  throw new DomainException(authResult.ErrorMessage);

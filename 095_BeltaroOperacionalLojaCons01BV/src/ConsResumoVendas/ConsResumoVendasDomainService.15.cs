@@ -20,9 +20,10 @@ public partial class ConsResumoVendasDomainService : DomainService, IDataService
     public IQueryable<VResumoVendas_Venda> GetVResumoVendas_VendaByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
     {
         // Authorization runs only once per service instance. It runs when there is no
-        // authorization context, or when this is the operation actually invoked. Setting IsSecure
+        // authorization context, or when this is not the operation actually invoked (the attribute
+        // checks that case), such as a call from another operation. Setting IsSecure
         // below makes any later query on the same instance skip this check.
-        if (!this.IsSecure && ((this.AuthorizationContext == null) || ((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetVResumoVendas_VendaByEntitySearch"))))
+        if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetVResumoVendas_VendaByEntitySearch"))))
         {
             AuthorizationResult authorizationResult = new VResumoVendas_VendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authorizationResult != AuthorizationResult.Allowed)
@@ -151,8 +152,8 @@ public partial class ConsResumoVendasDomainService : DomainService, IDataService
     public IQueryable<VResumoVendas_Cancelamento> GetVResumoVendas_CancelamentoByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
     {
         // Same once-per-instance rule: skipped once IsSecure is set, and enforced when this
-        // operation is the one invoked or there is no authorization context.
-        if (!this.IsSecure && ((this.AuthorizationContext == null) || ((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetVResumoVendas_CancelamentoByEntitySearch"))))
+        // operation is not the one invoked or there is no authorization context.
+        if (!this.IsSecure && ((this.AuthorizationContext == null) || !((this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (this.ServiceContext.Operation.Name == "GetVResumoVendas_CancelamentoByEntitySearch"))))
         {
             AuthorizationResult authorizationResult = new VResumoVendas_CancelamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authorizationResult != AuthorizationResult.Allowed)

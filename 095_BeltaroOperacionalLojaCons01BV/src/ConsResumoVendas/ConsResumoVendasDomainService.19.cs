@@ -28,12 +28,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         [Ignore()]
         public IQueryable<VResumoVendas_MesAno> GetVResumoVendas_MesAnoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            // The attribute check runs only when this operation is the one invoked and the service
-            // is not yet marked secure; once it passes, IsSecure skips the check for later calls
-            // on this instance.
+            // The attribute check runs when this operation is not the one invoked (the attribute
+            // covers that case) and the service is not yet marked secure; once it passes, IsSecure
+            // skips the check for later calls on this instance.
             if (((!(this.IsSecure)
-                        && ((this.AuthorizationContext != null)
-                        && ((this.ServiceContext != null)
+                        && ((this.AuthorizationContext == null)
+                        || !((this.ServiceContext != null)
                         && ((this.ServiceContext.Operation != null)
                         && (this.ServiceContext.Operation.Name == "GetVResumoVendas_MesAnoByEntitySearch"))))) == true))
             {

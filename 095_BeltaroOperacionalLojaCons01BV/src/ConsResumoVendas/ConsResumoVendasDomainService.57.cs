@@ -19,10 +19,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
         public IQueryable<VResumoVendas_Vendedor> GetPagedVResumoVendas_Vendedor(System.String serializedEntitySearch, System.Int32 skip, System.Int32 take, System.String jEntitySearch = "") {
             #region Authorization
             // The check runs only while IsSecure is false. Once authorization passes, IsSecure is
-            // set, so later calls on this same service instance skip the check. It also runs only
-            // when this method is the operation being served, not when another operation calls it
-            // internally.
-            if (!IsSecure && (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_Vendedor")) {
+            // set, so later calls on this same service instance skip the check. It runs when this
+            // method is not the operation being served (the attribute covers that case), such as
+            // when another operation calls it internally.
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_Vendedor"))) {
                 var authorizeResult = new VResumoVendas_VendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A result other than Allowed aborts the query with the attribute's message before
                 // any filter is parsed or any SQL is built.

@@ -31,10 +31,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         [Ignore()]
         public IQueryable<VResumoVendas_DevolucaoPorDia> GetPagedVResumoVendas_DevolucaoPorDia(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            // Authorization runs here only when the call arrived as this exact operation and a
-            // service and authorization context exist. Once IsSecure is set, later queries on the
+            // Authorization runs here unless the call arrived as this exact operation with a
+            // service and authorization context. Once IsSecure is set, later queries on the
             // same service instance skip the check, so it runs once per instance.
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_DevolucaoPorDia")
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_DevolucaoPorDia")))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authority = new VResumoVendas_DevolucaoPorDiaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed stops the query before any filter is parsed. The
@@ -240,7 +240,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         {
             // Same once-per-instance authorization as the per-day query, but matched against this
             // operation's name and checked by the terminal attribute.
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_DevolucaoPorTerminal")
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedVResumoVendas_DevolucaoPorTerminal")))
             {
                 System.ComponentModel.DataAnnotations.AuthorizationResult authority = new VResumoVendas_DevolucaoPorTerminalQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authority != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authority.ErrorMessage);

@@ -35,11 +35,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			#region Segurança
 
-			// Authorization runs here only when this method is the operation being served and the
-			// instance is not yet marked secure. When another operation calls into this method,
-			// the check is left to that operation's own attribute.
-			if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null 
-                && this.ServiceContext.Operation.Name == "GetVResumoVendas_VendaByEntitySearchNoAssociations")
+			// Authorization runs here when this method is not the operation being served (the
+			// attribute covers that case) and the instance is not yet marked secure, so a call
+			// from another operation into this method is checked here as well.
+			if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null 
+                && this.ServiceContext.Operation.Name == "GetVResumoVendas_VendaByEntitySearchNoAssociations")))
 			{
 				AuthorizationResult authResult = new VResumoVendas_VendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
@@ -211,10 +211,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			#region Segurança
 
-			// The check applies only when this method is the operation being served and the
+			// The check applies when this method is not the operation being served and the
 			// instance has not already been marked secure by an earlier call.
-			if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null 
-			    && this.ServiceContext.Operation.Name == "GetVResumoVendas_CancelamentoByEntitySearchNoAssociations")
+			if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null 
+			    && this.ServiceContext.Operation.Name == "GetVResumoVendas_CancelamentoByEntitySearchNoAssociations")))
 			{
 				AuthorizationResult authResult = new VResumoVendas_CancelamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)

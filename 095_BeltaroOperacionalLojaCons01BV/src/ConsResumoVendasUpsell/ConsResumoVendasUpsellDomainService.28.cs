@@ -23,15 +23,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         [Ignore()]
         public IQueryable<VResumoVendas_DevolucaoPorDia> GetVResumoVendas_DevolucaoPorDiaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            // The check runs only when this method is the operation being invoked, matched by its
-            // exact name. When another operation of the same service calls it, this block is
-            // skipped and that operation's own authorization applies. Renaming the method without
-            // updating this string would silently skip the check.
+            // The check runs unless this method is the operation being invoked, matched by its
+            // exact name, in which case the attribute applies. When another operation of the same
+            // service calls it, this block runs. Renaming the method without updating this string
+            // would make invoked calls run the check twice.
             if (!IsSecure &&
-                this.AuthorizationContext != null &&
-                this.ServiceContext != null &&
+                (this.AuthorizationContext == null ||
+                !(this.ServiceContext != null &&
                 this.ServiceContext.Operation != null &&
-                this.ServiceContext.Operation.Name == "GetVResumoVendas_DevolucaoPorDiaByEntitySearchNoAssociations" &&
+                this.ServiceContext.Operation.Name == "GetVResumoVendas_DevolucaoPorDiaByEntitySearchNoAssociations")) &&
                 true)
             {
                 VResumoVendas_DevolucaoPorDiaQueryCustomAuthorizationAutoAttribute authorizationAttribute = new VResumoVendas_DevolucaoPorDiaQueryCustomAuthorizationAutoAttribute();
@@ -167,14 +167,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         [Ignore()]
         public IQueryable<VResumoVendas_DevolucaoPorTerminal> GetVResumoVendas_DevolucaoPorTerminalByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            // The same rule as the by-day query applies: the check runs only when this exact
+            // The same rule as the by-day query applies: the check runs unless this exact
             // operation name is being invoked, and it is skipped once IsSecure is set on this
             // instance.
             if (!IsSecure &&
-                this.AuthorizationContext != null &&
-                this.ServiceContext != null &&
+                (this.AuthorizationContext == null ||
+                !(this.ServiceContext != null &&
                 this.ServiceContext.Operation != null &&
-                this.ServiceContext.Operation.Name == "GetVResumoVendas_DevolucaoPorTerminalByEntitySearchNoAssociations" &&
+                this.ServiceContext.Operation.Name == "GetVResumoVendas_DevolucaoPorTerminalByEntitySearchNoAssociations")) &&
                 true)
             {
                 VResumoVendas_DevolucaoPorTerminalQueryCustomAuthorizationAutoAttribute authorizationAttribute = new VResumoVendas_DevolucaoPorTerminalQueryCustomAuthorizationAutoAttribute();

@@ -20,10 +20,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		[global::System.ServiceModel.DomainServices.Server.Ignore()]
 		public global::System.Linq.IQueryable<VResumoVendas_Devolucao> GetPagedVResumoVendas_Devolucao(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
-			// Authorization runs only on a direct call to this operation that has not yet passed a
-			// check on this instance. Setting IsSecure afterwards makes later calls on the same
-			// instance skip the check.
-			if ((!this.IsSecure && (base.AuthorizationContext != null && (base.ServiceContext != null && (base.ServiceContext.Operation != null && base.ServiceContext.Operation.Name == "GetPagedVResumoVendas_Devolucao")))))
+			// Authorization runs on any call other than this operation served by the framework, until
+			// a check has passed on this instance. Setting IsSecure afterwards makes later calls on the
+			// same instance skip the check.
+			if ((!this.IsSecure && (base.AuthorizationContext == null || !(base.ServiceContext != null && (base.ServiceContext.Operation != null && base.ServiceContext.Operation.Name == "GetPagedVResumoVendas_Devolucao")))))
 			{
 				var authorizationResult = (new VResumoVendas_DevolucaoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
 				// Any result other than Allowed stops the query, and the attribute's message is
@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		{
 			// The check follows the same rule as the returns query, bound to this operation's name
 			// and its own authorization attribute.
-			if ((!this.IsSecure && (base.AuthorizationContext != null && (base.ServiceContext != null && (base.ServiceContext.Operation != null && base.ServiceContext.Operation.Name == "GetPagedVResumoVendas_OperacaoVenda")))))
+			if ((!this.IsSecure && (base.AuthorizationContext == null || !(base.ServiceContext != null && (base.ServiceContext.Operation != null && base.ServiceContext.Operation.Name == "GetPagedVResumoVendas_OperacaoVenda")))))
 			{
 				var authorizationResult = (new VResumoVendas_OperacaoVendaQueryCustomAuthorizationAutoAttribute()).Authorize(this);
 				if ((authorizationResult != global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))

@@ -48,12 +48,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 		public IEnumerable<LjvAtendimentoDash> GetLjvAtendimentoDashByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
             // Aplica verificação de autorização customizada
             if ((!(this.IsSecure))
-                        && (!((this.AuthorizationContext == null)
-                        || ((this.ServiceContext != null)
+                        && (((this.AuthorizationContext == null)
+                        || !((this.ServiceContext != null)
                         && ((this.ServiceContext.Operation != null)
                         && (this.ServiceContext.Operation.Name == "GetLjvAtendimentoDashByEntitySearch")))))) {
-                // This check runs only when the service is not yet secure, an authorization
-                // context exists, and the running operation is not this method.
+                // This check runs only when the service is not yet secure and either no
+                // authorization context exists or the running operation is not this method.
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LjvAtendimentoDashQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((authorizationResult != AuthorizationResult.Allowed)) {
                     throw new DomainException(authorizationResult.ErrorMessage);
