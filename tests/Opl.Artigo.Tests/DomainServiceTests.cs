@@ -50,6 +50,18 @@ namespace Opl.Artigo.Tests
             Assert.AreEqual(new[] { "Ativo", "Fora de linha" }, service.GetAllLookUpPrdStatus().ToList().Select(s => s.DescStatus).OrderBy(s => s).ToArray());
         }
 
+        /// <summary>rui has no right on Opl.Artigo: the article, grid, barcode and article grid queries, called directly on a service that has passed no check yet, refuse him.</summary>
+        [Test]
+        public void ArtigoSearchRefusesAUserWithoutTheRightsWhenCalledDirectly()
+        {
+            var rui = new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("rui:pw2")) } };
+
+            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdArtigoSearchByEntitySearch(null, "").ToList());
+            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdGrade().ToList());
+            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdSkuCodigoBarraByEntitySearchNoAssociations("", "").ToList());
+            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPagedWPrdArtigoGrade("", 0, 10, "").ToList());
+        }
+
         [Test]
         public void ArtigoKeepsABannerRowsMediaLinksInStepWithTheSavedListAndDropsThemOnDelete()
         {

@@ -27,7 +27,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	        // The attribute check runs here only when the call did not come in as this same
 	        // service operation, so a direct or nested call is still authorized, while the WCF
 	        // pipeline handles it through the attribute on the method.
-	        if (!IsSecure && AuthorizationContext != null && (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPrdSkuCodigoBarraByEntitySearchNoAssociations") == false) {
+	        if (!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPrdSkuCodigoBarraByEntitySearchNoAssociations") == false)) {
         		var authorizationResult = new PrdSkuCodigoBarraQueryCustomAuthorizationAutoAttribute().Authorize(this);
             	if (authorizationResult != AuthorizationResult.Allowed)
 			 		throw new DomainException(authorizationResult.ErrorMessage);
@@ -105,7 +105,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             #region Autorização personalizada – 'Query'
 	        // Same rule as the barcode query: the explicit check is skipped only when this
 	        // operation is the one invoked through the service pipeline.
-	        if (!IsSecure && AuthorizationContext != null && (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetWPrdArtigoGradeByEntitySearchNoAssociations") == false) {
+	        if (!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetWPrdArtigoGradeByEntitySearchNoAssociations") == false)) {
         		var authorizationResult = new WPrdArtigoGradeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             	if (authorizationResult != AuthorizationResult.Allowed)
 			 		throw new DomainException(authorizationResult.ErrorMessage);

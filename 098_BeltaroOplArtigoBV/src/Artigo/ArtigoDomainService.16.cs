@@ -26,10 +26,10 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         public IQueryable<PrdGrade> GetPrdGradeByEntitySearchNoAssociations(String serializedEntitySearch, String jEntitySearch = "")
         {
             // The attribute check runs here only when the service is not yet marked secure and
-            // either no authorization context exists or this method is the operation actually
-            // being invoked; when called internally from another operation, the caller's own
-            // authorization is relied on.
-            if (!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPrdGradeByEntitySearchNoAssociations")))
+            // either no authorization context exists or this method is not the operation actually
+            // being invoked (the attribute covers that case); a call made internally from another
+            // operation is checked here too.
+            if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPrdGradeByEntitySearchNoAssociations")))
             {
                var result = new PrdGradeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);

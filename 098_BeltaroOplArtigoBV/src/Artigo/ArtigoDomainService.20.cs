@@ -17,7 +17,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             // Authorization runs here only when the call is not already this service operation by
             // name, since the attribute on the method covers that path. IsSecure then makes later
             // calls on the same instance skip the check.
-            if (!IsSecure && this.AuthorizationContext != null && !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetPagedWPrdArtigoGrade"))
+            if (!IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetPagedWPrdArtigoGrade")))
             {
                 var authorizationResultWPrdArtigoGradeQuery = new WPrdArtigoGradeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed stops the query with that result's message before

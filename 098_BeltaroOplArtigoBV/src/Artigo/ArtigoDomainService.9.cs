@@ -21,11 +21,11 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         [QueryAttribute(HasSideEffects=false)]
         public IQueryable<PrdGrade> GetPrdGrade()
         {
-            // The check runs only while IsSecure is false and an AuthorizationContext exists, and
-            // is skipped when the current operation is this query itself, since the framework
-            // already applies the attribute on the method in that case. It runs when the query is
-            // reached from another operation or with no ServiceContext.
-            if (!this.IsSecure && (((this.AuthorizationContext == null) || ((this.ServiceContext != null) 
+            // The check runs only while IsSecure is false, and is skipped when the current
+            // operation is this query itself, since the framework already applies the attribute
+            // on the method in that case. It runs when the query is reached from another
+            // operation, with no ServiceContext or with no AuthorizationContext.
+            if (!this.IsSecure && (((this.AuthorizationContext != null) && ((this.ServiceContext != null) 
                             && ((this.ServiceContext.Operation != null) 
                             && (this.ServiceContext.Operation.Name == "GetPrdGrade")))) == false))
             {
@@ -126,7 +126,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         {
             // Same rule as GetPrdGrade: the manual check is skipped only when this operation
             // itself is the one being invoked.
-            if (!this.IsSecure && (((this.AuthorizationContext == null) || ((this.ServiceContext != null) 
+            if (!this.IsSecure && (((this.AuthorizationContext != null) && ((this.ServiceContext != null) 
                             && ((this.ServiceContext.Operation != null) 
                             && (this.ServiceContext.Operation.Name == "GetPrdSkuCodigoBarraNoAssociations")))) == false))
             {

@@ -143,19 +143,16 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
         public IQueryable<PrdArtigoSearch> GetPrdArtigoSearchByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // The authorization check runs only while IsSecure is false and only when this method
-            // is the operation being served; once it passes, IsSecure is set and later checks on
-            // this instance are skipped.
+            // is not the operation being served (the attribute covers that case); once it passes,
+            // IsSecure is set and later checks on this instance are skipped.
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null)
+                if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetPrdArtigoSearchByEntitySearch")
                 {
-                    if (this.ServiceContext.Operation.Name == "GetPrdArtigoSearchByEntitySearch")
-                    {
-                        AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearchQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                        if (__result != AuthorizationResult.Allowed)
-                            throw new DomainException(__result.ErrorMessage);
-                        IsSecure = true;
-                    }
+                    AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearchQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (__result != AuthorizationResult.Allowed)
+                        throw new DomainException(__result.ErrorMessage);
+                    IsSecure = true;
                 }
             }
             // A null or empty filter string gives an empty list, so with no second expression the
@@ -204,15 +201,12 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null)
+                if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetPrdArtigoSearchByEntitySearchNoAssociations")
                 {
-                    if (this.ServiceContext.Operation.Name == "GetPrdArtigoSearchByEntitySearchNoAssociations")
-                    {
-                        AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearchQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                        if (__result != AuthorizationResult.Allowed)
-                            throw new DomainException(__result.ErrorMessage);
-                        IsSecure = true;
-                    }
+                    AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearchQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (__result != AuthorizationResult.Allowed)
+                        throw new DomainException(__result.ErrorMessage);
+                    IsSecure = true;
                 }
             }
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -251,15 +245,12 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null)
+                if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetPagedPrdSkuCodigoBarra")
                 {
-                    if (this.ServiceContext.Operation.Name == "GetPagedPrdSkuCodigoBarra")
-                    {
-                        AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarraQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                        if (__result != AuthorizationResult.Allowed)
-                            throw new DomainException(__result.ErrorMessage);
-                        IsSecure = true;
-                    }
+                    AuthorizationResult __result = new Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarraQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (__result != AuthorizationResult.Allowed)
+                        throw new DomainException(__result.ErrorMessage);
+                    IsSecure = true;
                 }
             }
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
