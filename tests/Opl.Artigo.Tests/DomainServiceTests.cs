@@ -54,12 +54,12 @@ namespace Opl.Artigo.Tests
         [Test]
         public void ArtigoSearchRefusesAUserWithoutTheRightsWhenCalledDirectly()
         {
-            var rui = new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("rui:pw2")) } };
+            var service = new ArtigoDomainService(Program.Headers("rui", "pw2"));
 
-            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdArtigoSearchByEntitySearch(null, "").ToList());
-            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdGrade().ToList());
-            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPrdSkuCodigoBarraByEntitySearchNoAssociations("", "").ToList());
-            Assert.Throws<DomainException>(() => new ArtigoDomainService(rui).GetPagedWPrdArtigoGrade("", 0, 10, "").ToList());
+            Assert.Throws<DomainException>(() => service.GetPrdArtigoSearchByEntitySearch(null, "").ToList());
+            Assert.Throws<DomainException>(() => service.GetPrdGrade().ToList());
+            Assert.Throws<DomainException>(() => service.GetPrdSkuCodigoBarraByEntitySearchNoAssociations("", "").ToList());
+            Assert.Throws<DomainException>(() => service.GetPagedWPrdArtigoGrade("", 0, 10, "").ToList());
         }
 
         [Test]

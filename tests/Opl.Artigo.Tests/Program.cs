@@ -28,8 +28,8 @@ namespace Opl.Artigo.Tests
 
         public static SiteHost Host;
 
-        public static Dictionary<string, string> Headers() =>
-            new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("ana:pw1")) } };
+        public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
+            new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
 
         /// <summary>The rows of a Web API or OData answer to ana.</summary>
         public static JArray Get(string path)
