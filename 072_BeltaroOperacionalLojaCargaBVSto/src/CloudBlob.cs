@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Storage
             // Permissions are set only when this call created the container; an existing container
             // keeps its current access level.
             if (Blobcontainer.CreateIfNotExists())
-                Blobcontainer.SetPermissions(new BlobContainerPermissions { PublicAccess = BlobContainerPublicAccessType.Blob });
+                Blobcontainer.SetPermissions(new BlobContainerPermissions { PublicAccess = BlobContainerPublicAccessType.Off });
         }
 
         public void UploadText(string fileName, StringBuilder content)
