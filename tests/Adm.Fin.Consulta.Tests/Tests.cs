@@ -265,6 +265,7 @@ namespace Adm.Fin.Consulta.Tests
             Assert.AreEqual(new[] { "P701" }, rows.Select(r => r.NrDocumento).ToArray());
             Assert.AreEqual(300m, rows[0].Debito);
             Assert.AreEqual(2, new ConsultaMovimentacaoFinanceiraPagarDomainService(Program.Headers()).GetFinMovimentacaoFinanceiraPagar().Count(), "tenant 2's movement 703 is left out");
+            Assert.AreEqual(new[] { "P702" }, new ConsultaMovimentacaoFinanceiraPagarDomainService(Program.Headers()).GetPagedFinMovimentacaoFinanceiraPagar(null, 1, 1).Select(r => r.NrDocumento).ToArray(), "the second of the caller's movements, one per page");
         }
 
         [Test]

@@ -1811,8 +1811,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar
             if (queryExpression.IsNullOrEmpty())
                 queryExpression = "true";
 
-            // The query is returned unexecuted, with skip and take not applied inside this method.
-            var newResult = FinMovimentacaoFinanceiraPagar.OnSearchingReplacement(DbContext, queryExpression, queryParam, originalSearchList).Select(entity0 => entity0);
+            // The query is returned unexecuted, ordered by the view's key, with skip and take applied.
+            var newResult = FinMovimentacaoFinanceiraPagar.OnSearchingReplacement(DbContext, queryExpression, queryParam, originalSearchList).Select(entity0 => entity0).OrderBy(entity0 => entity0.IdDocumento).ThenBy(entity0 => entity0.IdMovimento).ThenBy(entity0 => entity0.LxTipo).Skip(skip).Take(take);
             return newResult;
         }
 
