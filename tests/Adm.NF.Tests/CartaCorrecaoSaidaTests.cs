@@ -57,6 +57,15 @@ namespace Adm.NF.Tests
             Assert.AreEqual("135240000001801", (string)feed.Single(r => (int)r["IdNotaFiscalCc"] == _carta)["ProtocoloEvento"]);
         }
 
+        /// <summary>The recipient's code column is described by the recipient's code, as its rows carry it.</summary>
+        [Test]
+        public void TheRecipientCodeColumnIsKeyedOnTheRecipientsCode()
+        {
+            var property = Program.Get("BeltaroAdmNfCartaCorrecaoSaida/GetMetaData?entityName=LnfNotaFiscalCc").Single(e => (string)e["ClassName"] == "LnfNotaFiscalCc")["Properties"].Single(p => (string)p["Name"] == "CodigoPfjDestinatario");
+            StringAssert.EndsWith("DESTINATARIO.CODIGO_PFJ", (string)property["FilterDataKey"]);
+            StringAssert.EndsWith("DESTINATARIO.CODIGO_PFJ", (string)property["EdmKey"]);
+        }
+
         [Test]
         public void ALetterSavedAsTheScreenSendsItIsStoredOnItsInvoice()
         {

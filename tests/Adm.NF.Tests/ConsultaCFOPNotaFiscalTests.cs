@@ -46,6 +46,28 @@ namespace Adm.NF.Tests
             }
         }
 
+        /// <summary>A consolidated item loads the header of its own item as its parent, not the first header listed.</summary>
+        [Test]
+        public void AConsolidatedItemLoadsItsOwnInvoiceAsItsParent()
+        {
+            long bermuda;
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.LCF_CODIGO_FISCAL_OPERACAO.Add(new LCF_CODIGO_FISCAL_OPERACAO { ID_CFOP = 5405, ID_PAIS = 71, COD_CFOP = "5.405", DESC_CFOP = "Venda com ST" });
+                var nota = db.LNF_NOTA_FISCAL_SAIDA.Add(new LNF_NOTA_FISCAL_SAIDA { ID_BELTARO = 1, ID_PFJ_EMISSOR = 10, ID_PFJ_DESTINATARIO = 20, NF_NUMERO = 901, NF_SERIE = "1", DATA_EMISSAO = new DateTime(2024, 5, 7) });
+                db.SaveChanges();
+                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_CFOP = 5405, DESC_ITEM_FISCAL = "Bermuda", QTDE_ITEM = 1, VALOR_ITEM = 40m });
+                db.SaveChanges();
+                bermuda = item.ID_NOTA_FISCAL_ITEM_SAIDA;
+            }
+            using (var service = new ConsultaCFOPNotaFiscalDomainService(Program.Headers()))
+            {
+                var consolidado = new LnfNotaFiscalItemConsolidado { IdNotaFiscalItem = bermuda };
+                consolidado.LoadParent(service);
+                Assert.AreEqual(bermuda, consolidado.LnfNotaFiscal.Id);
+            }
+        }
+
         [Test]
         public void ScreenAndFeedListTheConsolidatedItems()
         {

@@ -99,5 +99,13 @@ namespace Adm.NF.Tests
             var rows = Program.Get("BeltaroAdmNfNotaFiscalSaida/GetLookUpLcfOperacaoFinalidadeItemByEntitySearch?propertyName=&jEntitySearch=" + Uri.EscapeDataString(new JArray(search).ToString()));
             Assert.AreEqual(new[] { 2626 }, rows.Select(r => (int)r["IdOperacaoFinalidade"]).ToArray());
         }
+
+        /// <summary>The items' goods classification (NCM) box is connected to the goods classification id.</summary>
+        [Test]
+        public void TheItemsGoodsClassificationBoxIsConnectedToItsId()
+        {
+            var property = Program.Get("BeltaroAdmNfNotaFiscalSaida/GetMetaData?entityName=LnfNotaFiscalItemSaida").Single(e => (string)e["ClassName"] == "LnfNotaFiscalItemSaida")["Properties"].Single(p => (string)p["Name"] == "DescClassifFiscal");
+            Assert.AreEqual("IdClassifFiscal", (string)property["Values"]["ConnectedField"]);
+        }
     }
 }

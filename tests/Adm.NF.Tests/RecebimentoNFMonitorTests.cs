@@ -60,6 +60,30 @@ namespace Adm.NF.Tests
             }
         }
 
+        /// <summary>The count of the items whose operation code carries two purposes counts those items, as their list shows them.</summary>
+        [Test]
+        public void TheRepeatedPurposeCountCountsTheItemsOfTheList()
+        {
+            long nota;
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 9311, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Compra monitor", LX_FATOR_STK_MOV_QTDE = 1, LX_FATOR_STK_MOV_VALOR = 1, LX_TIPO_OPERACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 9312, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Consumo monitor", LX_FATOR_STK_MOV_QTDE = 1, LX_FATOR_STK_MOV_VALOR = 1, LX_TIPO_OPERACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
+                var n = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = 9301, CNPJ_EMISSOR = "93444555000193", NF_NUMERO = 9302, NF_SERIE = "93", DATA_EMISSAO = new DateTime(2024, 12, 4), VALOR_TOTAL_NF = 30m, LX_STATUS_RECEBIMENTO = 1 });
+                db.SaveChanges();
+                foreach (var finalidade in new[] { 9311, 9312, 9311 })
+                    db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = n.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "F" + finalidade, DESC_ITEM_FISCAL = "Item", QTDE_ITEM = 1m, VALOR_ITEM = 10m, CFOP_SAIDA_RECEBIMENTO = "5102", ID_OPERACAO_FINALIDADE = finalidade });
+                db.SaveChanges();
+                nota = n.ID_NOTA_FISCAL_ENTRADA;
+            }
+            using (var service = new MonitorRecebimentoNFDomainService(Program.Headers()))
+            {
+                var search = Search("LnfNotaFiscalItemEntradaFinalidadeRepetida", "IdNotaFiscalEntrada", nota);
+                Assert.AreEqual(3, service.GetPagedLnfNotaFiscalItemEntradaFinalidadeRepetida(search, 0, 10).Count());
+                Assert.AreEqual(3, service.GetLnfNotaFiscalItemEntradaFinalidadeRepetidaCounting(search));
+            }
+        }
+
         [Test]
         public void FeedServesTheEmitterOfAnInvoice()
         {

@@ -60,7 +60,7 @@ namespace Adm.NF.Tests
             using (var db = new BeltaroAdministrativo())
             {
                 db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 8411, DESC_IMPOSTO_REGRA = "Cópia de Regra automática para nota fiscal complementar ICMS-ST (não alterar)", ID_PAIS = 84, ID_OPERACAO = 84, ID_IMPOSTO = 84, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 84, ID_IMPOSTO_CST = 84 });
-                db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 8412, DESC_IMPOSTO_REGRA = "Regra automática para nota fiscal complementar ICMS-ST (não alterar)", ID_PAIS = 84, ID_OPERACAO = 84, ID_IMPOSTO = 84, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 84, ID_IMPOSTO_CST = 84 });
+                db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 8412, DESC_IMPOSTO_REGRA = "Regra automática para nota fiscal complementar ICMS-ST (não alterar)", ID_IMPOSTO_REGRA_EXTERNO = 8499, ID_PAIS = 84, ID_OPERACAO = 84, ID_IMPOSTO = 84, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 84, ID_IMPOSTO_CST = 84 });
                 db.SaveChanges();
             }
             using (var response = Program.Host.Send(System.Net.Http.HttpMethod.Get, "BeltaroAdmNfNotaFiscalSaida/ObterImpostoRegraParaImpostoManual", "ana", "pw1"))
@@ -68,6 +68,8 @@ namespace Adm.NF.Tests
                 var body = Newtonsoft.Json.Linq.JObject.Parse(response.Content.ReadAsStringAsync().Result);
                 Assert.AreEqual(8412L, (long)body["Data"]["IdImpostoRegra"], body.ToString());
             }
+            // The rule read by id answers its own external rule id.
+            Assert.AreEqual(8499, new Beltaro.Adm.NF.BV.UseCase.ImpostoRegraUseCase().ObterImpostoRegraPorId(8412).Data.IdImpostoRegraExterno);
         }
     }
 }

@@ -59,6 +59,11 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
 		public void LoadParent(ConsultaCFOPNotaFiscalDomainService context)
 		{
 			List<EntitySearch> queryableEntitySearchList = new List<EntitySearch>();
+			EntitySearch entitySearch = new EntitySearch("LnfNotaFiscal");
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Id"));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operacao, "=="));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdNotaFiscalItem));
+			queryableEntitySearchList.Add(entitySearch);
 			
 			string filterString = SerializationManager<List<EntitySearch>>.ObjectToString(queryableEntitySearchList);
 			

@@ -31,10 +31,8 @@ namespace Beltaro.Adm.NF.BV.Helper
         {
             if (impostoRegra == null) return null;
 
-            // IdImpostoRegraExterno is filled from ID_CFOP_EXTERIOR, not from a rule id, and
             // IdAgrupadorRegraLocal repeats ID_AGRUPADOR_REGRA_FILIAL. IdSistemaIntegracao is
-            // always null here. A null ID_CFOP_EXTERIOR yields a null IdImpostoRegraExterno,
-            // otherwise the same number, e.g. 5 gives 5.
+            // always null here.
             return new ImpostoRegraResponseData()
             {
                 DescImpostoRegra = impostoRegra.DESC_IMPOSTO_REGRA,
@@ -87,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Helper
                 IndicaListaNcm = impostoRegra.INDICA_LISTA_NCM,
                 IdCfopInterestadual = impostoRegra.ID_CFOP_INTERESTADUAL,
                 IdCfopExterior = impostoRegra.ID_CFOP_EXTERIOR,
-                IdImpostoRegraExterno = impostoRegra.ID_CFOP_EXTERIOR == null ? (int?)null : impostoRegra.ID_CFOP_EXTERIOR.Value,
+                IdImpostoRegraExterno = impostoRegra.ID_IMPOSTO_REGRA_EXTERNO,
                 IdEnquadramentoLegal = impostoRegra.ID_ENQUADRAMENTO_LEGAL,
                 IndicaOperacaoInterestadual = impostoRegra.INDICA_OPERACAO_INTERESTADUAL,
                 IdNaturezaReceita = impostoRegra.ID_NATUREZA_RECEITA,

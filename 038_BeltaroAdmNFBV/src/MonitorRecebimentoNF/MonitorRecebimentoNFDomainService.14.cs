@@ -45,9 +45,9 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 			// string Where resolves.
 			var entitiesReplaced = EntitySearch.ReplaceFieldToFilterDataKey(entitiesFilter, typeof(LnfNotaFiscalItemEntradaFinalidadeRepetida), true); DbContextExtensions.GetEntityQueryExpression(entitiesReplaced, ref whereClause, queryParameters, "", "it", 0);
 			// When no filter produced a condition, the literal "true" keeps the string Where valid
-			// and matches every row. Projecting each row to the constant 1 before Count means only
-			// the rows are counted, not the entity columns.
-			if (whereClause.IsNullOrEmpty()) whereClause = "true"; return DbContext.LNF_NOTA_FISCAL_ENTRADA.Where(whereClause, queryParameters.ToArray()).Select(entity => 1).Count();
+			// and matches every invoice. The items with a repeated purpose of those invoices are
+			// counted, as the paged query lists them.
+			if (whereClause.IsNullOrEmpty()) whereClause = "true"; return LnfNotaFiscalItemEntradaFinalidadeRepetida.OnSearchingReplacement(DbContext, whereClause, queryParameters, entitiesFilter).Count();
 		}
 		#endregion
 		#region métodos

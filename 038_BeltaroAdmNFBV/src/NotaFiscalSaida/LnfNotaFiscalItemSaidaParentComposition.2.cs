@@ -198,7 +198,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
               "OrderBySequence[-1];" +
               "AggregationFunction[None];" +
               "ObjectClass[LookUpTextBox];" +
-              "ConnectedField[IdClassifFiscalServicoMun];" +
+              "ConnectedField[IdClassifFiscal];" +
               "Mask[];" +
               "MaskType[];" +
               "ExcludedAsFilter[false];" +
