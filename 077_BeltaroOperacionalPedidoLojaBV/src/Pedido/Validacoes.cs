@@ -36,8 +36,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
         public AuthorizationResult Authorize(PedidoDomainService domainService = null)
         {
             _domainService = domainService;
-            // Principal and context are both null here; the context lookup is skipped by the
-            // null-conditional call, leaving only the service passed in.
+            // Principal and context are both null here, so the check reads only the service
+            // passed in.
             return IsAuthorized(null, null);
         }
     }
