@@ -427,7 +427,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
             try
             {
                 string sqlString = @"
-                                DELETE DBO.CONTROLE_ALTERACAO_UX                                
+                                DELETE CAUX
                                 FROM
 	                                LX_STK.STK_ROMANEIO_ITEM ITEM (NOLOCK)
 		                                JOIN LX_STK.STK_ROMANEIO RO (NOLOCK) 
@@ -438,7 +438,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
                                             ON ITEM.ID_STK_DEPOSITO = DEPOSITO.ID_STK_DEPOSITO
 		                                JOIN LX_LJV.LJV_LOJA LOJA (NOLOCK) 
 			                                ON RO.ID_LOJA = LOJA.ID_LOJA	
-		                                JOIN DBO.CONTROLE_ALTERACAO_UX CAUX (NOLOCK)
+		                                JOIN DBO.CONTROLE_ALTERACAO_UX CAUX
 			                                ON CAUX.IDENTITY_ID_TABELA = ITEM.ID_STK_ROMANEIO_ITEM
                                 WHERE 
                                     1=1
