@@ -230,13 +230,14 @@ namespace Beltaro.Adm.NF.BV.UseCase
             // A'1 and B2 become 'A''1','B2'. A null code becomes ''.
             string concatListaComTics_In_Query = string.Join(",", listCodItemFiscal.Select(x => "'" + (x ?? string.Empty).Replace("'", "''") + "'").ToList());
 
-            // This is null when no product matches, and every item is expected to have a register
-            // entry; with no match the member access below throws for that invoice.
+            // Empty when no product matches; an item without a register entry is left unchanged.
             List<PRD_ITEM_FISCAL> listItemFiscreativo = GetListItemFiscalByCodItemFiscal(concatListaComTics_In_Query);
 
             foreach (var item in itensNf)
             {
                 var itemFiscalAdministrativo = listItemFiscreativo.Where(x => x.COD_ITEM_FISCAL == item.COD_ITEM_FISCAL).FirstOrDefault();
+                if (itemFiscalAdministrativo == null)
+                    continue;
 
                 // Incoming items are compared as int, so values of different numeric types can be
                 // compared and a change from null to a value counts as a difference.
@@ -274,6 +275,8 @@ namespace Beltaro.Adm.NF.BV.UseCase
             foreach (var item in itensNf)
             {                
                 var itemFiscalAdministrativo = listItemFiscreativo.Where(x => x.COD_ITEM_FISCAL ==item.COD_ITEM_FISCAL).FirstOrDefault();
+                if (itemFiscalAdministrativo == null)
+                    continue;
 
                 Int16? codNcmSaida = item.ID_CLASSIF_FISCAL == null ? (Int16?)null : (Int16)item.ID_CLASSIF_FISCAL;
                 Int16? codNcmAdministrativo = itemFiscalAdministrativo.ID_CLASSIF_FISCAL == null ? (Int16?)null : (Int16)itemFiscalAdministrativo.ID_CLASSIF_FISCAL;
@@ -314,8 +317,8 @@ namespace Beltaro.Adm.NF.BV.UseCase
         }
 
         /// <summary>
-        /// Takes the IN list that has already been quoted. It returns null both for an empty input
-        /// and when no products are found, and never an empty list.
+        /// Takes the IN list that has already been quoted. It returns an empty list both for an
+        /// empty input and when no products are found, and never null.
         /// </summary>
         private List<PRD_ITEM_FISCAL> GetListItemFiscalByCodItemFiscal(string listCodItemFiscal)
         {
@@ -327,7 +330,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 if (classificaoesFiscais != null && classificaoesFiscais.Count > 0)
                     return classificaoesFiscais;
             }
-            return null;
+            return new List<PRD_ITEM_FISCAL>();
         }
     }
 }

@@ -64,8 +64,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
       string where = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemEntrada), jEntitySearch);
       
       // A fixed ordering gives the export a stable row order. The paged exporter relies on the
-      // same ordering between pages, so rows are not duplicated or skipped.
-      IQueryable<LnfNotaFiscalItemEntrada> queryable = this.repository.Context.GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(where, jEntitySearch).OrderBy("ItemSequencia asc");
+      // same ordering between pages, so the item key ends it: the sequence repeats across notes.
+      IQueryable<LnfNotaFiscalItemEntrada> queryable = this.repository.Context.GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(where, jEntitySearch).OrderBy("ItemSequencia asc, IdNotaFiscalItemEntrada asc");
 
       // The boolean argument is false here and true in the report method. The two methods can
       // therefore receive different metadata for the same entity.

@@ -244,7 +244,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			var expression = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemSaida), jEntitySearch);
 			var lnfnotafiscalitemsaida = repository
 					.Context.GetLnfNotaFiscalItemSaidaByEntitySearchNoAssociations(expression, jEntitySearch)
-					.OrderBy("ItemSequencia asc");
+					.OrderBy("ItemSequencia asc, IdNotaFiscalItemSaida asc");
 			var metaData = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaida", false, false);
 
 
