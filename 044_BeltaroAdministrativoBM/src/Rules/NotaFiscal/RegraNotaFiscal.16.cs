@@ -201,9 +201,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                                     //  Se o dia fixo colocado na "movimentação" resultar no vencimento maior que 30 dias (mesmo mes)
                                     //  colocar 1 mês à frente
                                     if (mesBase == mesAtual && vctoBase != vencimento) vencimento = vencimento.AddMonths(1);
-                                    // If the adjusted date differs from the pre-adjustment date
+                                    // If the adjusted date falls before the pre-adjustment date
                                     // and is still in the same month, it moves forward one month.
-                                    if (vencimento.Month == mesAtual && vctoBase != vencimento) vencimento = vencimento.AddMonths(1);
+                                    if (vencimento.Month == mesAtual && vencimento < vctoBase) vencimento = vencimento.AddMonths(1);
                                 }
 
                             }

@@ -21,7 +21,8 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
     {
         /// <summary>
         /// These are the default operation and purpose, used when no store ID is given or the store
-        /// has no main operation/purpose. The first store lookup that has one overwrites them.
+        /// has no main operation/purpose. Each call copies them into locals, so a store's main
+        /// operation/purpose applies to that call only.
         /// </summary>
         private int idOperacao = 2199;
         private short? idFinalidadeOperacao = null;
@@ -60,6 +61,8 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
             if (!filial.ID_UF.HasValue) throw new BusinessModelException("UF da filial não encontrada.");
             BeltaroOperacional contextoOperacao = new BeltaroOperacional();
             LJV_LOJA loja = new LJV_LOJA();
+            int idOperacao = this.idOperacao;
+            short? idFinalidadeOperacao = this.idFinalidadeOperacao;
 
             if (!idLoja.IsNullOrEmpty())
             {
@@ -71,7 +74,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                     // ID_OPERACAO_FINALIDADE_PRINCIPAL packs two values into one number. The first
                     // four digits are the operation and the last three are the purpose. For
                     // example, 2199001 gives operation 2199 and purpose 1. Both are written to
-                    // instance fields, so they also apply to later calls on this same object.
+                    // this call's locals, so later calls on this same object start from the defaults.
                     idOperacao = Convert.ToInt32(idOperacaoFinalidade.ToString().Substring(0, 4));
                     idFinalidadeOperacao = Convert.ToInt16(idOperacaoFinalidade.ToString().Right(3));
                 }
@@ -111,6 +114,8 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
 
             BeltaroOperacional contextoOperacao = new BeltaroOperacional();
             LJV_LOJA loja = new LJV_LOJA();
+            int idOperacao = this.idOperacao;
+            short? idFinalidadeOperacao = this.idFinalidadeOperacao;
 
             if (!idLoja.IsNullOrEmpty())
             {
@@ -120,8 +125,7 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
                 if (!idOperacaoFinalidade.IsNullOrEmpty())
                 {
                     // Same split as the first overload: the first four digits are the operation
-                    // and the last three are the purpose. The values stay in the instance fields
-                    // after this call returns.
+                    // and the last three are the purpose. The values apply to this call only.
                     idOperacao = Convert.ToInt32(idOperacaoFinalidade.ToString().Substring(0, 4));
                     idFinalidadeOperacao = Convert.ToInt16(idOperacaoFinalidade.ToString().Right(3));
                 }

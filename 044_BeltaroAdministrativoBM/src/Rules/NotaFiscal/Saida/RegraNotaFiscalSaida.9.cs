@@ -210,7 +210,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                 var endEntrega = repositorioPFJ.ResolvePfjEnderecoAdministrativo(
                     new TBC_PFJ_ENDERECO
                     {
-                        LX_TIPO_ENDERECO = Convert.ToByte(LX_TIPO_ENDERECO.Coleta.Value),
+                        LX_TIPO_ENDERECO = Convert.ToByte(LX_TIPO_ENDERECO.Entrega.Value),
                         LX_TIPO_LOGRADOURO = Convert.ToByte(LxTipoLogradouro.Rua.Value),
                         LOGRADOURO = Beltaro.Business.Common.Xml.GetConteudoTag(infNfeEntrega.OuterXml, "xLgr"),
                         NUMERO = Beltaro.Business.Common.Xml.GetConteudoTag(infNfeEntrega.OuterXml, "nro"),
