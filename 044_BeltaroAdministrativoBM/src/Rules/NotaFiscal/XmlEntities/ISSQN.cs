@@ -27,7 +27,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
         public virtual int cMunFG { get; set; }
 
         [XmlElement("cListServ")]
-        public virtual int cListServ { get; set; }
+        public virtual string cListServ { get; set; }
 
         [XmlElement("vDeducao")]
         public virtual string vDeducao { get; set; }

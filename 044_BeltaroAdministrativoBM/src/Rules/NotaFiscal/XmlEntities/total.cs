@@ -15,8 +15,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
         [XmlElement("ICMSTot")]
         public ICMSTot ICMSTot { get; set; }
 
-        [XmlElement("ISSQN")]
-        public ISSQN ISSQN { get; set; }
+        [XmlElement("ISSQNtot")]
+        public ISSQNTot ISSQNtot { get; set; }
 
         [XmlElement("retTrib")]
         public retTrib retTrib { get; set; }
