@@ -89,7 +89,7 @@ namespace Beltaro.Administrativo.BM
         public string TerceiroEndCep { get; set; }
         [MaxLength(5)]
         public string TerceiroEndCodPaisBC { get; set; }
-        [MaxLength(5)]
+        [MaxLength(60)]
         public string TerceiroEndDescPais { get; set; }
         [MaxLength(20)]
         public string TerceiroEndTelefone { get; set; }

@@ -12,7 +12,7 @@ namespace Beltaro.Administrativo.BM
         public PedidoNFItemRomaneioConfiguration()
         {
             // Propriedade Decimal
-            Property(p => p.QTDE_ITEM_ROMANEIO).HasPrecision(0, 0).IsOptional();
+            Property(p => p.QTDE_ITEM_ROMANEIO).HasPrecision(15, 5).IsOptional();
         }
     }
 }

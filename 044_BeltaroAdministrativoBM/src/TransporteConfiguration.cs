@@ -8,10 +8,10 @@ namespace Beltaro.Administrativo.BM
         {
             // IsOptional keeps these columns nullable to match the Nullable<decimal> properties. A
             // freight row may have no retention values.
-            this.Property(p => p.AliquotaRetencao).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.BaseIcmsRetencao).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.ValorFrete).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.ValorIcmsRetencao).HasPrecision(0, 0).IsOptional();
+            this.Property(p => p.AliquotaRetencao).HasPrecision(19, 6).IsOptional();
+            this.Property(p => p.BaseIcmsRetencao).HasPrecision(13, 2).IsOptional();
+            this.Property(p => p.ValorFrete).HasPrecision(13, 2).IsOptional();
+            this.Property(p => p.ValorIcmsRetencao).HasPrecision(13, 2).IsOptional();
         }
     }
 }

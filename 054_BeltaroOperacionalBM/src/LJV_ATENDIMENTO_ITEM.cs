@@ -429,9 +429,8 @@ namespace Beltaro.Operacional.BM
 	        this.Property(p => p.VALOR_FRETE).HasPrecision(14, 2).IsOptional();
 	        this.Property(p => p.TAXA_MANUSEIO).HasPrecision(14, 2).IsOptional();
 	        // This column gets no precision attribute, so this call alone sets its precision and
-	        // scale. Check it against the table column before changing it, because it does not
-	        // follow the 14,2 used by the other money columns.
-	        this.Property(p => p.VALOR_FRETE_FULFILLMENT).HasPrecision(0, 0).IsOptional();
+	        // scale, the 14,2 of the other money columns (VALOR_FRETE).
+	        this.Property(p => p.VALOR_FRETE_FULFILLMENT).HasPrecision(14, 2).IsOptional();
         }
     }
 }

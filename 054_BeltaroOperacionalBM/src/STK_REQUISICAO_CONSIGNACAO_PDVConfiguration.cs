@@ -14,7 +14,7 @@ namespace Beltaro.Operacional.BM
     {
         public STK_REQUISICAO_CONSIGNACAO_PDVConfiguration()
         {
-            this.Property(p => p.QTDE_REQUISICAO).HasPrecision(0, 0).IsOptional();
+            this.Property(p => p.QTDE_REQUISICAO).HasPrecision(15, 5).IsOptional();
         }
     }
     #endregion

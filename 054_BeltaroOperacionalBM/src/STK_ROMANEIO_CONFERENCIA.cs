@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.BM
             // Stores up to 10 integer and 5 decimal digits, for example 12.34567. Without it EF6
             // uses decimal(18,2) and would cut counts to two decimals.
             Property(p => p.QTDE_CONFERENCIA).HasPrecision(15, 5);
-            Property(p => p.VALOR_ROMANEIO_ITEM).HasPrecision(0, 0).IsOptional();
+            Property(p => p.VALOR_ROMANEIO_ITEM).HasPrecision(15, 2).IsOptional();
         }
 
     }

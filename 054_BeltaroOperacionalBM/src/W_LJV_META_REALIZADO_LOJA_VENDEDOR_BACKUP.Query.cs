@@ -38,8 +38,8 @@ namespace Beltaro.Operacional.BM
                     QTDE_TICKET_FIDELIDADE_RESGATE = r.QTDE_TICKET_FIDELIDADE_RESGATE,
                     VALOR_MEDIO_TICKET = r.QTDE_TICKET != 0 ? r.VALOR_TOTAL / (decimal?)r.QTDE_TICKET : 0,
                     QTDE_ITEM_TICKET = r.QTDE_TICKET != 0 ? (decimal?)r.QTDE_ITEM_TOTAL / (decimal?)r.QTDE_TICKET : 0,
-                    PORC_RECEITA_FIDELIDADE = r.QTDE_TICKET_FIDELIDADE != 0 ? (decimal?)(r.QTDE_TICKET / r.QTDE_TICKET_FIDELIDADE) : 0,
-                    PORC_RESGATE_FIDELIDADE = r.QTDE_TICKET_FIDELIDADE_RESGATE != 0 ? (decimal?)(r.QTDE_TICKET / r.QTDE_TICKET_FIDELIDADE_RESGATE) : 0
+                    PORC_RECEITA_FIDELIDADE = r.QTDE_TICKET_FIDELIDADE != 0 ? (decimal?)r.QTDE_TICKET / r.QTDE_TICKET_FIDELIDADE : 0,
+                    PORC_RESGATE_FIDELIDADE = r.QTDE_TICKET_FIDELIDADE_RESGATE != 0 ? (decimal?)r.QTDE_TICKET / r.QTDE_TICKET_FIDELIDADE_RESGATE : 0
                 };
 
             var iParameters = new List<object>();
