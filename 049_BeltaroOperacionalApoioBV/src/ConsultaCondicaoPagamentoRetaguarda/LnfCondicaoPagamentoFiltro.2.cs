@@ -198,7 +198,7 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
             "ndicador=IdMoedaIndicador,NomeMoeda=NomeMoeda];ParcelasSugestao[IdDocumentoTipo1=" +
             "IdDocumentoTipo1,DescDocumentoTipo1=DescDocumentoTipo1,IdDocumentoTipo=IdDocument" +
             "oTipo,DescDocumentoTipo=DescDocumentoTipo,IdMoedaIndicador=IdMoedaIndicador,NomeMo" +
-            "eda=NomeMoeda];ValorMáximo[IdDocumentoTipo1=IdDocumentoTipo1,DescDocumentoTipo1=D" +
+            "eda=NomeMoeda];ValorMaximo[IdDocumentoTipo1=IdDocumentoTipo1,DescDocumentoTipo1=D" +
             "escDocumentoTipo1,IdDocumentoTipo=IdDocumentoTipo,DescDocumentoTipo=DescDocumentoT" +
             "ipo,IdMoedaIndicador=IdMoedaIndicador,NomeMoeda=NomeMoeda];ValorMinimo[IdDocument" +
             "oTipo1=IdDocumentoTipo1,DescDocumentoTipo1=DescDocumentoTipo1,IdDocumentoTipo=IdD" +
