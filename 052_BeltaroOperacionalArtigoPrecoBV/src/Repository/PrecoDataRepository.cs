@@ -13,12 +13,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
 
 
         /// <summary>
-        /// Returns the active, successfully processed markdown price for each SKU in idSku, taking
-        /// only the most recently created markdown per SKU, smaller SKU, store and price table. Ids
-        /// of zero or less are sent as NULL, and since the query compares them with "=", a NULL
-        /// filter matches no rows rather than widening the search.
+        /// Returns the active, successfully processed markdown price in force on dataPreco for each
+        /// SKU in idSku, taking only the most recently created markdown per SKU, smaller SKU, store
+        /// and price table. Ids of zero or less are sent as NULL, and since the query compares them
+        /// with "=", a NULL filter matches no rows rather than widening the search.
         /// </summary>
-        public List<PrecoRemarcacao> ConsultaPrecoRemarcacaoSku(int idLoja, int idTabPreco, int idBeltaro, int idGpcon, List<int> idSku)
+        public List<PrecoRemarcacao> ConsultaPrecoRemarcacaoSku(int idLoja, int idTabPreco, DateTime dataPreco, int idBeltaro, int idGpcon, List<int> idSku)
         {
             List<PrecoRemarcacao> listaPreco = new List<PrecoRemarcacao>();
 
@@ -52,7 +52,9 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
                     if (idGpcon > 0) cmd.Parameters.Add("@id_gpecon", System.Data.SqlDbType.Int).Value = idGpcon;
                     else cmd.Parameters.Add("@id_gpecon", System.Data.SqlDbType.Int).Value = System.DBNull.Value;
 
-                    // The connection opens only after all four parameters are set, so a failure
+                    cmd.Parameters.Add("@data_preco", System.Data.SqlDbType.DateTime).Value = dataPreco;
+
+                    // The connection opens only after all the parameters are set, so a failure
                     // while building the command never holds an open connection.
                     conexao.Open();
 
@@ -106,9 +108,9 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
             var sku = string.Join(",", idSku.Select(x => x.ToString()).ToArray());
 
             // The status, inactive and validity filters appear in both the inner and outer query
-            // so that the newest record chosen is itself one that is in force now. Removing them
-            // from either side would let a newer but expired or unprocessed markdown hide the
-            // valid one.
+            // so that the newest record chosen is itself one that is in force on @data_preco.
+            // Removing them from either side would let a newer but expired or unprocessed markdown
+            // hide the valid one.
             string SQL = @"
 					--DECLARE @ID_LOJA INT = 142
                     --DECLARE @ID_BELTARO INT = 1
@@ -158,8 +160,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
 							AND (REMARC2.LX_STATUS_PROCESSO = 2)											-- PROCESSADO COM SUCESSO
 							AND REMARC2.INATIVO = 0															-- REMARCACAO ATIVA
 							AND REMARC2.ID_TAB_PRECO = @ID_TAB_PRECO										-- TABELA DE PRECO SELECIONADA
-							AND REMARC2.DATA_INI_VIGENCIA <= GETDATE()										-- DATA FIM VIGENCIA MENOR OU IGUAL A DATA DA CONSULTA
-							AND ((REMARC2.DATA_FIM_VIGENCIA >= GETDATE()) OR (REMARC2.DATA_FIM_VIGENCIA IS NULL))			-- DATA FIM VIGENCIA MAIOR OU IGUAL A DATA DA CONSULTA
+							AND REMARC2.DATA_INI_VIGENCIA <= @data_preco										-- DATA FIM VIGENCIA MENOR OU IGUAL A DATA DA CONSULTA
+							AND ((REMARC2.DATA_FIM_VIGENCIA >= @data_preco) OR (REMARC2.DATA_FIM_VIGENCIA IS NULL))			-- DATA FIM VIGENCIA MAIOR OU IGUAL A DATA DA CONSULTA
 				            
 		                GROUP BY 
 			                REMARC2.ID_BELTARO
@@ -180,8 +182,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository
 						AND (REMARC.LX_STATUS_PROCESSO = 2)												-- PROCESSADO COM SUCESSO
 						AND REMARC.INATIVO = 0															-- REMARCACAO ATIVA
 						AND REMARC.ID_TAB_PRECO = @ID_TAB_PRECO											-- TABELA DE PRECO SELECIONADA
-						AND REMARC.DATA_INI_VIGENCIA <= GETDATE()										-- DATA FIM VIGENCIA MENOR OU IGUAL A DATA DA CONSULTA
-						AND ((REMARC.DATA_FIM_VIGENCIA >= GETDATE()) OR (REMARC.DATA_FIM_VIGENCIA IS NULL))			-- DATA FIM VIGENCIA MAIOR OU IGUAL A DATA DA CONSULTA
+						AND REMARC.DATA_INI_VIGENCIA <= @data_preco										-- DATA FIM VIGENCIA MENOR OU IGUAL A DATA DA CONSULTA
+						AND ((REMARC.DATA_FIM_VIGENCIA >= @data_preco) OR (REMARC.DATA_FIM_VIGENCIA IS NULL))			-- DATA FIM VIGENCIA MAIOR OU IGUAL A DATA DA CONSULTA
 
 		                INNER JOIN LX_PRD.PRD_SKU_PRODUTO AS SKUPROD ON PRDSKUREMARC.ID_SKU = SKUPROD.ID_SKU
 		                LEFT OUTER JOIN LX_LJV.LJV_LOJA AS LOJA ON REMARC.ID_LOJA = LOJA.ID_LOJA

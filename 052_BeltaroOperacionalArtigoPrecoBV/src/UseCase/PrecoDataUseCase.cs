@@ -49,16 +49,16 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
                 var idPessoaBeltaro = UserServiceHelper.GetCurrentIdBeltaro();
                 var idUnidade = UserServiceHelper.GetCurrentIdGpecon();
 
-                // Missing current-user identifiers are passed as 0. The dataPreco parameter is not
-                // used; the price is always chosen for the current date and time.
-                var lstPrecoRemarcacaoSku = PrecoDataRepository.ConsultaPrecoRemarcacaoSku(idLoja, idTabPreco,
+                // Missing current-user identifiers are passed as 0. The price is chosen for
+                // dataPreco.
+                var lstPrecoRemarcacaoSku = PrecoDataRepository.ConsultaPrecoRemarcacaoSku(idLoja, idTabPreco, dataPreco,
                     idPessoaBeltaro ?? 0, idUnidade ?? 0, idSku);
 
                 // An empty or null result leaves Success false and Data unset, with no validation
                 // message, so callers must check Success before reading the price.
                 if (lstPrecoRemarcacaoSku != null && lstPrecoRemarcacaoSku.Count > 0)
                 {
-                    retorno.Data = new PrecoDataResponseData() { Preco = DefinirPrecoRetorno(lstPrecoRemarcacaoSku) };
+                    retorno.Data = new PrecoDataResponseData() { Preco = DefinirPrecoRetorno(lstPrecoRemarcacaoSku, dataPreco) };
                     retorno.Success = true;
                 }
             }
@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
             return retorno;
         }
 
-        private decimal DefinirPrecoRetorno(List<PrecoRemarcacao> lstPrecoRemarcacao)
+        private decimal DefinirPrecoRetorno(List<PrecoRemarcacao> lstPrecoRemarcacao, DateTime dataPreco)
         {
             decimal vlrPrecoRetorno = new decimal();
 
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
                     vlrPrecoRetorno = lstPrecoRemarcacao.FirstOrDefault().Preco;
                 else if (lstPrecoRemarcacao.Count >= 2)
                 {
-                    var dataAtual = DateTime.Now;
+                    var dataAtual = dataPreco;
                     #region Registros ativos
                     var lstPrecoRemarcacao_SemDataAlterado = lstPrecoRemarcacao.Where(p => p.Inativo == false);
                     #endregion
@@ -97,9 +97,9 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
                     {
                         //Consultar se tem um período que continua a vigência da Alteração feita
                         DateTime? dataIniVigenciaProximo = lstPrecoRemarcacao_PeriodoVigencia.Max(p => p.DataInicioVigencia);
-                        // Among periods covering now, keeps those ending on or after the latest
+                        // Among periods covering dataPreco, keeps those ending on or after the latest
                         // start and takes the one ending soonest. Example: A runs 1st–31st, B runs
-                        // 10th–15th, now is the 12th; the latest start is the 10th, both end after
+                        // 10th–15th, dataPreco is the 12th; the latest start is the 10th, both end after
                         // it, so B (ending the 15th) wins.
                         PrecoRemarcacao preco = lstPrecoRemarcacao_PeriodoVigencia.Where(p => p.DataFimVigencia >= dataIniVigenciaProximo).OrderBy(p => p.DataFimVigencia).FirstOrDefault();
                         if (preco != null)
@@ -111,8 +111,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.UseCase
                     #endregion
 
                     #region Registros sem Data Fim da Vigência
-                    // This is reached only when no dated period covers now. A period with no end
-                    // date that starts in the future is ignored.
+                    // This is reached only when no dated period covers dataPreco. A period with no
+                    // end date that starts after dataPreco is ignored.
                     var lstPrecoRemarcacao_PeriodoVigenciaSemDataFim = lstPrecoRemarcacao_SemDataAlterado.Where(x => x.DataFimVigencia == null && x.DataInicioVigencia <= dataAtual).ToList();
 
                     if (lstPrecoRemarcacao_PeriodoVigenciaSemDataFim != null && lstPrecoRemarcacao_PeriodoVigenciaSemDataFim.Count > 0)

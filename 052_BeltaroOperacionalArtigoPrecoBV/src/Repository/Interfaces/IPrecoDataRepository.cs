@@ -10,14 +10,15 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Repository.Interfaces
     public interface IPrecoDataRepository
     {
         /// <summary>
-        /// Consulta os preços de venda atuais dos SKUs informados para a remarcação.
+        /// Consulta os preços de venda dos SKUs informados para a remarcação, vigentes na data informada.
         /// </summary>
         /// <param name="idLoja">ID da loja.</param>
         /// <param name="idTabPreco">ID da tabela de preço.</param>
+        /// <param name="dataPreco">Data de referência do preço.</param>
         /// <param name="idBeltaro">ID do GPCON principal.</param>
         /// <param name="idGpcon">ID do distribuidor (GPCON).</param>
         /// <param name="idSku">Lista de IDs de SKU.</param>
         /// <returns>Lista de preços por SKU.</returns>
-        List<PrecoRemarcacao> ConsultaPrecoRemarcacaoSku(int idLoja, int idTabPreco, int idBeltaro, int idGpcon, List<int> idSku);
+        List<PrecoRemarcacao> ConsultaPrecoRemarcacaoSku(int idLoja, int idTabPreco, System.DateTime dataPreco, int idBeltaro, int idGpcon, List<int> idSku);
     }
 }
