@@ -10,8 +10,8 @@ using NUnit.Framework;
 namespace Adm.NF.Tests
 {
     /// <summary>
-    /// The invoice numbering of one series rule called more than once (as its three attempts do), and the due date of a
-    /// fixed payment term that names only its second fixed day.
+    /// The invoice numbering of one series rule called more than once (as its three attempts do), and the due dates of
+    /// fixed payment terms: one that names only its second fixed day, one whose interval crosses into a new month.
     /// </summary>
     [TestFixture]
     public class SeriesNumberAndFixedTermTests
@@ -47,30 +47,39 @@ namespace Adm.NF.Tests
             Assert.AreEqual(8200L, regra.GetUltimoNFNumeroUtilizado(serie2, filial2).Key);
         }
 
-        [Test]
-        public void AFixedTermWithOnlyItsSecondFixedDayFallsDueOnThatDay()
+        /// <summary>The due date of the single installment that the term gives an invoice issued on <paramref name="emissao"/>, read day-first as the rule parses it.</summary>
+        private static DateTime? DueDate(LNF_CONDICAO_PAGAMENTO termo, DateTime emissao)
         {
-            int id;
             using (var db = new BeltaroAdministrativo())
             {
-                var termo = db.LNF_CONDICAO_PAGAMENTO.Add(new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "F88D", DESC_CONDICAO_PGTO = "Dia fixo 20", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1, PARCELAS_SUGESTAO = 1, DIA_FIXO_2 = 20 });
+                db.LNF_CONDICAO_PAGAMENTO.Add(termo);
                 db.SaveChanges();
-                id = termo.ID_CONDICAO_PAGAMENTO;
             }
             var cultura = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             try
             {
                 using (var db = new BeltaroAdministrativo())
-                {
-                    var parcela = RegraNotaFiscal.GeraParcelas(new RepositorioNotaFiscal(db), id, null, new DateTime(2024, 3, 5), 100m, false).Single();
-                    Assert.AreEqual(new DateTime(2024, 4, 20), parcela.DATA_VENCIMENTO);
-                }
+                    return RegraNotaFiscal.GeraParcelas(new RepositorioNotaFiscal(db), termo.ID_CONDICAO_PAGAMENTO, null, emissao, 100m, false).Single().DATA_VENCIMENTO;
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
+        }
+
+        [Test]
+        public void AFixedTermWithOnlyItsSecondFixedDayFallsDueOnThatDay()
+        {
+            var termo = new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "F88D", DESC_CONDICAO_PGTO = "Dia fixo 20", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1, PARCELAS_SUGESTAO = 1, DIA_FIXO_2 = 20 };
+            Assert.AreEqual(new DateTime(2024, 4, 20), DueDate(termo, new DateTime(2024, 3, 5)));
+        }
+
+        [Test]
+        public void AFixedTermWhoseIntervalCrossesIntoANewMonthFallsDueOnTheFixedDayOfThatMonth()
+        {
+            var termo = new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "F87I", DESC_CONDICAO_PGTO = "15 dias, dia fixo 10", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1, PARCELAS_SUGESTAO = 1, DIAS_ENTRE_PARCELAS = 15, DIA_FIXO_1 = 10 };
+            Assert.AreEqual(new DateTime(2026, 2, 10), DueDate(termo, new DateTime(2026, 1, 20)));
         }
     }
 }

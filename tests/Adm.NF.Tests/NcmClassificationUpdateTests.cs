@@ -10,7 +10,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>The goods classification update of an invoice's items from the product register.</summary>
     [TestFixture]
-    public class NcmUseCaseAndExportOrderTests
+    public class NcmClassificationUpdateTests
     {
         [Test]
         public void AnItemWithoutARegisterEntryDoesNotStopTheOthersUpdate()

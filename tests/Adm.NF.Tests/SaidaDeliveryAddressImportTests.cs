@@ -1,5 +1,3 @@
-using System;
-using System.Globalization;
 using System.Linq;
 using System.Security.Principal;
 using System.Threading;
@@ -10,39 +8,10 @@ using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>
-    /// The due date of a fixed payment term whose interval crosses into a new month, and the type of the delivery address an
-    /// imported outgoing invoice XML stores.
-    /// </summary>
+    /// <summary>The type of the delivery address that an imported outgoing invoice XML stores.</summary>
     [TestFixture]
-    public class RuleSelectionAndDueDateTests
+    public class SaidaDeliveryAddressImportTests
     {
-        [Test]
-        public void AFixedTermWhoseIntervalCrossesIntoANewMonthFallsDueOnTheFixedDayOfThatMonth()
-        {
-            int id;
-            using (var db = new BeltaroAdministrativo())
-            {
-                var termo = db.LNF_CONDICAO_PAGAMENTO.Add(new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "F87I", DESC_CONDICAO_PGTO = "15 dias, dia fixo 10", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1, PARCELAS_SUGESTAO = 1, DIAS_ENTRE_PARCELAS = 15, DIA_FIXO_1 = 10 });
-                db.SaveChanges();
-                id = termo.ID_CONDICAO_PAGAMENTO;
-            }
-            var cultura = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-            try
-            {
-                using (var db = new BeltaroAdministrativo())
-                {
-                    var parcela = RegraNotaFiscal.GeraParcelas(new RepositorioNotaFiscal(db), id, null, new DateTime(2026, 1, 20), 100m, false).Single();
-                    Assert.AreEqual(new DateTime(2026, 2, 10), parcela.DATA_VENCIMENTO);
-                }
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = cultura;
-            }
-        }
-
         [Test]
         public void AnImportedInvoicesDeliveryAddressIsStoredAsADeliveryAddress()
         {
@@ -60,7 +29,6 @@ namespace Adm.NF.Tests
             var xml = "<NFe><infNFe versao=\"4.00\" Id=\"NFe8801\"><ide><nNF>8801</nNF><serie>88</serie></ide><emit><CNPJ>88506000000188</CNPJ></emit>" +
                 "<dest><CNPJ>88507000000188</CNPJ><enderDest><UF>SP</UF></enderDest></dest><entrega><xLgr>Rua da Entrega 88</xLgr><nro>88</nro><xBairro>Porto</xBairro></entrega></infNFe></NFe>";
             var principal = Thread.CurrentPrincipal;
-            var cultura = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("ana"), null);
             try
             {
@@ -72,7 +40,6 @@ namespace Adm.NF.Tests
             finally
             {
                 Thread.CurrentPrincipal = principal;
-                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
     }
